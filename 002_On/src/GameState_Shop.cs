@@ -1,0 +1,104 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using MonoMod.RuntimeDetour.HookGen;
+
+namespace On.RenneVel
+{
+    public static class GameState_Shop
+    {
+        public static event hook_GetInstance GetInstance {
+            add
+            {
+                HookEndpointManager.Add<hook_GetInstance>(typeof(global::RenneVel.GameState_Shop).GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_GetInstance>(typeof(global::RenneVel.GameState_Shop).GetMethod("GetInstance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
+            }
+        }
+
+        public static event hook_customLoadContent customLoadContent {
+            add
+            {
+                HookEndpointManager.Add<hook_customLoadContent>(typeof(global::RenneVel.GameState_Shop).GetMethod("customLoadContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_customLoadContent>(typeof(global::RenneVel.GameState_Shop).GetMethod("customLoadContent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+        }
+
+        public static event hook_Reset Reset {
+            add
+            {
+                HookEndpointManager.Add<hook_Reset>(typeof(global::RenneVel.GameState_Shop).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_Reset>(typeof(global::RenneVel.GameState_Shop).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+            }
+        }
+
+        public static event hook_backgroundUpdate backgroundUpdate {
+            add
+            {
+                HookEndpointManager.Add<hook_backgroundUpdate>(typeof(global::RenneVel.GameState_Shop).GetMethod("backgroundUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameTime) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_backgroundUpdate>(typeof(global::RenneVel.GameState_Shop).GetMethod("backgroundUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameTime) }, null), value);
+            }
+        }
+
+        public static event hook_mainUpdate mainUpdate {
+            add
+            {
+                HookEndpointManager.Add<hook_mainUpdate>(typeof(global::RenneVel.GameState_Shop).GetMethod("mainUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameTime) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_mainUpdate>(typeof(global::RenneVel.GameState_Shop).GetMethod("mainUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameTime) }, null), value);
+            }
+        }
+
+        public static event hook_mainDraw mainDraw {
+            add
+            {
+                HookEndpointManager.Add<hook_mainDraw>(typeof(global::RenneVel.GameState_Shop).GetMethod("mainDraw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
+            }
+            remove
+            {
+                HookEndpointManager.Remove<hook_mainDraw>(typeof(global::RenneVel.GameState_Shop).GetMethod("mainDraw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::RenneVel.GameState_Shop orig_GetInstance();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Reset(global::RenneVel.GameState_Shop self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_backgroundUpdate(global::RenneVel.GameState_Shop self, GameTime gameTime);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_customLoadContent(global::RenneVel.GameState_Shop self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_mainDraw(global::RenneVel.GameState_Shop self, SpriteBatch spriteBatch);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_mainUpdate(global::RenneVel.GameState_Shop self, GameTime gameTime);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::RenneVel.GameState_Shop hook_GetInstance(orig_GetInstance orig);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Reset(orig_Reset orig, global::RenneVel.GameState_Shop self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_backgroundUpdate(orig_backgroundUpdate orig, global::RenneVel.GameState_Shop self, GameTime gameTime);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_customLoadContent(orig_customLoadContent orig, global::RenneVel.GameState_Shop self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_mainDraw(orig_mainDraw orig, global::RenneVel.GameState_Shop self, SpriteBatch spriteBatch);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_mainUpdate(orig_mainUpdate orig, global::RenneVel.GameState_Shop self, GameTime gameTime);
+    }
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using MonoMod.RuntimeDetour;
+using RenneVel;
+using Key = Microsoft.Xna.Framework.Input.Keys;
+
+
+namespace On.RenneVel
+{
+    public static class Weapon_White
+    {
+        public static event Weapon_White.hook_ctor ctor
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Weapon_White.hook_ctor>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null)), (Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Weapon_White.hook_ctor>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null)), (Delegate)value);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::RenneVel.Weapon_White self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(Weapon_White.orig_ctor orig, global::RenneVel.Weapon_White self);
+
+		public static event Weapon_White.hook_Fire Fire
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Weapon_White.hook_Fire>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetMethod("Fire", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+					typeof(Vector2),
+					typeof(Vector2),
+					typeof(global::RenneVel.Player)
+				}, null)), (Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Weapon_White.hook_Fire>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetMethod("Fire", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+					typeof(Vector2),
+					typeof(Vector2),
+					typeof(global::RenneVel.Player)
+				}, null)), (Delegate)value);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Fire(global::RenneVel.Weapon_White self, Vector2 position, Vector2 direction, global::RenneVel.Player instigator);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Fire(Weapon_White.orig_Fire orig, global::RenneVel.Weapon_White self, Vector2 position, Vector2 direction, global::RenneVel.Player instigator);
+
+		public static event Weapon_White.hook_DrawFrontArm DrawFrontArm
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Weapon_White.hook_DrawFrontArm>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetMethod("DrawFrontArm", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+					typeof(SpriteBatch),
+					typeof(Vector2),
+					typeof(float),
+					typeof(SpriteEffects),
+					typeof(Color)
+				}, null)), (Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Weapon_White.hook_DrawFrontArm>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetMethod("DrawFrontArm", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+					typeof(SpriteBatch),
+					typeof(Vector2),
+					typeof(float),
+					typeof(SpriteEffects),
+					typeof(Color)
+				}, null)), (Delegate)value);
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DrawFrontArm(global::RenneVel.Weapon_White self, SpriteBatch spriteBatch, Vector2 frontArmCenter, float armRotation, SpriteEffects spriteEffects, Color drawColour);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DrawFrontArm(Weapon_White.orig_DrawFrontArm orig, global::RenneVel.Weapon_White self, SpriteBatch spriteBatch, Vector2 frontArmCenter, float armRotation, SpriteEffects spriteEffects, Color drawColour);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DrawBackArm(global::RenneVel.Weapon_White self, SpriteBatch spriteBatch, Vector2 backArmCenter, float armRotation, SpriteEffects spriteEffects, Color drawColour);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_DrawBackArm(Weapon_White.orig_DrawBackArm orig, global::RenneVel.Weapon_White self, SpriteBatch spriteBatch, Vector2 backArmCenter, float armRotation, SpriteEffects spriteEffects, Color drawColour);
+
+		public static event Weapon_White.hook_DrawBackArm DrawBackArm
+        {
+            add
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Weapon_White.hook_DrawBackArm>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetMethod("DrawBackArm", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+					typeof(SpriteBatch),
+					typeof(Vector2),
+					typeof(float),
+					typeof(SpriteEffects),
+					typeof(Color)
+				}, null)), (Delegate)value);
+            }
+            remove
+            {
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Weapon_White.hook_DrawBackArm>(((System.Reflection.MethodBase)typeof(global::RenneVel.Weapon_White).GetMethod("DrawBackArm", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]
+				{
+					typeof(SpriteBatch),
+					typeof(Vector2),
+					typeof(float),
+					typeof(SpriteEffects),
+					typeof(Color)
+				}, null)), (Delegate)value);
+            }
+        }
+
+	}
+}
