@@ -188,7 +188,7 @@ namespace RenneVel {
         }
 
 
-        private class LittleBlobInfo {
+        public class LittleBlobInfo {
             private int frameX;
             private int animTimer;
             private CHALLENGE_B_Battalion _parent;

@@ -265,13 +265,13 @@ namespace RenneVel
                 switch (ItemSelectedX)
                 {
                     case 0:
-                        Game1.CurrentData.WeaponsOwned[(int)Weapon.Shotgun] = true;
+                        Game1.CurrentData.WeaponsOwned[(int)WeaponType.Shotgun] = true;
                         break;
                     case 1:
-                        Game1.CurrentData.WeaponsOwned[(int)Weapon.Flamethrower] = true;
+                        Game1.CurrentData.WeaponsOwned[(int)WeaponType.Flamethrower] = true;
                         break;
                     case 2:
-                        Game1.CurrentData.WeaponsOwned[(int)Weapon.Revolver] = true;
+                        Game1.CurrentData.WeaponsOwned[(int)WeaponType.Revolver] = true;
                         break;
                     case 3:
                         Game1.CurrentData.EnergyBars += 1;
@@ -286,13 +286,13 @@ namespace RenneVel
                 switch (ItemSelectedX)
                 {
                     case 0:
-                        Game1.CurrentData.WeaponsOwned[(int)Weapon.LaserRifle] = true;
+                        Game1.CurrentData.WeaponsOwned[(int)WeaponType.Laser] = true;
                         break;
                     case 1:
-                        Game1.CurrentData.WeaponsOwned[(int)Weapon.RemoteMines] = true;
+                        Game1.CurrentData.WeaponsOwned[(int)WeaponType.RemoteMine] = true;
                         break;
                     case 2:
-                        Game1.CurrentData.WeaponsOwned[(int)Weapon.Katana] = true;
+                        Game1.CurrentData.WeaponsOwned[(int)WeaponType.Katana] = true;
                         break;
                     case 3:
                         Game1.CurrentData.HasTurboCharger = true;
@@ -495,11 +495,11 @@ namespace RenneVel
                 switch(x)
                 {
                     case 0:
-                        return Game1.CurrentData.WeaponsOwned[(int)Weapon.Shotgun];
+                        return Game1.CurrentData.WeaponsOwned[(int)WeaponType.Shotgun];
                     case 1:
-                        return Game1.CurrentData.WeaponsOwned[(int)Weapon.Flamethrower];
+                        return Game1.CurrentData.WeaponsOwned[(int)WeaponType.Flamethrower];
                     case 2:
-                        return Game1.CurrentData.WeaponsOwned[(int)Weapon.Revolver];
+                        return Game1.CurrentData.WeaponsOwned[(int)WeaponType.Revolver];
                     case 3:
                         if (Game1.CurrentData.EnergyBars >= 6) { return true; }
                         return false;
@@ -513,11 +513,11 @@ namespace RenneVel
                 switch (x)
                 {
                     case 0:
-                        return Game1.CurrentData.WeaponsOwned[(int)Weapon.LaserRifle];
+                        return Game1.CurrentData.WeaponsOwned[(int)WeaponType.Laser];
                     case 1:
-                        return Game1.CurrentData.WeaponsOwned[(int)Weapon.RemoteMines];
+                        return Game1.CurrentData.WeaponsOwned[(int)WeaponType.RemoteMine];
                     case 2:
-                        return Game1.CurrentData.WeaponsOwned[(int)Weapon.Katana];
+                        return Game1.CurrentData.WeaponsOwned[(int)WeaponType.Katana];
                     case 3:
                         return Game1.CurrentData.HasTurboCharger;
                     case 4:

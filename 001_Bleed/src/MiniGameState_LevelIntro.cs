@@ -3,7 +3,7 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 namespace RenneVel {
 	public class MiniGameState_LevelIntro : MiniGameState {
-		private class IntroLine {
+		public class IntroLine {
 			public SpriteFont Font;
 			public string Text = "";
 			public int YPos = 0;
@@ -142,7 +142,10 @@ namespace RenneVel {
 					introAlpha -= 0.02f;
 					if (introAlpha <= 0f) {
 						introAlpha = 0f;
-						closeMiniGameSate();
+						if (Game1.GameType == GameType.Story)
+							parent.SetMiniState(MiniGameState_WeaponSelect.GetInstance());
+						else
+							closeMiniGameSate();
 					}
 				}
 			}
@@ -178,9 +181,9 @@ namespace RenneVel {
 			}
 		}
 		public override void customDraw(SpriteBatch spriteBatch) {
-			spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (byte)(255f * introAlpha)));
+			spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)(byte)(255f * introAlpha)));
 			foreach (IntroLine introLine in introLines) {
-				game.DrawStringCentered(introLine.Font, introLine.Text, new Vector2(640f, introLine.YPos), new Color(255, 255, 255, (byte)((float)introLine.Alpha * introAlpha)));
+				game.DrawStringCentered(introLine.Font, introLine.Text, new Vector2(640f, introLine.YPos), new Color(255, 255, 255, (int)(byte)((float)introLine.Alpha * introAlpha)));
 			}
 			base.customDraw(spriteBatch);
 		}

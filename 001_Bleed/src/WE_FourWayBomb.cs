@@ -139,16 +139,16 @@ namespace RenneVel {
 
         void drawWarning(SpriteBatch spriteBatch, Ray ray) {
             spriteBatch.Draw(texture, ray.StartPoint, new Rectangle(146, 156, 80, 80),
-                new Color(255, 255, 255, (byte)warningAlpha), Vector2ToRadians(-ray.Direction), new Vector2(40, 40), fxScale,
+                new Color(255, 255, 255, (int)(byte)warningAlpha), Vector2ToRadians(-ray.Direction), new Vector2(40, 40), fxScale,
                 SpriteEffects.None, 0);
 
             spriteBatch.Draw(texture, ray.StartPoint, new Rectangle(138, 157, 8, 150),
-                new Color(255, 255, 255, (byte)warningAlpha), Vector2ToRadians(ray.Direction * new Vector2(-1, 1)),
+                new Color(255, 255, 255, (int)(byte)warningAlpha), Vector2ToRadians(ray.Direction * new Vector2(-1, 1)),
                 new Vector2(4, 1), new Vector2(warningScaleX, ray.Length / 150f),
                 SpriteEffects.None, 0);
 
             spriteBatch.Draw(texture, ray.StartPoint, new Rectangle(146, 156, 80, 80),
-                new Color(255, 255, 255, (byte)warningAlpha), Vector2ToRadians(-ray.Direction), new Vector2(40, 40), fxScale * 0.8f,
+                new Color(255, 255, 255, (int)(byte)warningAlpha), Vector2ToRadians(-ray.Direction), new Vector2(40, 40), fxScale * 0.8f,
                 SpriteEffects.None, 0);
         }
 

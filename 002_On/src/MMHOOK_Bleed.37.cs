@@ -78,14 +78,14 @@ namespace On.RenneVel
 
         public static event hook_isRelevant isRelevant
         {
-            add { HookEndpointManager.Add<hook_isRelevant>(Method("isRelevant", typeof(Entity)), value); }
-            remove { HookEndpointManager.Remove<hook_isRelevant>(Method("isRelevant", typeof(Entity)), value); }
+            add { HookEndpointManager.Add<hook_isRelevant>(Method("isRelevant", typeof(global::RenneVel.Entity)), value); }
+            remove { HookEndpointManager.Remove<hook_isRelevant>(Method("isRelevant", typeof(global::RenneVel.Entity)), value); }
         }
 
         public static event hook_onCollision onCollision
         {
-            add { HookEndpointManager.Add<hook_onCollision>(Method("onCollision", typeof(Entity), typeof(Vector2)), value); }
-            remove { HookEndpointManager.Remove<hook_onCollision>(Method("onCollision", typeof(Entity), typeof(Vector2)), value); }
+            add { HookEndpointManager.Add<hook_onCollision>(Method("onCollision", typeof(global::RenneVel.Entity), typeof(Vector2)), value); }
+            remove { HookEndpointManager.Remove<hook_onCollision>(Method("onCollision", typeof(global::RenneVel.Entity), typeof(Vector2)), value); }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -104,10 +104,10 @@ namespace On.RenneVel
         public delegate void hook_customUpdate(orig_customUpdate orig, global::RenneVel.E_EleBarrageShot self, int elapsedTimeMilliseconds);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_isRelevant(orig_isRelevant orig, global::RenneVel.E_EleBarrageShot self, Entity entity);
+        public delegate bool hook_isRelevant(orig_isRelevant orig, global::RenneVel.E_EleBarrageShot self, global::RenneVel.Entity entity);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_onCollision(orig_onCollision orig, global::RenneVel.E_EleBarrageShot self, Entity other, Vector2 adjVector);
+        public delegate void hook_onCollision(orig_onCollision orig, global::RenneVel.E_EleBarrageShot self, global::RenneVel.Entity other, Vector2 adjVector);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_onTileCollision_Ceiling(orig_onTileCollision_Ceiling orig, global::RenneVel.E_EleBarrageShot self, int currentJ);
@@ -137,10 +137,10 @@ namespace On.RenneVel
         public delegate void orig_customUpdate(global::RenneVel.E_EleBarrageShot self, int elapsedTimeMilliseconds);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_isRelevant(global::RenneVel.E_EleBarrageShot self, Entity entity);
+        public delegate bool orig_isRelevant(global::RenneVel.E_EleBarrageShot self, global::RenneVel.Entity entity);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_onCollision(global::RenneVel.E_EleBarrageShot self, Entity other, Vector2 adjVector);
+        public delegate void orig_onCollision(global::RenneVel.E_EleBarrageShot self, global::RenneVel.Entity other, Vector2 adjVector);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_onTileCollision_Ceiling(global::RenneVel.E_EleBarrageShot self, int currentJ);

@@ -551,7 +551,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (byte)bgAlpha));
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)(byte)bgAlpha));
 
             if (wordOffsetX <= 0f)
             {
@@ -587,7 +587,7 @@ namespace RenneVel
                     spriteBatch.DrawString(levelClearFont_Big, VISUAL_MONEY_TOTAL, new Vector2(225f, 140.5f) * 4f, new Color(239, 24, 222));
                 }
 
-                spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(210, 210, 210, (byte)whiteFlashAlpha));
+                spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(210, 210, 210, (int)(byte)whiteFlashAlpha));
             }
 
             foreach (ConfettiDecoration confetti in confettiList)

@@ -56,17 +56,17 @@ namespace RenneVel
         {
             switch ((int)Game1.DifficultyLevel)
             {
-                case (int)GameDifficulty.EASY:
+                case (int)DifficultyLevel.Easy:
                     MOVE_SPEED = FX_PER_SECOND;
                     break;
-                case (int)GameDifficulty.MEDIUM:
+                case (int)DifficultyLevel.Normal:
                     MOVE_SPEED = FX_PER_SECOND;
                     break;
-                case (int)GameDifficulty.HARD:
+                case (int)DifficultyLevel.Hard:
                     // hard mode is slightly faster
                     MOVE_SPEED = 16;
                     break;
-                case (int)GameDifficulty.MADNESS:
+                case (int)DifficultyLevel.VeryHard:
                     // madness mode is a little faster, but the same damage
                     MOVE_SPEED = 20;
                     break;

@@ -1652,7 +1652,7 @@ namespace RenneVel
             return battalion;
         }
 
-        public E_BattalionProjectile makeE_BattalionProjectile(Vector2 center, Vector2 velocity, Color color, float weight, int lifeTimer)
+        public E_BattalionProjectile makeE_BattalionProjectile(Vector2 center, Vector2 velocity, Color color, float weight = 0f, int lifeTimer = 5000)
         {
             E_BattalionProjectile projectile = getOrMakeEntity<E_BattalionProjectile>();
             projectile.Center = center;

@@ -471,9 +471,9 @@ namespace RenneVel
 
             if (errorAlpha > 0)
             {
-                spriteBatch.Draw(game.Empty, new Rectangle(0, 72, 1280, 80), new Color(0, 0, 0, (byte)errorAlpha));
-                game.DrawStringCentered(errorFont, "ERROR PURCHASING GAME -- PLEASE", new Vector2(160, 24) * 4, new Color(255, 255, 255, (byte)errorAlpha));
-                game.DrawStringCentered(errorFont, "TRY AGAIN WITH AN XBOX LIVE-ENABLED ACCOUNT", new Vector2(160, 33) * 4, new Color(255, 255, 255, (byte)errorAlpha));
+                spriteBatch.Draw(game.Empty, new Rectangle(0, 72, 1280, 80), new Color(0, 0, 0, (int)(byte)errorAlpha));
+                game.DrawStringCentered(errorFont, "ERROR PURCHASING GAME -- PLEASE", new Vector2(160, 24) * 4, new Color(255, 255, 255, (int)(byte)errorAlpha));
+                game.DrawStringCentered(errorFont, "TRY AGAIN WITH AN XBOX LIVE-ENABLED ACCOUNT", new Vector2(160, 33) * 4, new Color(255, 255, 255, (int)(byte)errorAlpha));
             }
 
             MIRIZODialogueEngine.GetInstance().customDraw(spriteBatch);

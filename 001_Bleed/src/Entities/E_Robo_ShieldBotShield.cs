@@ -137,7 +137,7 @@ namespace RenneVel
                     FLING_MISSILE_ROF = 500;
                     IDLE_ROTATE_SPEED = 3;
                     break;
-                case DifficultyLevel.Suicide:
+                case DifficultyLevel.VeryHard:
                     DAMAGE = 12;
                     IDLE_MISSILE_ROF = 900;
                     BARRAGE_NUM_OF_SHOTS = 4;

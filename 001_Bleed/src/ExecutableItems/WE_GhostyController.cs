@@ -60,22 +60,22 @@ namespace RenneVel
 
             switch (Game1.DifficultyLevel)
             {
-                case Difficulty.EASY:
+                case DifficultyLevel.Easy:
                     {
                         GHOSTY_SPEED_MAX = 6;
                         break;
                     }
-                case Difficulty.MEDIUM:
+                case DifficultyLevel.Normal:
                     {
                         GHOSTY_SPEED_MAX = 8;
                         break;
                     }
-                case Difficulty.HARD:
+                case DifficultyLevel.Hard:
                     {
                         GHOSTY_SPEED_MAX = 10;
                         break;
                     }
-                case Difficulty.HELL:
+                case DifficultyLevel.VeryHard:
                     {
                         GHOSTY_SPEED_MAX = 12;
                         break;

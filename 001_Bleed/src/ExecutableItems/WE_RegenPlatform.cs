@@ -35,22 +35,22 @@ namespace RenneVel
 
             switch (Game1.DifficultyLevel)
             {
-                case Difficulty.EASY:
+                case DifficultyLevel.Easy:
                     {
                         DEAD_TIME = 3000;
                         break;
                     }
-                case Difficulty.MEDIUM:
+                case DifficultyLevel.Normal:
                     {
                         DEAD_TIME = 2700;
                         break;
                     }
-                case Difficulty.HARD:
+                case DifficultyLevel.Hard:
                     {
                         DEAD_TIME = 2400;
                         break;
                     }
-                case Difficulty.HELL:
+                case DifficultyLevel.VeryHard:
                     {
                         DEAD_TIME = 2000;
                         break;

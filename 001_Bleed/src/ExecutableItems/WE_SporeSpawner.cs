@@ -33,22 +33,22 @@ namespace RenneVel
         {
             switch (Game1.DifficultyLevel)
             {
-                case Difficulty.EASY:
+                case DifficultyLevel.Easy:
                     {
                         SPORES_PER_SEC = 3;
                         break;
                     }
-                case Difficulty.MEDIUM:
+                case DifficultyLevel.Normal:
                     {
                         SPORES_PER_SEC = 3;
                         break;
                     }
-                case Difficulty.HARD:
+                case DifficultyLevel.Hard:
                     {
                         SPORES_PER_SEC = 4;
                         break;
                     }
-                case Difficulty.HELL:
+                case DifficultyLevel.VeryHard:
                     {
                         SPORES_PER_SEC = 5;
                         break;

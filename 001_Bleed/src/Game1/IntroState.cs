@@ -14,7 +14,7 @@ namespace RenneVel
         //Singleton instance
         private static GameState_Intro instance;
 
-        private class introLine
+        public class introLine
         {
             public string Line = "";
             public int Alpha = 0;
@@ -312,7 +312,7 @@ namespace RenneVel
                     Vector2.Zero, 4, SpriteEffects.None, 0f);
 
             spriteBatch.Draw(introTexture, new Vector2(overlayX, 0),
-                    new Rectangle(320 * overlayNumber, 180 * 2, 320, 180), new Color(255, 255, 255, (byte)overlayAlpha), 0,
+                    new Rectangle(320 * overlayNumber, 180 * 2, 320, 180), new Color(255, 255, 255, (int)(byte)overlayAlpha), 0,
                     Vector2.Zero, 4, SpriteEffects.None, 0f);
 
             spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 320 * 4, 32 * 4), new Color(0, 0, 0, 255));
@@ -320,8 +320,8 @@ namespace RenneVel
 
             for (int i = 0; i < introLines.Count; i++)
             {
-                game.DrawStringCentered(introFont, introLines[i].Line, new Vector2(320 / 2 + 1, 71 + i * 10) * 4, new Color(0, 0, 0, (byte)introLines[i].Alpha));
-                game.DrawStringCentered(introFont, introLines[i].Line, new Vector2(320 / 2, 70 + i * 10) * 4, new Color(255, 255, 255, (byte)introLines[i].Alpha));
+                game.DrawStringCentered(introFont, introLines[i].Line, new Vector2(320 / 2 + 1, 71 + i * 10) * 4, new Color(0, 0, 0, (int)(byte)introLines[i].Alpha));
+                game.DrawStringCentered(introFont, introLines[i].Line, new Vector2(320 / 2, 70 + i * 10) * 4, new Color(255, 255, 255, (int)(byte)introLines[i].Alpha));
             }
 
             spriteBatch.End();

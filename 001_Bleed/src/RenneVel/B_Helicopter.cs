@@ -599,7 +599,7 @@ namespace RenneVel
                 texture,
                 corePos,
                 new Rectangle(162, 256, 26, 26),
-                new Color(255, 255, 255, (byte)coreAlpha),
+                new Color(255, 255, 255, (int)(byte)coreAlpha),
                 rotation + coreRot,
                 new Vector2(13, 13),
                 4f,

@@ -563,11 +563,11 @@ namespace RenneVel
 
             spriteBatch.Draw(this.texture, this.hb_scytheR.Center, new Rectangle(90, 0, 90, 270), Color.White, 0, new Vector2(45, 135), 4, new SpriteEffects(), 0f);
             spriteBatch.Draw(this.texture, this.corePosR, new Rectangle(24, 366, 24, 24), Color.White, this.coreRotation, new Vector2(12, 12), 4, new SpriteEffects(), 0f);
-            spriteBatch.Draw(this.texture, this.corePosR, new Rectangle(0, 366, 24, 24), new Color(255, 255, 255, (byte)(((float)this.Health/(float)MAX_HEALTH) * 255)), this.coreRotation, new Vector2(12, 12), 4, new SpriteEffects(), 0f);
+            spriteBatch.Draw(this.texture, this.corePosR, new Rectangle(0, 366, 24, 24), new Color(255, 255, 255, (int)(byte)(((float)this.Health/(float)MAX_HEALTH) * 255)), this.coreRotation, new Vector2(12, 12), 4, new SpriteEffects(), 0f);
 
             spriteBatch.Draw(this.texture, this.hb_scytheL.Center, new Rectangle(90, 0, 90, 270), Color.White, 0, new Vector2(45, 135), 4, new SpriteEffects(), 0f);
             spriteBatch.Draw(this.texture, this.corePosL, new Rectangle(24, 366, 24, 24), Color.White, this.coreRotation, new Vector2(12, 12), 4, new SpriteEffects(), 0f);
-            spriteBatch.Draw(this.texture, this.corePosL, new Rectangle(0, 366, 24, 24), new Color(255, 255, 255, (byte)(((float)this.Health / (float)MAX_HEALTH) * 255)), this.coreRotation, new Vector2(12, 12), 4, new SpriteEffects(), 0f);
+            spriteBatch.Draw(this.texture, this.corePosL, new Rectangle(0, 366, 24, 24), new Color(255, 255, 255, (int)(byte)(((float)this.Health / (float)MAX_HEALTH) * 255)), this.coreRotation, new Vector2(12, 12), 4, new SpriteEffects(), 0f);
 
             base.customDraw(spriteBatch);
         }

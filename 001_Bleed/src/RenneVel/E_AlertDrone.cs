@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Storage;
 
 namespace RenneVel
 {
@@ -59,16 +58,16 @@ namespace RenneVel
 
             switch (Game1.DifficultyLevel)
             {
-                case DifficultyLevels.Easy:
+                case DifficultyLevel.Easy:
                     MOVE_SPEED = Game1.RandomNumber.Next(9, 12);
                 	break;
-                case DifficultyLevels.Medium:
+                case DifficultyLevel.Normal:
                     MOVE_SPEED = Game1.RandomNumber.Next(11, 14);
                 	break;
-                case DifficultyLevels.Hard:
+                case DifficultyLevel.Hard:
                     MOVE_SPEED = Game1.RandomNumber.Next(13, 16);
                 	break;
-                case DifficultyLevels.Lunatic:
+                case DifficultyLevel.VeryHard:
                     MOVE_SPEED = Game1.RandomNumber.Next(15, 18);
                 	break;
             }

@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Storage;
 
 namespace RenneVel
 {
@@ -78,16 +77,16 @@ namespace RenneVel
 
             switch (Game1.DifficultyLevel)
             {
-                case DifficultyLevels.Easy:
+                case DifficultyLevel.Easy:
                     LASER_LERP_SPEED = 25 * 0.001f;
                     break;
-                case DifficultyLevels.Medium:
+                case DifficultyLevel.Normal:
                     LASER_LERP_SPEED = 35 * 0.001f;
                     break;
-                case DifficultyLevels.Hard:
+                case DifficultyLevel.Hard:
                     LASER_LERP_SPEED = 45 * 0.001f;
                     break;
-                case DifficultyLevels.Lunatic:
+                case DifficultyLevel.VeryHard:
                     LASER_LERP_SPEED = 55 * 0.001f;
                     break;
             }

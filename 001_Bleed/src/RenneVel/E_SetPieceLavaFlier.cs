@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Storage;
 
 namespace RenneVel
 {
@@ -50,19 +49,19 @@ namespace RenneVel
         {
             switch (Game1.DifficultyLevel)
             {
-                case DifficultyLevels.Easy:
+                case DifficultyLevel.Easy:
                     TIME_BETWEEN_SHOTS = 900;
                     SHOT_SPEED = 11;
                 	break;
-                case DifficultyLevels.Medium:
+                case DifficultyLevel.Normal:
                     TIME_BETWEEN_SHOTS = 800;
                     SHOT_SPEED = 13;
                 	break;
-                case DifficultyLevels.Hard:
+                case DifficultyLevel.Hard:
                     TIME_BETWEEN_SHOTS = 650;
                     SHOT_SPEED = 15;
                 	break;
-                case DifficultyLevels.Lunatic:
+                case DifficultyLevel.VeryHard:
                     TIME_BETWEEN_SHOTS = 575;
                     SHOT_SPEED = 15;
                 	break;

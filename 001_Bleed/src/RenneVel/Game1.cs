@@ -1,10 +1,7 @@
 using System;
-using MIRIZO3;
-using MIRIZOVirtualController;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using RenneVel.Screens;
 
 namespace RenneVel
 {

@@ -1,9 +1,6 @@
-using MIRIZO3;
-using MIRIZOVirtualController;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using RenneVel.Screens;
 
 namespace RenneVel
 {

@@ -12,7 +12,7 @@ namespace RenneVel
 	public class GameState_CastRoll : GameState
 	{
 		// Private Members
-		private class CR_Texture
+		public class CR_Texture
 		{
 			// Private Members
 			private Vector2 center = Vector2.Zero;
@@ -105,7 +105,7 @@ namespace RenneVel
 			private static int INTRO_APPEAR_SPEED = 8;
 			private static int OUTRO_APPEAR_SPEED = 16;
 		}
-		private class CR_Title
+		public class CR_Title
 		{
 			// Private Members
 			private string title = "";
@@ -156,7 +156,7 @@ namespace RenneVel
 			// Animations
 			private static int APPEAR_SPEED = 16;
 		}
-		private class CR_FlavourText
+		public class CR_FlavourText
 		{
 			// Private Members
 			private string flavourText = "";
@@ -231,7 +231,7 @@ namespace RenneVel
 			// Animations
 			private static int APPEAR_SPEED = 16;
 		}
-		private class CR_Slide
+		public class CR_Slide
 		{
 			// Private Members
 			private CR_Texture crTexture;

@@ -453,7 +453,7 @@ namespace RenneVel
                             startingPosition = new Vector2(MAX_X, 26 * Game1.TileSize);
                         }
 
-                        if (Game1.DifficultyLevel < Difficulty.LEVEL2)
+                        if (Game1.DifficultyLevel < DifficultyLevel.Hard)
                         {
                             startingPosition = new Vector2(MIN_X, 20 * Game1.TileSize);
                         }
@@ -497,7 +497,7 @@ namespace RenneVel
                             {
                                 // Fire!
                                 worm1.FireShot(20);
-                                if(Game1.DifficultyLevel > Difficulty.LEVEL1)
+                                if(Game1.DifficultyLevel > DifficultyLevel.Normal)
                                      worm2.FireShot(20);
 
                                 attackTimer = 0;

@@ -186,7 +186,7 @@ namespace RenneVel
             }
 
             float difficultyAdjust = 1f;
-            if (Game1.DifficultyLevel >= Difficulty.LEVEL2)
+            if (Game1.DifficultyLevel >= DifficultyLevel.Hard)
                 difficultyAdjust = 0.75f;
 
             // Damage controller
@@ -202,7 +202,7 @@ namespace RenneVel
             }
 
             float difficultyAdjust = 1f;
-            if (Game1.DifficultyLevel >= Difficulty.LEVEL2)
+            if (Game1.DifficultyLevel >= DifficultyLevel.Hard)
                 difficultyAdjust = 0.75f;
 
             base.TakeDamage_RemainVulnerable((int)((float)damageAmount * difficultyAdjust), causesFlinching);

@@ -371,12 +371,12 @@ namespace RenneVel
 
             if(redAlpha > 0)
             {
-                spriteBatch.Draw(this.texture, this.Center + shudderV, new Rectangle(this.frameX * 140, 192, 140, 140), new Color(255, 255, 255, (byte)redAlpha),
+                spriteBatch.Draw(this.texture, this.Center + shudderV, new Rectangle(this.frameX * 140, 192, 140, 140), new Color(255, 255, 255, (int)(byte)redAlpha),
                     0,
                     new Vector2(70, 70),
                     newScaleV * 4f, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(this.texture, this.Center + shudderV, new Rectangle(162 + (this.mouthFrameX * 86), 332, 86, 20), new Color(255, 255, 255, (byte)redAlpha),
+                spriteBatch.Draw(this.texture, this.Center + shudderV, new Rectangle(162 + (this.mouthFrameX * 86), 332, 86, 20), new Color(255, 255, 255, (int)(byte)redAlpha),
                     0,
                     new Vector2(43, 10),
                     newScaleV * 4f, SpriteEffects.None, 0f);
@@ -449,27 +449,27 @@ namespace RenneVel
                 //Draw red versions
                 if (this.redAlpha > 0)
                 {
-                    spriteBatch.Draw(this.texture, this.eyeballPos1 + shudderV, new Rectangle(this.eye1FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (byte)this.redAlpha),
+                    spriteBatch.Draw(this.texture, this.eyeballPos1 + shudderV, new Rectangle(this.eye1FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (int)(byte)this.redAlpha),
                         Entity.Vector2ToRadians(this.eyeballPos1 - this.Center),
                         new Vector2(10, 10),
                         5f, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(this.texture, this.eyeballPos2 + shudderV, new Rectangle(this.eye2FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (byte)this.redAlpha),
+                    spriteBatch.Draw(this.texture, this.eyeballPos2 + shudderV, new Rectangle(this.eye2FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (int)(byte)this.redAlpha),
                         Entity.Vector2ToRadians(this.eyeballPos2 - this.Center),
                         new Vector2(10, 10),
                         4f, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(this.texture, this.eyeballPos3 + shudderV, new Rectangle(this.eye3FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (byte)this.redAlpha),
+                    spriteBatch.Draw(this.texture, this.eyeballPos3 + shudderV, new Rectangle(this.eye3FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (int)(byte)this.redAlpha),
                         Entity.Vector2ToRadians(this.eyeballPos3 - this.Center),
                         new Vector2(10, 10),
                         6f, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(this.texture, this.eyeballPos4 + shudderV, new Rectangle(this.eye4FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (byte)this.redAlpha),
+                    spriteBatch.Draw(this.texture, this.eyeballPos4 + shudderV, new Rectangle(this.eye4FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (int)(byte)this.redAlpha),
                         Entity.Vector2ToRadians(this.eyeballPos4 - this.Center),
                         new Vector2(10, 10),
                         5f, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(this.texture, this.eyeballPos5 + shudderV, new Rectangle(this.eye5FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (byte)this.redAlpha),
+                    spriteBatch.Draw(this.texture, this.eyeballPos5 + shudderV, new Rectangle(this.eye5FrameX * 20, 332, 20, 20), new Color(255, 255, 255, (int)(byte)this.redAlpha),
                         Entity.Vector2ToRadians(this.eyeballPos5 - this.Center),
                         new Vector2(10, 10),
                         4f, SpriteEffects.None, 0f);
@@ -477,35 +477,35 @@ namespace RenneVel
                     //Draw eye
                     if (this.eye1FrameX == 0)
                     {
-                        spriteBatch.Draw(this.texture, this.eyePos1 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (byte)this.redAlpha), 0f,
+                        spriteBatch.Draw(this.texture, this.eyePos1 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (int)(byte)this.redAlpha), 0f,
                             new Vector2(2, 2),
                             5f,
                             SpriteEffects.None, 0f);
                     }
                     if (this.eye2FrameX == 0)
                     {
-                        spriteBatch.Draw(this.texture, this.eyePos2 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (byte)this.redAlpha), 0f,
+                        spriteBatch.Draw(this.texture, this.eyePos2 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (int)(byte)this.redAlpha), 0f,
                             new Vector2(2, 2),
                             5f,
                             SpriteEffects.None, 0f);
                     }
                     if (this.eye3FrameX == 0)
                     {
-                        spriteBatch.Draw(this.texture, this.eyePos3 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (byte)this.redAlpha), 0f,
+                        spriteBatch.Draw(this.texture, this.eyePos3 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (int)(byte)this.redAlpha), 0f,
                             new Vector2(2, 2),
                             5f,
                             SpriteEffects.None, 0f);
                     }
                     if (this.eye4FrameX == 0)
                     {
-                        spriteBatch.Draw(this.texture, this.eyePos4 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (byte)this.redAlpha), 0f,
+                        spriteBatch.Draw(this.texture, this.eyePos4 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (int)(byte)this.redAlpha), 0f,
                             new Vector2(2, 2),
                             5f,
                             SpriteEffects.None, 0f);
                     }
                     if (this.eye5FrameX == 0)
                     {
-                        spriteBatch.Draw(this.texture, this.eyePos5 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (byte)this.redAlpha), 0f,
+                        spriteBatch.Draw(this.texture, this.eyePos5 + shudderV, new Rectangle(68, 332 + 8, 4, 4), new Color(255, 255, 255, (int)(byte)this.redAlpha), 0f,
                             new Vector2(2, 2),
                             5f,
                             SpriteEffects.None, 0f);

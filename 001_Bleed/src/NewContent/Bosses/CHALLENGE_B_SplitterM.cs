@@ -1,5 +1,4 @@
 using System;
-using BRALEZA;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using BRALEZA;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;

@@ -111,7 +111,7 @@ namespace RenneVel
             {
                 case ShieldBotCoreState.Idle:
                     bShield.Center = Center;
-                    if (bShield.State != ShieldBotShieldState.Idle)
+                    if (bShield.State != ShieldBotShieldState.Defend)
                         bShield.State = ShieldBotShieldState.Defend;
 
                     if(attackPhase <= 0)
@@ -376,7 +376,7 @@ namespace RenneVel
                             bShield.State = ShieldBotShieldState.Barrage;
                         }
                     }
-                    else if(bShield.State == ShieldBotShieldState.Idle)
+                    else if(bShield.State == ShieldBotShieldState.Defend)
                     {
                         MIRIZOAudioEngine.GetInstance().PlaySound("sBotNoise4");
                         State = ShieldBotCoreState.Idle;

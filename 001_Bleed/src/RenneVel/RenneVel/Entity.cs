@@ -28,6 +28,8 @@ namespace RenneVel
         private const int MAX_VELOCITY_Y = 30;
         private const int Y_VELOCITY_ON_FLAT_TILES = 8;
         private const int Y_VELOCITY_ON_SLOPED_TILES = 24;
+        public const int SPRITE_SCALE_DEFAULT = 4;
+        public const int SPRITE_SIZE = 32;
 
         protected bool alwaysUpdate = false;
         protected bool drawOnTop = false;

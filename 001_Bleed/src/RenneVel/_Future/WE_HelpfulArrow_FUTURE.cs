@@ -34,11 +34,11 @@ namespace RenneVel
             if (facingRight) {
                 spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center,
                     new Rectangle(252, 209, 72, 32),
-                    new Color(255, 255, 255, (byte)Alpha), 0,
+                    new Color(255, 255, 255, (int)(byte)Alpha), 0,
                     new Vector2(36, 16), 4, SpriteEffects.FlipHorizontally, 0);
             } else {
                 spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center, new Rectangle(252, 209, 72, 32),
-                    new Color(255, 255, 255, (byte)Alpha), 0, new Vector2(36, 16),
+                    new Color(255, 255, 255, (int)(byte)Alpha), 0, new Vector2(36, 16),
                     4, SpriteEffects.None, 0);
             }
 

@@ -132,7 +132,7 @@ namespace RenneVel
             public void Draw(SpriteBatch spriteBatch, Color _color, byte alpha)
             {
                 spriteBatch.Draw(B_Robo_Battalion.texture, this._position, new Rectangle(384 + frameX * 32, 384, 32, 32), new Color((int)_color.R + (int)this._variance.X, (int)_color.G + (int)this._variance.Y, (int)_color.B + (int)this._variance.Z, alpha), 0.0f, new Vector2(16.0f, 16.0f), 5.0f, SpriteEffects.None, 0.0f);
-                spriteBatch.Draw(B_Robo_Battalion.texture, this._position, new Rectangle(384, 416, 32, 32), new Color(255, 255, 255, alpha), 0.0f, new Vector2(16.0f, 16.0f), 5.0f, SpriteEffects.None, 0.0f);
+                spriteBatch.Draw(B_Robo_Battalion.texture, this._position, new Rectangle(384, 416, 32, 32), new Color(255, 255, 255, (int)alpha), 0.0f, new Vector2(16.0f, 16.0f), 5.0f, SpriteEffects.None, 0.0f);
             }
         }
 

@@ -435,7 +435,7 @@ namespace RenneVel
         public override void TakeDamage(int damageAmount, bool causesFlinching)
         {
 
-            if (IsBlack || Game1.DifficultyLevel == DifficultyLevel.SuperEasy)
+            if (IsBlack || Game1.DifficultyLevel == DifficultyLevel.Easy)
             {
                 MIRIZOAudioEngine.GetInstance().PlaySound("robot_hurt3");
             }

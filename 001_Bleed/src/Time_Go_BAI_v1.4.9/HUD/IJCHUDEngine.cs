@@ -413,24 +413,24 @@ namespace RenneVel
 
             
             spriteBatch.Draw(Game1.GetInstance().Empty, new Rectangle((int)HudRPosition.X - 88 - styleGaugeLength, (int)HudRPosition.Y + 48, styleGaugeLength + 4, 8), new Color(styleGaugeColor.R , styleGaugeColor.G , styleGaugeColor.B , (byte)styleGaugeAlpha));
-            spriteBatch.Draw(texture , new Rectangle((int)HudRPosition.X - 81 * 4, (int)HudRPosition.Y, 81 * 4, 72) , new Rectangle(0 , 2 * 8, 81, 18) , new Color(255 , 255 , 255 , (byte)styleGaugeAlpha));
+            spriteBatch.Draw(texture , new Rectangle((int)HudRPosition.X - 81 * 4, (int)HudRPosition.Y, 81 * 4, 72) , new Rectangle(0 , 2 * 8, 81, 18) , new Color(255 , 255 , 255 , (int)(byte)styleGaugeAlpha));
             spriteBatch.Draw(texture , new Rectangle((int)HudRPosition.X - 81 * 4, (int)HudRPosition.Y, 81 * 4, 72) , new Rectangle(0 , 52, 81, 18) , new Color(styleGaugeColor.R , styleGaugeColor.G , styleGaugeColor.B , (byte)((float)styleGaugeAlpha * styleGaugeMoneyFlashAlpha)));
-            Game1.GetInstance().DrawStringAlignedRight(HUDFont, ( Game1.CurrentData.Money + Game1.Player.TotalMoneyGainedThisLevel ).ToString(), new Vector2(HudRPosition.X - 84, HudRPosition.Y + 48), new Color(64,64,64, (byte)styleGaugeAlpha));
+            Game1.GetInstance().DrawStringAlignedRight(HUDFont, ( Game1.CurrentData.Money + Game1.Player.TotalMoneyGainedThisLevel ).ToString(), new Vector2(HudRPosition.X - 84, HudRPosition.Y + 48), new Color(64,64,64, (int)(byte)styleGaugeAlpha));
 
             if ( stylePoints > 0 )
             {
-                spriteBatch.Draw(texture , new Vector2(HudRPosition.X - 36, HudRPosition.Y + 36) , new Rectangle(styleLetter * 18 , 34 , 18 , 18) , new Color(255 , 255 , 255 , (byte)styleGaugeAlpha) , 0.0f , new Vector2(9) , styleLetterScale , SpriteEffects.None , 0.0f);
+                spriteBatch.Draw(texture , new Vector2(HudRPosition.X - 36, HudRPosition.Y + 36) , new Rectangle(styleLetter * 18 , 34 , 18 , 18) , new Color(255 , 255 , 255 , (int)(byte)styleGaugeAlpha) , 0.0f , new Vector2(9) , styleLetterScale , SpriteEffects.None , 0.0f);
             }
             
 
-            Game1.GetInstance().DrawStringAlignedRight(HUDFont, Game1.Player.CurrentWeaponName , HudRPosition + new Vector2(-8 + currentWeaponOffset , 112) , new Color(0 , 0 , 0 , (byte)currentWeaponAlpha));
-            Game1.GetInstance().DrawStringAlignedRight(HUDFont, Game1.Player.CurrentWeaponName, HudRPosition + new Vector2(-8 - currentWeaponOffset, 112), new Color(255, 255, 255, (byte)currentWeaponAlpha));
+            Game1.GetInstance().DrawStringAlignedRight(HUDFont, Game1.Player.CurrentWeaponName , HudRPosition + new Vector2(-8 + currentWeaponOffset , 112) , new Color(0 , 0 , 0 , (int)(byte)currentWeaponAlpha));
+            Game1.GetInstance().DrawStringAlignedRight(HUDFont, Game1.Player.CurrentWeaponName, HudRPosition + new Vector2(-8 - currentWeaponOffset, 112), new Color(255, 255, 255, (int)(byte)currentWeaponAlpha));
 
             MIRIZOBossEngine.GetInstance().customDraw(spriteBatch);
 
             if ( tutorialAlpha > 0 )
             {
-                spriteBatch.Draw(tutorialTexture, new Rectangle((int)TutorialPosition.X, (int)TutorialPosition.Y, 256 * 4, 45 * 4), new Rectangle(0, 174 + tutorialNumber * 45, 256, 45), new Color(255, 255, 255, (byte)tutorialAlpha));
+                spriteBatch.Draw(tutorialTexture, new Rectangle((int)TutorialPosition.X, (int)TutorialPosition.Y, 256 * 4, 45 * 4), new Rectangle(0, 174 + tutorialNumber * 45, 256, 45), new Color(255, 255, 255, (int)(byte)tutorialAlpha));
             }
 
             if ( Game1.GameType == GameType.Arcade && Game1.CurrentData.ShowArcadeTimer )

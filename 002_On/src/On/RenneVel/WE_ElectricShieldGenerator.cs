@@ -11,7 +11,6 @@ namespace On.RenneVel {
 	using global::Microsoft.Xna.Framework.Input;
 	using global::Microsoft.Xna.Framework.Media;
 	using global::RenneVel;
-	using global::RenneVel.Scenes;
 	using global::On.RenneVel;
 	using SRU = global::System.Runtime.CompilerServices.SpecialNameAttribute;
 

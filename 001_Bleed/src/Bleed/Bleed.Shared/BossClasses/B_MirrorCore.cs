@@ -656,11 +656,11 @@ namespace RenneVel
 
             //Core 1
             spriteBatch.Draw(texture, corePos_T + new Vector2(damageOffset / 2), new Rectangle(24, 208, (int)24, (int)24), Color.White, coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
-            spriteBatch.Draw(texture, corePos_T + new Vector2(damageOffset / 2), new Rectangle(0, 208, (int)24, (int)24), new Color(255, 255, 255, (byte)(((float)this.Health/(float)MAX_HEALTH) * 255f)), coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, corePos_T + new Vector2(damageOffset / 2), new Rectangle(0, 208, (int)24, (int)24), new Color(255, 255, 255, (int)(byte)(((float)this.Health/(float)MAX_HEALTH) * 255f)), coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
 
             //Core 2
             spriteBatch.Draw(texture, corePos_B + new Vector2(damageOffset / 2), new Rectangle(24, 208, (int)24, (int)24), Color.White, -coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
-            spriteBatch.Draw(texture, corePos_B + new Vector2(damageOffset / 2), new Rectangle(0, 208, (int)24, (int)24), new Color(255, 255, 255, (byte)(((float)this.Health / (float)MAX_HEALTH) * 255f)), -coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, corePos_B + new Vector2(damageOffset / 2), new Rectangle(0, 208, (int)24, (int)24), new Color(255, 255, 255, (int)(byte)(((float)this.Health / (float)MAX_HEALTH) * 255f)), -coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
 
 
             base.customDraw(spriteBatch);

@@ -126,16 +126,16 @@ namespace RenneVel
 
             //initialize idle time...
             switch(Game1.DifficultyLevel) {
-                case EnemyDifficultyLevel.Easy:
+                case DifficultyLevel.Easy:
                     IDLE_TIME = 750;
                     break;
-                case EnemyDifficultyLevel.Normal:
+                case DifficultyLevel.Normal:
                     IDLE_TIME = 500;
                     break;
-                case EnemyDifficultyLevel.Hard:
+                case DifficultyLevel.Hard:
                     IDLE_TIME = 300;
                     break;
-                case EnemyDifficultyLevel.Hardest:
+                case DifficultyLevel.VeryHard:
                     IDLE_TIME = 200;
                     break;
             }
@@ -404,7 +404,7 @@ namespace RenneVel
             //draw body
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + new Vector2(damageOffset), new Rectangle(18 + (36 * bodyFrameX), 193, 36, 46), Color.White, 0, new Vector2(18, 23), 4, spriteEffects, 0);
             //draw red body
-            spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + new Vector2(damageOffset), new Rectangle(309 + (36 * bodyFrameX), 285, 36, 46), new Color(255, 255, 255, (byte)shootAlpha), 0, new Vector2(18, 23), 4, spriteEffects, 0);
+            spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + new Vector2(damageOffset), new Rectangle(309 + (36 * bodyFrameX), 285, 36, 46), new Color(255, 255, 255, (int)(byte)shootAlpha), 0, new Vector2(18, 23), 4, spriteEffects, 0);
             //draw gun arm
             if (state == RacerBaddieState.Shoot)
             {

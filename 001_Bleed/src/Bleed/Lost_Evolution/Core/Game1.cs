@@ -19,6 +19,7 @@ namespace RenneVel
 
         public static int TileSize = 64;
         public static int TilePadding = 4;
+        public const int SCREEN_WIDTH = 1280, SCREEN_HEIGHT = 720, OUTPUT_SIZE_FACTOR = 4;
 
         public static Vector2 Gravity = new Vector2(0, 0.32f);
 
@@ -341,7 +342,7 @@ namespace RenneVel
 
             if (fadeAlpha != 0)
             {
-                spriteBatch.Draw(Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, fadeAlpha));
+                spriteBatch.Draw(Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)fadeAlpha));
             }
 
             // Draw mouse cursor
@@ -349,7 +350,7 @@ namespace RenneVel
                 Empty,
                 cursorPosition,
                 null,
-                new Color(0, 0, 0, (byte)(mouseCursorAlpha * 0.5f)),
+                new Color(0, 0, 0, (int)(byte)(mouseCursorAlpha * 0.5f)),
                 0f,
                 Vector2.One,
                 8.0f,
@@ -406,7 +407,7 @@ namespace RenneVel
             base.Draw(gameTime);
         }
 
-        protected override void OnExiting(object sender, EventArgs args)
+        protected override void OnExiting(object sender, ExitingEventArgs args)
         {
             base.OnExiting(sender, args);
 

@@ -177,7 +177,7 @@ namespace RenneVel{
 
             if (Game1.Player.Dying){
                 spriteBatch.Draw(game.Empty, Game1.Camera.ViewArea,
-                    new Color(0, 0, 0, (byte)dyingAlpha));
+                    new Color(0, 0, 0, (int)(byte)dyingAlpha));
                 Game1.Player.customDraw(spriteBatch);
             }
 
@@ -201,10 +201,10 @@ namespace RenneVel{
                 if (Game1.CurrentData.CoopTextOn){
                     spriteBatch.DrawString(tinyFont, COOP_ONLY_STRING,
                         IJCHUDEngine.GetInstance().HudLPosition + new Vector2(0, 4 * 16),
-                        new Color(0, 0, 0, (byte)coopStringAlpha));
+                        new Color(0, 0, 0, (int)(byte)coopStringAlpha));
                     spriteBatch.DrawString(tinyFont, COOP_ONLY_STRING,
                         IJCHUDEngine.GetInstance().HudLPosition + new Vector2(4, 4 * 17),
-                        new Color(160, 160, 160, (byte)coopStringAlpha));
+                        new Color(160, 160, 160, (int)(byte)coopStringAlpha));
                 }
             }
 

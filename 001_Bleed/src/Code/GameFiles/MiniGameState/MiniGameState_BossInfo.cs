@@ -144,13 +144,13 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (byte)(infoAlpha * 0.75f)));
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)(byte)(infoAlpha * 0.75f)));
 
-            game.DrawStringCentered(littleFont, littleString, new Vector2(640, 120), new Color(255, 255, 255, (byte)infoAlpha));
+            game.DrawStringCentered(littleFont, littleString, new Vector2(640, 120), new Color(255, 255, 255, (int)(byte)infoAlpha));
 
-            game.DrawStringCentered(bigFont, nameString, new Vector2(640, 170), new Color(255, 255, 255, (byte)infoAlpha));
+            game.DrawStringCentered(bigFont, nameString, new Vector2(640, 170), new Color(255, 255, 255, (int)(byte)infoAlpha));
 
-            spriteBatch.DrawString(littleFont, infoString, new Vector2(160, 250), new Color(255, 255, 255, (byte)infoAlpha));
+            spriteBatch.DrawString(littleFont, infoString, new Vector2(160, 250), new Color(255, 255, 255, (int)(byte)infoAlpha));
 
 
             base.customDraw(spriteBatch);

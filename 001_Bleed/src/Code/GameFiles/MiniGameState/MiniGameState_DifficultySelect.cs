@@ -185,7 +185,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (byte)bgAlpha));
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)(byte)bgAlpha));
 
             spriteBatch.Draw(game.Empty, new Rectangle((int)-offsetX, 376, 1280, 256), new Color(0, 0, 0, 224));
 

@@ -1255,7 +1255,7 @@ namespace RenneVel
             //Swords reflect -> Sword attack
             if (this.BossState == RivalBossState.Sword && attackPhase > 0)
             {
-                if(Game1.Player.CurrentWeapon == WeaponType.Melee
+                if(Game1.Player.CurrentWeapon == WeaponType.Katana
                     && this.shotTimer <= 0)
                 {
                     if (Game1.GetRandomBool(this.SWORD_REFLECT_CHANCE))
@@ -1268,7 +1268,7 @@ namespace RenneVel
                                         SWORD_COOLDOWN_MAX);
                 }
             }
-            else if (Game1.Player.CurrentWeapon == WeaponType.Melee 
+            else if (Game1.Player.CurrentWeapon == WeaponType.Katana 
                     || Game1.Player.CurrentWeapon == WeaponType.Laser)
             {
                 this.avoidAttack(this.Center - Game1.Player.Center);

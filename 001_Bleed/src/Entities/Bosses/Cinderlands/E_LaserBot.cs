@@ -455,9 +455,9 @@ namespace RenneVel
 
             if(LaserState == LaserStateEnum.WarmingUp || LaserState == LaserStateEnum.CoolingDown)
             {
-                spriteBatch.Draw(texture, rayStart, new Rectangle(146, blackOffset, 80, 80), new Color(255,255,255,(byte)warningAlpha), Vector2ToRadians(-rayDirection), new Vector2(40, 40), fxScale, SpriteEffects.None, 0);
-                spriteBatch.Draw(texture, rayStart, new Rectangle(138, 1 + blackOffset, 8, 150), new Color(255, 255, 255, (byte)warningAlpha), Vector2ToRadians(-rayDirection), new Vector2(4, 1), new Vector2(warningScaleX, ray.Length / 150), SpriteEffects.None, 0);
-                spriteBatch.Draw(texture, rayStart, new Rectangle(146, blackOffset, 80, 80), new Color(255, 255, 255, (byte)warningAlpha), Vector2ToRadians(-rayDirection), new Vector2(40, 40), fxScale * 0.8f, SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, rayStart, new Rectangle(146, blackOffset, 80, 80), new Color(255,255,255,(int)(byte)warningAlpha), Vector2ToRadians(-rayDirection), new Vector2(40, 40), fxScale, SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, rayStart, new Rectangle(138, 1 + blackOffset, 8, 150), new Color(255, 255, 255, (int)(byte)warningAlpha), Vector2ToRadians(-rayDirection), new Vector2(4, 1), new Vector2(warningScaleX, ray.Length / 150), SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, rayStart, new Rectangle(146, blackOffset, 80, 80), new Color(255, 255, 255, (int)(byte)warningAlpha), Vector2ToRadians(-rayDirection), new Vector2(40, 40), fxScale * 0.8f, SpriteEffects.None, 0);
             }
             else if(LaserState == LaserStateEnum.Firing)
             {

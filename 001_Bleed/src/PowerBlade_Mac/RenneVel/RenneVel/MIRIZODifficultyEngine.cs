@@ -312,16 +312,16 @@ namespace RenneVel
                 int variance = 32;
                 switch (Game1.DifficultyLevel)
                 {
-                    case DifficultyLevel.EASY:
+                    case DifficultyLevel.Easy:
                         variance = 40;
                         break;
-                    case DifficultyLevel.NORMAL:
+                    case DifficultyLevel.Normal:
                         variance = 80;
                         break;
-                    case DifficultyLevel.HARD:
+                    case DifficultyLevel.Hard:
                         variance = 120;
                         break;
-                    case DifficultyLevel.DARE:
+                    case DifficultyLevel.VeryHard:
                         variance = 160;
                         break;
                 }

@@ -2,7 +2,6 @@ using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Design;
 using Microsoft.Xna.Framework.Media;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Storage;
 using Microsoft.Xna.Framework.Input;
 using System.CodeDom.Compiler;
 using Microsoft.Xna.Framework;
@@ -67,19 +66,19 @@ namespace RenneVel
 
             switch (Game1.DifficultyLevel)
             {
-                case Difficulty.Easy:
+                case DifficultyLevel.Easy:
                     GHOSTY_SPEED_MAX = 6;
                     CHANCE_OF_FAST = 8;
                     break;
-                case Difficulty.Normal:
+                case DifficultyLevel.Normal:
                     GHOSTY_SPEED_MAX = 9;
                     CHANCE_OF_FAST = 16;
                     break;
-                case Difficulty.Hard:
+                case DifficultyLevel.Hard:
                     GHOSTY_SPEED_MAX = 12;
                     CHANCE_OF_FAST = 24;
                     break;
-                case Difficulty.Pandemonium:
+                case DifficultyLevel.VeryHard:
                     GHOSTY_SPEED_MAX = 15;
                     CHANCE_OF_FAST = 32;
                     break;

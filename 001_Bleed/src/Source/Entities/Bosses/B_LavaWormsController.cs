@@ -417,7 +417,7 @@ namespace RenneVel
                                 nextPosition2 = new Vector2(218 * 64, 29 * 64);
                             }
 
-                            if (Game1.DifficultyLevel < DifficultyLevel.Medium)
+                            if (Game1.DifficultyLevel < DifficultyLevel.Normal)
                             {
                                 nextPosition1 = new Vector2(175 * 64, 31.5f * 64);
                             }

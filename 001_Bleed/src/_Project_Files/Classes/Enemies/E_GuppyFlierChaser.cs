@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 
 using RenneVel;
-using RenneVel.GamerServices;
 
 namespace RenneVel
 {

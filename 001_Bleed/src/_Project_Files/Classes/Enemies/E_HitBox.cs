@@ -4,7 +4,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
 
 using RenneVel;
-using RenneVel.GamerServices;
 
 namespace RenneVel
 {
@@ -64,7 +63,7 @@ namespace RenneVel
             base.customDraw(spriteBatch);
         }
 
-        public void PositionHitbox_RelativeToParentCenter(Vector2 offset, float rotation, bool flippedHorizontally, bool flippedVertically)
+        public void PositionHitbox_RelativeToParentCenter(Vector2 offset, float rotation, bool flippedHorizontally = false, bool flippedVertically = false)
         {
             if (parent == null || !parent.Alive) { return; }
 

@@ -501,7 +501,7 @@ namespace RenneVel
 
             //core
             spriteBatch.Draw(texture, coreCenter, new Rectangle(64, 142, 24, 24), Color.White, coreRotation, new Vector2(24 / 2, 24 / 2), 4f, SpriteEffects.None, 0f);
-            spriteBatch.Draw(texture, coreCenter, new Rectangle(40, 142, 24, 24), new Color(255, 255, 255, (byte)coreAlpha), coreRotation, new Vector2(24 / 2, 24 / 2), 4f, SpriteEffects.None, 0f);
+            spriteBatch.Draw(texture, coreCenter, new Rectangle(40, 142, 24, 24), new Color(255, 255, 255, (int)(byte)coreAlpha), coreRotation, new Vector2(24 / 2, 24 / 2), 4f, SpriteEffects.None, 0f);
 
             //minigun
             spriteBatch.Draw(texture, minigunCenter, new Rectangle(88, 142, 20, 28), Color.White, BodyRotation + MinigunRotation, new Vector2(10, 20 + 3), 4f, SpriteEffects.None, 0f);

@@ -3,7 +3,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using TGS;
 
 
 namespace RenneVel
@@ -32,7 +31,7 @@ namespace RenneVel
             Health = 6;
             MAX_HEALTH = 6;
             DAMAGE = 10;
-            Knockback = 20.0f;
+            Knockback = 20;
         }
 
         public void SetMoneyWorth(int moneyWorth)

@@ -2,7 +2,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using TGS;
 
 
 namespace RenneVel
@@ -27,7 +26,7 @@ namespace RenneVel
             Health = 6;
             MAX_HEALTH = 6;
             DAMAGE = 10;
-            Knockback = 20.0f;
+            Knockback = 20;
             moneyWorth = 10;
         }
 

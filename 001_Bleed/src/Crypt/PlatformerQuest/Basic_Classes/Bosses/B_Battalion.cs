@@ -1401,7 +1401,7 @@ namespace RenneVel
             base.Die();
         }
 
-        class LittleBlobInfo
+        public class LittleBlobInfo
         {
             private const int DISTANCE_FROM_PARENT_CENTER = 64 * 5;
             private const int MOVE_SPEED = 64;

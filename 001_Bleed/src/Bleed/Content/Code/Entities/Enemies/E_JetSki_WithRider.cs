@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -576,7 +575,7 @@ namespace RenneVel
             spriteBatch.Draw(game.CurrentLevel.EntityTexture,
                 Center + (new Vector2(damageOffset)),
                 new Rectangle(126, 87, 80, 34),
-                new Color(255, 255, 255, (byte)shootAlpha),
+                new Color(255, 255, 255, (int)(byte)shootAlpha),
                 0,
                 new Vector2(48, 19),
                 scale,
@@ -611,7 +610,7 @@ namespace RenneVel
             spriteBatch.Draw(game.CurrentLevel.EntityTexture,
                     headCenter + (new Vector2(damageOffset)),
                     new Rectangle(18 + headFrameX * 27, 87, 27, 21),
-                    new Color(255, 255, 255, (byte)shootAlpha),
+                    new Color(255, 255, 255, (int)(byte)shootAlpha),
                     0,
                     new Vector2(0, 0),
                     scale,

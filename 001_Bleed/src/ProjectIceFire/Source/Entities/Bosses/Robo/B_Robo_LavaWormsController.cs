@@ -122,7 +122,7 @@ namespace RenneVel
 
             switch (Game1.DifficultyLevel)
             {
-                case Game1.Difficulty.NORMAL:
+                case DifficultyLevel.Easy:
                     Health = 450;
                     MAX_HEALTH = Health;
                     PAUSE_TIME_EXTRA = 1000;
@@ -133,7 +133,7 @@ namespace RenneVel
                     GROUND_NUMBER_OF_JUMPS = 1;
                     GROUND_SHOT_ROF = 500;
                     break;
-                case Game1.Difficulty.HARD:
+                case DifficultyLevel.Normal:
                     Health = 550;
                     MAX_HEALTH = Health;
                     PAUSE_TIME_EXTRA = 800;
@@ -144,7 +144,7 @@ namespace RenneVel
                     GROUND_NUMBER_OF_JUMPS = 2;
                     GROUND_SHOT_ROF = 400;
                     break;
-                case Game1.Difficulty.IMPOSSIBLE:
+                case DifficultyLevel.Hard:
                     Health = 650;
                     MAX_HEALTH = Health;
                     PAUSE_TIME_EXTRA = 600;
@@ -155,7 +155,7 @@ namespace RenneVel
                     GROUND_NUMBER_OF_JUMPS = 2;
                     GROUND_SHOT_ROF = 300;
                     break;
-                case Game1.Difficulty.TRUESOLDIER:
+                case DifficultyLevel.VeryHard:
                     Health = 750;
                     MAX_HEALTH = Health;
                     PAUSE_TIME_EXTRA = 500;
@@ -468,7 +468,7 @@ namespace RenneVel
                             startPos = new Vector2(MAX_X, 26 * 64);
                         }
 
-                        if (Game1.DifficultyLevel <= Game1.Difficulty.HARD)
+                        if (Game1.DifficultyLevel <= DifficultyLevel.Normal)
                         {
                             startPos = new Vector2(MIN_X, 20 * 64);
                         }
@@ -509,7 +509,7 @@ namespace RenneVel
                             {
                                 worm1.FireShot(20);
 
-                                if (Game1.DifficultyLevel > Game1.Difficulty.HARD)
+                                if (Game1.DifficultyLevel > DifficultyLevel.Normal)
                                 {
                                     worm2.FireShot(20);
                                 }

@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Storage;
 
 namespace RenneVel
 {
@@ -744,7 +743,7 @@ namespace RenneVel
                 spriteBatch.Draw(texture,
                                  this.Center + this.shudderV,
                                  new Rectangle(this.frameX * 140, 192, 140, 140),
-                                 new Color(255, 255, 255, (byte)this.redAlpha),
+                                 new Color(255, 255, 255, (int)(byte)this.redAlpha),
                                  0f,
                                  new Vector2(70, 70),
                                  4,

@@ -3,7 +3,6 @@ using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Storage;
 
 namespace RenneVel
 {
@@ -72,7 +71,7 @@ namespace RenneVel
             ParticleFactory.getInstance().MakeP_Explosion(Center);
 
             //on medium
-            if (Game1.DifficultyLevel >= DifficultyLevel.Medium)
+            if (Game1.DifficultyLevel >= DifficultyLevel.Normal)
                 EntityFactory.getInstance().makeEB_Explosion(Center); //ring bullets
             
 

@@ -3,7 +3,6 @@ using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Storage;
 
 namespace RenneVel
 {
@@ -64,7 +63,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
 
             base.customUpdate(elapsedTimeMilliseconds);
-            if (Game1.DifficultyLevel >= DifficultyLevel.Medium)
+            if (Game1.DifficultyLevel >= DifficultyLevel.Normal)
             {
                 base.customUpdate(elapsedTimeMilliseconds);
             }
@@ -90,7 +89,7 @@ namespace RenneVel
             ParticleFactory.getInstance().MakeP_Explosion(Center);
 
             //on medium and higher
-            if (Game1.DifficultyLevel >= DifficultyLevel.Medium)
+            if (Game1.DifficultyLevel >= DifficultyLevel.Normal)
                 EntityFactory.getInstance().makeEB_Explosion(Center); //ring explosion
             
 

@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
+using RenneVel;
+using Xunit;
+
+namespace Bleed.Tests
+{
+    public class EngineTests
+    {
+        private readonly string saveFile;
+
+        public EngineTests()
+        {
+            MIRIZOSaveGameEngine.SaveFolder = Path.Combine(Path.GetTempPath(), "bleed-tests-" + Guid.NewGuid().ToString("N"));
+            saveFile = Path.Combine(MIRIZOSaveGameEngine.SaveFolder, "savegame.sav");
+            Game1.CurrentData = new SaveGameData();
+        }
+
+        [Fact]
+        public void SavedValuesAreReadBackByLoad()
+        {
+            Game1.CurrentData.Money = 1234;
+            Game1.CurrentData.LevelsCleared[3] = (int)DifficultyLevel.Hard;
+            Game1.CurrentData.WeaponsOwned[(int)WeaponType.Katana] = true;
+            Game1.CurrentData.Keys_Win_Jump = Keys.K;
+            MIRIZOSaveGameEngine.GetInstance().Save();
+
+            Game1.CurrentData = new SaveGameData();
+            MIRIZOSaveGameEngine.GetInstance().Load();
+
+            Assert.Equal(1234, Game1.CurrentData.Money);
+            Assert.Equal((int)DifficultyLevel.Hard, Game1.CurrentData.LevelsCleared[3]);
+            Assert.Equal(-1, Game1.CurrentData.LevelsCleared[4]);
+            Assert.True(Game1.CurrentData.WeaponsOwned[(int)WeaponType.Katana]);
+            Assert.Equal(Keys.K, Game1.CurrentData.Keys_Win_Jump);
+        }
+
+        [Fact]
+        public void CorruptSaveFileGivesNewGameData()
+        {
+            Directory.CreateDirectory(MIRIZOSaveGameEngine.SaveFolder);
+            File.WriteAllText(saveFile, "<SaveGameData><Money>12");
+            Game1.CurrentData.Money = 99;
+
+            MIRIZOSaveGameEngine.GetInstance().Load();
+
+            Assert.Equal(0, Game1.CurrentData.Money);
+            Assert.Equal(-1, Game1.CurrentData.LevelsCleared[0]);
+            Assert.True(Game1.CurrentData.WeaponsOwned[(int)WeaponType.Pistols]);
+        }
+
+        [Fact]
+        public void AchievementIsRecordedAndSavedOnlyOnce()
+        {
+            MIRIZOAchievementEngine.GetInstance().UnlockAchievement(EAchievements.SRank_Mantis);
+            Assert.True(File.Exists(saveFile));
+
+            File.Delete(saveFile);
+            MIRIZOAchievementEngine.GetInstance().UnlockAchievement(EAchievements.SRank_Mantis);
+            Assert.False(File.Exists(saveFile));
+
+            Game1.CurrentData = new SaveGameData();
+            MIRIZOAchievementEngine.GetInstance().UnlockAchievement(EAchievements.SRank_Bunny);
+            MIRIZOSaveGameEngine.GetInstance().Load();
+            Assert.True(Game1.CurrentData.AchievementsUnlocked[(int)EAchievements.SRank_Bunny]);
+            Assert.False(Game1.CurrentData.AchievementsUnlocked[(int)EAchievements.SRank_Mantis]);
+        }
+
+        [Fact]
+        public void RumbleDegradesEachUpdateAndStopsWhenItsTimeRunsOut()
+        {
+            MIRIZORumbleEngine rumble = MIRIZORumbleEngine.GetInstance();
+            rumble.RumbleController(PlayerIndex.Two, 100f, 0.5f, new Vector2(1f, 0.5f));
+
+            rumble.customUpdate(new GameTime(TimeSpan.Zero, TimeSpan.FromMilliseconds(40)));
+            Assert.Equal(new Vector2(0.5f, 0.25f), rumbleOf(PlayerIndex.Two).RumbleAmount);
+            rumble.customUpdate(new GameTime(TimeSpan.Zero, TimeSpan.FromMilliseconds(40)));
+            Assert.Equal(20f, rumbleOf(PlayerIndex.Two).RumbleTimer);
+            rumble.customUpdate(new GameTime(TimeSpan.Zero, TimeSpan.FromMilliseconds(40)));
+            Assert.Equal(Vector2.Zero, rumbleOf(PlayerIndex.Two).RumbleAmount);
+
+            Game1.CurrentData.RumbleEnabled = false;
+            rumble.RumbleController(PlayerIndex.Two, 100f, new Vector2(1f, 1f));
+            Assert.Equal(0f, rumbleOf(PlayerIndex.Two).RumbleTimer);
+        }
+
+        [Fact]
+        public void HowManyActiveCountsPlayingSoundsOfOneName()
+        {
+            MIRIZOAudioEngine audio = GameHost.Invoke(g => MIRIZOAudioEngine.GetInstance());
+            int playing = GameHost.Invoke(g =>
+            {
+                audio.SetSFXVolume(1f);
+                audio.PlaySound("menuOK");
+                audio.PlaySound("menuOK");
+                audio.PlaySound("menuNO");
+                return audio.HowManyActive("menuOK");
+            });
+            Assert.Equal(2, playing);
+
+            Thread.Sleep(1500);
+            Assert.Equal(0, GameHost.Invoke(g => audio.HowManyActive("menuOK")));
+        }
+
+        private static RumbleInfo rumbleOf(PlayerIndex index)
+        {
+            FieldInfo field = typeof(MIRIZORumbleEngine).GetField("rumbles", BindingFlags.NonPublic | BindingFlags.Instance);
+            return ((RumbleInfo[])field.GetValue(MIRIZORumbleEngine.GetInstance()))[(int)index];
+        }
+    }
+}

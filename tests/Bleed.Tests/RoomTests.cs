@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using RenneVel;
+using Xunit;
+
+namespace Bleed.Tests
+{
+    public class RoomTests
+    {
+        private static void play<T>() where T : Level, new()
+        {
+            GameHost.Invoke(g => g.PlayLevel<T>(false));
+            GameHost.Step(90);
+        }
+
+        [Theory]
+        [InlineData(typeof(Level_2_lava_1))]
+        [InlineData(typeof(Level_2_lava_2))]
+        [InlineData(typeof(Level_2_lava_3))]
+        [InlineData(typeof(Level_2_lava_4))]
+        [InlineData(typeof(Level_3_security_1))]
+        [InlineData(typeof(Level_3_security_2))]
+        [InlineData(typeof(Level_3_security_3))]
+        [InlineData(typeof(Level_3_security_4))]
+        [InlineData(typeof(Level_4_train_1))]
+        [InlineData(typeof(Level_4_train_2))]
+        [InlineData(typeof(Level_4_train_3))]
+        [InlineData(typeof(Level_4_train_4))]
+        [InlineData(typeof(Level_5_lab_1))]
+        [InlineData(typeof(Level_5_lab_2))]
+        [InlineData(typeof(Level_5_lab_3))]
+        [InlineData(typeof(Level_5_lab_4))]
+        [InlineData(typeof(Level_5_lab_5))]
+        [InlineData(typeof(Level_6_organic_1))]
+        [InlineData(typeof(Level_6_organic_4))]
+        [InlineData(typeof(Level_6_organic_5))]
+        [InlineData(typeof(Level_7_final_1))]
+        [InlineData(typeof(Level_7_final_2))]
+        [InlineData(typeof(Level_7_final_3))]
+        [InlineData(typeof(Level_7_final_4))]
+        [InlineData(typeof(Level_7_final_5))]
+        [InlineData(typeof(Level_7_final_6))]
+        [InlineData(typeof(Level_7_final_7))]
+        [InlineData(typeof(Level_7_final_8))]
+        public void RoomLoadsItsMapAndRunsWithThePlayerInside(Type room)
+        {
+            typeof(RoomTests).GetMethod("play", BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(room).Invoke(null, null);
+            Level level = GameHost.Game.CurrentLevel;
+            Assert.IsType(room, level);
+            Assert.InRange(Game1.Player.Center.X, 0, level.Grid_Collision.GetLength(1) * Game1.TileSize);
+            Assert.InRange(Game1.Player.Center.Y, 0, level.Grid_Collision.GetLength(0) * Game1.TileSize);
+        }
+
+        [Fact]
+        public void MirrorCoreTimerLeadsToTheLastLabRoom()
+        {
+            play<Level_5_lab_4>();
+            GameHost.Invoke(g => ((Level_5_lab_4)g.CurrentLevel).SetTimer(1250));
+            GameHost.Step(30);
+            Assert.IsType<Level_5_lab_4>(GameHost.Game.CurrentLevel);
+            GameHost.Step(150);
+            Assert.IsType<Level_5_lab_5>(GameHost.Game.CurrentLevel);
+        }
+
+        [Fact]
+        public void TunnelRoofHangsOverTheMantisArenaOnlyInsideTheTunnel()
+        {
+            play<Level_4_train_2>();
+            Func<E_TunnelRoof> roof = () => EntityFactory.AllEntities.OfType<E_TunnelRoof>().Single();
+            GameHost.Invoke(g => ((Level_4_train_2)g.CurrentLevel).EnterTunnel());
+            Assert.Equal(22 * Game1.TileSize, roof().MaxY, 1);
+            Assert.True(roof().MinX < 257 * Game1.TileSize && roof().MaxX > 266 * Game1.TileSize);
+            GameHost.Invoke(g => ((Level_4_train_2)g.CurrentLevel).ExitTunnel());
+            Assert.True(roof().MaxY < 0);
+        }
+
+        [Fact]
+        public void ReachingTheExitOfARoomPlaysTheNextRoom()
+        {
+            play<Level_2_lava_1>();
+            GameHost.Invoke(g => Game1.Player.Teleport(new Vector2(62.5f, 10) * Game1.TileSize));
+            GameHost.Step(30);
+            Assert.IsType<Level_2_lava_2>(GameHost.Game.CurrentLevel);
+        }
+    }
+}
