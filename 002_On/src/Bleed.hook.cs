@@ -54,15 +54,15 @@ namespace On.RenneVel {
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnExiting(global::RenneVel.Game1 self, object sender, EventArgs args);
+        public delegate void orig_OnExiting(global::RenneVel.Game1 self, object sender, ExitingEventArgs args);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnExiting(orig_OnExiting orig, global::RenneVel.Game1 self, object sender, EventArgs args);
+        public delegate void hook_OnExiting(orig_OnExiting orig, global::RenneVel.Game1 self, object sender, ExitingEventArgs args);
         public static event hook_OnExiting OnExiting {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnExiting>(typeof(global::RenneVel.Game1).GetMethod("OnExiting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(EventArgs) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnExiting>(typeof(global::RenneVel.Game1).GetMethod("OnExiting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(ExitingEventArgs) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnExiting>(typeof(global::RenneVel.Game1).GetMethod("OnExiting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(EventArgs) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnExiting>(typeof(global::RenneVel.Game1).GetMethod("OnExiting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(object), typeof(ExitingEventArgs) }, null), value);
             }
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -7,7 +7,7 @@ namespace SDL2
 {
     public static class SDL
     {
-        [DllImport("SDL2", EntryPoint = "SDL_GetPlatform", CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("libSDL2-2.0.so.0", EntryPoint = "SDL_GetPlatform", CallingConvention = CallingConvention.Cdecl)]
         private static extern IntPtr GetPlatform();
 
         public static string SDL_GetPlatform()

@@ -87,7 +87,7 @@ namespace Bleed.Tests
                     }
                 }
             }
-            Assert.Empty(failed);
+            Assert.True(failed.Count == 0, string.Join("\n", failed));
         }
     }
 }

@@ -54,6 +54,16 @@ namespace Bleed.Tests
         }
 
         [Fact]
+        public void DefeatingTheLastBossOfAWorldOpensTheLevelClear()
+        {
+            play<Level_3_security_4>();
+            GameHost.Invoke(g => EntityFactory.AllEntities.OfType<B_ShieldBotCore>().Single().Alive = false);
+            GameHost.Step(2);
+            Assert.IsType<MiniGameState_LevelClear>(GameHost.Game.CurrentState.CurrentMiniState);
+            Assert.Equal(3, MiniGameState_LevelClear.GetInstance().LevelToUnlock);
+        }
+
+        [Fact]
         public void MirrorCoreTimerLeadsToTheLastLabRoom()
         {
             play<Level_5_lab_4>();

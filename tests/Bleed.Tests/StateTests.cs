@@ -18,7 +18,7 @@ namespace Bleed.Tests
         [Fact]
         public void ResumeFromPauseReturnsToTheLevelWhereItWas()
         {
-            GameHost.Invoke(g => g.PlayLevel<Level_1_house_1>(false));
+            GameHost.Invoke(g => g.PlayLevel<Level_2_lava_1>(false));
             GameHost.Step(90);
             Level level = GameHost.Game.CurrentLevel;
             GameHost.Invoke(g => g.CurrentState.SetMiniState(MiniGameState_Pause.GetInstance()));
@@ -41,7 +41,7 @@ namespace Bleed.Tests
         [Fact]
         public void AKeyReboundInKeyConfigDrivesThePlayer()
         {
-            Keys oldRight = Game1.CurrentData.Keys_Win_Right;
+            Keys oldRight = GameHost.Invoke(g => Game1.CurrentData.Keys_Win_Right);
             try
             {
                 GameHost.Invoke(g =>
@@ -60,7 +60,7 @@ namespace Bleed.Tests
                 });
                 Assert.Equal(Keys.L, Game1.CurrentData.Keys_Win_Right);
 
-                GameHost.Invoke(g => g.PlayLevel<Level_1_house_1>(false));
+                GameHost.Invoke(g => g.PlayLevel<Level_2_lava_1>(false));
                 GameHost.Step(90);
                 float pushed = GameHost.Invoke(g =>
                 {
@@ -88,17 +88,17 @@ namespace Bleed.Tests
         [Fact]
         public void WeaponSelectOffersOnlyOwnedWeaponsNotInTheOtherSlotAndCancelRestores()
         {
-            SaveGameData saved = Game1.CurrentData;
+            SaveGameData saved = GameHost.Invoke(g => Game1.CurrentData);
             try
             {
-                Game1.CurrentData = new SaveGameData();
-                for (int i = 0; i < Game1.CurrentData.WeaponsOwned.Length; i++)
-                    Game1.CurrentData.WeaponsOwned[i] = i == (int)WeaponType.Pistols || i == (int)WeaponType.Shotgun || i == (int)WeaponType.Katana;
-                Game1.CurrentData.Weapon1 = WeaponType.Pistols;
-                Game1.CurrentData.Weapon2 = WeaponType.Shotgun;
-
                 WeaponType picked = GameHost.Invoke(g =>
                 {
+                    Game1.CurrentData = new SaveGameData();
+                    for (int i = 0; i < Game1.CurrentData.WeaponsOwned.Length; i++)
+                        Game1.CurrentData.WeaponsOwned[i] = i == (int)WeaponType.Pistols || i == (int)WeaponType.Shotgun || i == (int)WeaponType.Katana;
+                    Game1.CurrentData.Weapon1 = WeaponType.Pistols;
+                    Game1.CurrentData.Weapon2 = WeaponType.Shotgun;
+
                     MiniGameState_WeaponSelect select = MiniGameState_WeaponSelect.GetInstance();
                     GameState_Playing.GetInstance().SetMiniState(null);
                     GameState_Playing.GetInstance().SetMiniState(select);

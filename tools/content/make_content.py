@@ -29,7 +29,8 @@ FONTS = {
 }
 DEFAULT_FONT = ("DejaVuSans.ttf", 20)
 
-# flat colour (r, g, b, a) per texture family, first match wins
+# flat colour (r, g, b, a) per texture family, first match wins; menu sheets are see-through so their
+# overlapping boxes stay apart
 COLOURS = [
     ("Common/fade", (255, 255, 255, 255)),
     ("_FG", (40, 40, 60, 96)),
@@ -44,7 +45,8 @@ COLOURS = [
     ("Tiles", (115, 95, 75, 255)),
     ("Particles/", (240, 150, 50, 255)),
     ("HUD/", (220, 190, 70, 255)),
-    ("Menus/", (90, 70, 140, 255)),
+    ("Menus/wrynBackground", (50, 40, 80, 255)),
+    ("Menus/", (120, 90, 190, 150)),
     ("Cutscenes/", (60, 60, 95, 255)),
 ]
 

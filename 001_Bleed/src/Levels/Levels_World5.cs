@@ -221,8 +221,8 @@ namespace RenneVel
         protected override void populateLevel()
         {
             int T = Game1.TileSize;
-            EntityFactory.getInstance().makeE_RoboCell_Floater(new Vector2(40, 12) * T, false);
-            EntityFactory.getInstance().makeE_RoboCell_Floater(new Vector2(70, 12) * T, true);
+            EntityFactory.getInstance().makeWE_BlobSpawner(16 * T, T, new Vector2(40, 2) * T);
+            EntityFactory.getInstance().makeWE_BlobSpawner(16 * T, T, new Vector2(70, 2) * T);
         }
 
         public override void customUpdate(int elapsedTimeMilliseconds)

@@ -70,7 +70,7 @@ namespace RenneVel
         protected override void populateLevel()
         {
             int T = Game1.TileSize;
-            rivalScene = EntityFactory.getInstance().makeWE_RivalScene(new Vector2(110, 19) * T);
+            rivalScene = EntityFactory.getInstance().makeWE_RivalScene(new Vector2(46, 19) * T);
             barrier = EntityFactory.getInstance().makeBlockingVolume(T, 4 * T, new Vector2(113, 16) * T);
         }
 

@@ -688,28 +688,11 @@ namespace RenneVel
 
         public override void TakeDamage(int damageAmount, bool causesFlinching)
         {
-            
-                for (int I = 0; I < 2; I++)
-                {
-                    Vector2 rotation = Entity.GetRandom360Vector2();
-                    ParticleFactory.getInstance().MakeGenericParticle(this.Center + rotation * 140, 
-                        rotation * Game1.RandomNumber.Next(4, 10),
-                                                        this.pTexture, 
-                                                        new Rectangle(208, 219, 20, 20), 
-                                                        Game1.RandomNumber.Next(50,60) / 10.0f, 
-                                                        0.975f, 
-                                                        255, 
-                                                        6, 
-                                                        0, 
-                                                        0, 
-                                                        new Vector2(10, 10),
-                                                        1, 
-                                                        0, 
-                                                        false, 
-                                                        1.0f, 
-                                                        Color.White);
-                }
-            
+            for (int I = 0; I < 2; I++)
+            {
+                Vector2 rotation = Entity.GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(this.Center + rotation * 140, rotation * Game1.RandomNumber.Next(4, 10), this.pTexture, new Rectangle(208, 219, 20, 20), Game1.RandomNumber.Next(50,60) / 10.0f, 0.975f, 255, 6, 0, 0, new Vector2(10, 10), 1, 0, false, 1.0f, Color.White);
+            }
 
             this.shudderV = new Vector2(6);
             base.TakeDamage(damageAmount, causesFlinching);
@@ -771,227 +754,97 @@ namespace RenneVel
                 frameX = 0;
             }
 
-            spriteBatch.Draw(texture, wingPosL + shudderV,
-                                                new Rectangle(96 + (wingFrameX * 32), 160, 32, 32),
-                                                Color.White,
-                                                0,
-                                                new Vector2(10, 26),
-                                                4, SpriteEffects.FlipHorizontally, 0f);
+            spriteBatch.Draw(texture, wingPosL + shudderV, new Rectangle(96 + (wingFrameX * 32), 160, 32, 32), Color.White, 0, new Vector2(10, 26), 4, SpriteEffects.FlipHorizontally, 0f);
 
-            spriteBatch.Draw(texture, wingPosR + shudderV,
-                                                new Rectangle(96 + (wingFrameX * 32), 160, 32, 32),
-                                                Color.White,
-                                                0,
-                                                new Vector2(10, 26),
-                                                4, SpriteEffects.None, 0f);
+            spriteBatch.Draw(texture, wingPosR + shudderV, new Rectangle(96 + (wingFrameX * 32), 160, 32, 32), Color.White, 0, new Vector2(10, 26), 4, SpriteEffects.None, 0f);
 
-            spriteBatch.Draw(texture, this.Center + shudderV,
-                                                new Rectangle(frameX * 140, 0, 140, 140),
-                                                Color.White,
-                                                0,
-                                                new Vector2(70, 70),
-                                                newScaleV * 4, SpriteEffects.None, 0f);
+            spriteBatch.Draw(texture, this.Center + shudderV, new Rectangle(frameX * 140, 0, 140, 140), Color.White, 0, new Vector2(70, 70), newScaleV * 4, SpriteEffects.None, 0f);
 
-            spriteBatch.Draw(texture, this.Center + shudderV,
-                                                new Rectangle(162 + (mouthFrameX * 86), 140, 86, 20),
-                                                Color.White,
-                                                0,
-                                                new Vector2(43, 10),
-                                                newScaleV * 4, SpriteEffects.None, 0f);
+            spriteBatch.Draw(texture, this.Center + shudderV, new Rectangle(162 + (mouthFrameX * 86), 140, 86, 20), Color.White, 0, new Vector2(43, 10), newScaleV * 4, SpriteEffects.None, 0f);
 
             if (redAlpha > 0)
             {
-                spriteBatch.Draw(texture, this.Center + shudderV,
-                                                new Rectangle(frameX * 140, 192, 140, 140),
-                                                new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                0,
-                                                new Vector2(70, 70),
-                                                newScaleV * 4, SpriteEffects.None, 0f);
-                spriteBatch.Draw(texture, this.Center + shudderV,
-                                                new Rectangle(162 + (mouthFrameX * 86), 140 + 192, 86, 20),
-                                                new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                0,
-                                                new Vector2(43, 10),
-                                                newScaleV * 4, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, this.Center + shudderV, new Rectangle(frameX * 140, 192, 140, 140), new Color(255, 255, 255, redAlpha), 0, new Vector2(70, 70), newScaleV * 4, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, this.Center + shudderV, new Rectangle(162 + (mouthFrameX * 86), 140 + 192, 86, 20), new Color(255, 255, 255, redAlpha), 0, new Vector2(43, 10), newScaleV * 4, SpriteEffects.None, 0f);
             }
 
 
             if (frameX < 2)
             {
                 //eyes
-                spriteBatch.Draw(texture, eyeballPos1 + shudderV,
-                                                new Rectangle(eye1FrameX * 20, 140, 20, 20),
-                                                Color.White,
-                                                Entity.Vector2ToRadians(eyeballPos1 - this.Center),
-                                                new Vector2(10),
-                                                4 * 1.25f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, eyeballPos1 + shudderV, new Rectangle(eye1FrameX * 20, 140, 20, 20), Color.White, Entity.Vector2ToRadians(eyeballPos1 - this.Center), new Vector2(10), 4 * 1.25f, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(texture, eyeballPos2 + shudderV,
-                                                new Rectangle(eye2FrameX * 20, 140, 20, 20),
-                                                Color.White,
-                                                Entity.Vector2ToRadians(eyeballPos2 - this.Center),
-                                                new Vector2(10),
-                                                4, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, eyeballPos2 + shudderV, new Rectangle(eye2FrameX * 20, 140, 20, 20), Color.White, Entity.Vector2ToRadians(eyeballPos2 - this.Center), new Vector2(10), 4, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(texture, eyeballPos3 + shudderV,
-                                                new Rectangle(eye3FrameX * 20, 140, 20, 20),
-                                                Color.White,
-                                                Entity.Vector2ToRadians(eyeballPos3 - this.Center),
-                                                new Vector2(10),
-                                                4 * 1.5f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, eyeballPos3 + shudderV, new Rectangle(eye3FrameX * 20, 140, 20, 20), Color.White, Entity.Vector2ToRadians(eyeballPos3 - this.Center), new Vector2(10), 4 * 1.5f, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(texture, eyeballPos4 + shudderV,
-                                                new Rectangle(eye4FrameX * 20, 140, 20, 20),
-                                                Color.White,
-                                                Entity.Vector2ToRadians(eyeballPos4 - this.Center),
-                                                new Vector2(10),
-                                                4 * 1.25f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, eyeballPos4 + shudderV, new Rectangle(eye4FrameX * 20, 140, 20, 20), Color.White, Entity.Vector2ToRadians(eyeballPos4 - this.Center), new Vector2(10), 4 * 1.25f, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(texture, eyeballPos5 + shudderV,
-                                                new Rectangle(eye5FrameX * 20, 140, 20, 20),
-                                                Color.White,
-                                                Entity.Vector2ToRadians(eyeballPos5 - this.Center),
-                                                new Vector2(10),
-                                                4, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, eyeballPos5 + shudderV, new Rectangle(eye5FrameX * 20, 140, 20, 20), Color.White, Entity.Vector2ToRadians(eyeballPos5 - this.Center), new Vector2(10), 4, SpriteEffects.None, 0f);
 
                 //pips
                 if (eye1FrameX == 0)
                 {
-                    spriteBatch.Draw(texture, eyePos1 + shudderV,
-                                                new Rectangle(68, 148, 4, 4),
-                                                Color.White,
-                                                0,
-                                                new Vector2(2),
-                                                4 * 1.25f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyePos1 + shudderV, new Rectangle(68, 148, 4, 4), Color.White, 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                 }
 
                 if (eye2FrameX == 0)
                 {
-                    spriteBatch.Draw(texture, eyePos2 + shudderV,
-                                                new Rectangle(68, 148, 4, 4),
-                                                Color.White,
-                                                0,
-                                                new Vector2(2),
-                                                4 * 1.25f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyePos2 + shudderV, new Rectangle(68, 148, 4, 4), Color.White, 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                 }
 
                 if (eye3FrameX == 0)
                 {
-                    spriteBatch.Draw(texture, eyePos3 + shudderV,
-                                                new Rectangle(68, 148, 4, 4),
-                                                Color.White,
-                                                0,
-                                                new Vector2(2),
-                                                4 * 1.25f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyePos3 + shudderV, new Rectangle(68, 148, 4, 4), Color.White, 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                 }
 
                 if (eye4FrameX == 0)
                 {
-                    spriteBatch.Draw(texture, eyePos4 + shudderV,
-                                                new Rectangle(68, 148, 4, 4),
-                                                Color.White,
-                                                0,
-                                                new Vector2(2),
-                                                4 * 1.25f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyePos4 + shudderV, new Rectangle(68, 148, 4, 4), Color.White, 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                 }
 
                 if (eye5FrameX == 0)
                 {
-                    spriteBatch.Draw(texture, eyePos5 + shudderV,
-                                                new Rectangle(68, 148, 4, 4),
-                                                Color.White,
-                                                0,
-                                                new Vector2(2),
-                                                4 * 1.25f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyePos5 + shudderV, new Rectangle(68, 148, 4, 4), Color.White, 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                 }
 
                 if (redAlpha > 0)
                 {
 
-                    spriteBatch.Draw(texture, eyeballPos1 + shudderV,
-                                                   new Rectangle(eye1FrameX * 20, 140 + 192, 20, 20),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                   Entity.Vector2ToRadians(eyeballPos1 - this.Center),
-                                                   new Vector2(10),
-                                                   4 * 1.25f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyeballPos1 + shudderV, new Rectangle(eye1FrameX * 20, 140 + 192, 20, 20), new Color(255, 255, 255, redAlpha), Entity.Vector2ToRadians(eyeballPos1 - this.Center), new Vector2(10), 4 * 1.25f, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(texture, eyeballPos2 + shudderV,
-                                                    new Rectangle(eye2FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    Entity.Vector2ToRadians(eyeballPos2 - this.Center),
-                                                    new Vector2(10),
-                                                    4, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyeballPos2 + shudderV, new Rectangle(eye2FrameX * 20, 140 + 192, 20, 20), new Color(255, 255, 255, redAlpha), Entity.Vector2ToRadians(eyeballPos2 - this.Center), new Vector2(10), 4, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(texture, eyeballPos3 + shudderV,
-                                                    new Rectangle(eye3FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    Entity.Vector2ToRadians(eyeballPos3 - this.Center),
-                                                    new Vector2(10),
-                                                    4 * 1.5f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyeballPos3 + shudderV, new Rectangle(eye3FrameX * 20, 140 + 192, 20, 20), new Color(255, 255, 255, redAlpha), Entity.Vector2ToRadians(eyeballPos3 - this.Center), new Vector2(10), 4 * 1.5f, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(texture, eyeballPos4 + shudderV,
-                                                    new Rectangle(eye4FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    Entity.Vector2ToRadians(eyeballPos4 - this.Center),
-                                                    new Vector2(10),
-                                                    4 * 1.25f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyeballPos4 + shudderV, new Rectangle(eye4FrameX * 20, 140 + 192, 20, 20), new Color(255, 255, 255, redAlpha), Entity.Vector2ToRadians(eyeballPos4 - this.Center), new Vector2(10), 4 * 1.25f, SpriteEffects.None, 0f);
 
-                    spriteBatch.Draw(texture, eyeballPos5 + shudderV,
-                                                    new Rectangle(eye5FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    Entity.Vector2ToRadians(eyeballPos5 - this.Center),
-                                                    new Vector2(10),
-                                                    4, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, eyeballPos5 + shudderV, new Rectangle(eye5FrameX * 20, 140 + 192, 20, 20), new Color(255, 255, 255, redAlpha), Entity.Vector2ToRadians(eyeballPos5 - this.Center), new Vector2(10), 4, SpriteEffects.None, 0f);
 
                     //pips
                     if (eye1FrameX == 0)
                     {
-                        spriteBatch.Draw(texture, eyePos1 + shudderV,
-                                                    new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    0,
-                                                    new Vector2(2),
-                                                    4 * 1.25f, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, eyePos1 + shudderV, new Rectangle(68, 148 + 192, 4, 4), new Color(255, 255, 255, redAlpha), 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                     }
 
                     if (eye2FrameX == 0)
                     {
-                        spriteBatch.Draw(texture, eyePos2 + shudderV,
-                                                    new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    0,
-                                                    new Vector2(2),
-                                                    4 * 1.25f, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, eyePos2 + shudderV, new Rectangle(68, 148 + 192, 4, 4), new Color(255, 255, 255, redAlpha), 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                     }
 
                     if (eye3FrameX == 0)
                     {
-                        spriteBatch.Draw(texture, eyePos3 + shudderV,
-                                                    new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    0,
-                                                    new Vector2(2),
-                                                    4 * 1.25f, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, eyePos3 + shudderV, new Rectangle(68, 148 + 192, 4, 4), new Color(255, 255, 255, redAlpha), 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                     }
 
                     if (eye4FrameX == 0)
                     {
-                        spriteBatch.Draw(texture, eyePos4 + shudderV,
-                                                    new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    0,
-                                                    new Vector2(2),
-                                                    4 * 1.25f, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, eyePos4 + shudderV, new Rectangle(68, 148 + 192, 4, 4), new Color(255, 255, 255, redAlpha), 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                     }
 
                     if (eye5FrameX == 0)
                     {
-                        spriteBatch.Draw(texture, eyePos5 + shudderV,
-                                                    new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
-                                                    0,
-                                                    new Vector2(2),
-                                                    4 * 1.25f, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, eyePos5 + shudderV, new Rectangle(68, 148 + 192, 4, 4), new Color(255, 255, 255, redAlpha), 0, new Vector2(2), 4 * 1.25f, SpriteEffects.None, 0f);
                     }
                 }
             }

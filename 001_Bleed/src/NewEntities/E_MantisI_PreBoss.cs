@@ -65,9 +65,12 @@ namespace RenneVel
             // Rise up beside the train, roar, then hand over to the real fight
             introTimer += elapsedTimeMilliseconds;
             riseOffset = MathHelper.Lerp(riseOffset, 0, 0.05f * Game1.TimeSpeed);
-            Game1.Camera.Shake(Vector2.Zero, 4f);
 
-            if (introTimer >= 1500)
+            if (introTimer < 1500)
+            {
+                Game1.Camera.Shake(Vector2.Zero, 4f);
+            }
+            else
             {
                 if (!soundPlayed)
                 {
