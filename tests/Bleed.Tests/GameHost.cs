@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Threading;
 using RenneVel;
 using Xunit;
@@ -8,7 +9,7 @@ using Xunit;
 
 namespace Bleed.Tests
 {
-    // Starts the real Game1 once, as Program.Main does, on a thread of its own that owns the graphics device;
+    // Starts the real Game1 once, as Program.Main does (with a save folder of its own), on a thread of its own that owns the graphics device;
     // tests hand work to that thread with Invoke and advance the game with Step.
     public static class GameHost
     {
@@ -64,6 +65,7 @@ namespace Bleed.Tests
                 {
                     try
                     {
+                        MIRIZOSaveGameEngine.SaveFolder = Path.Combine(Path.GetTempPath(), "bleed-tests-" + Guid.NewGuid().ToString("N"));
                         created = new Game1(new[] { "window" });
                         created.RunOneFrame();
                     }
