@@ -169,7 +169,7 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         private static IEnumerable<CodeInstruction> Transpiler(IEnumerable<CodeInstruction> instructions, MethodBase original)
         {
-            ILContext il = new ILContext(original, instructions.ToList());
+            ILContext il = new ILContext(instructions.ToList());
             foreach (ILContext.Manipulator manipulator in endpoints[original].Manipulators)
             {
                 manipulator(il);

@@ -1,7 +1,6 @@
 // Stands in for MonoMod.Cil.ILContext (MonoMod.Utils): the instructions of one method, handed to
 // each IL hook's manipulator, which edits them in place.
 using System.Collections.Generic;
-using System.Reflection;
 using HarmonyLib;
 
 namespace MonoMod.Cil
@@ -10,12 +9,10 @@ namespace MonoMod.Cil
     {
         public delegate void Manipulator(ILContext il);
 
-        public MethodBase Method { get; }
         public List<CodeInstruction> Instrs { get; }
 
-        internal ILContext(MethodBase method, List<CodeInstruction> instrs)
+        internal ILContext(List<CodeInstruction> instrs)
         {
-            Method = method;
             Instrs = instrs;
         }
     }

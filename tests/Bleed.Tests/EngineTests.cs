@@ -71,6 +71,47 @@ namespace Bleed.Tests
         }
 
         [Fact]
+        public void UploadScoreKeepsOnlyTheBestScoreOfEachDifficulty()
+        {
+            MIRIZOAchievementEngine.GetInstance().UploadScore(500, 60000, (int)DifficultyLevel.Hard);
+            MIRIZOAchievementEngine.GetInstance().UploadScore(300, 30000, (int)DifficultyLevel.Hard);
+
+            Assert.Equal(500, Game1.CurrentData.LeaderboardScores[(int)DifficultyLevel.Hard]);
+            Assert.Equal(60000, Game1.CurrentData.LeaderboardTimes[(int)DifficultyLevel.Hard]);
+            Assert.Equal(0, Game1.CurrentData.LeaderboardScores[(int)DifficultyLevel.Easy]);
+        }
+
+        [Fact]
+        public void CameraOverrideHoldsOnlyForTheFrameItIsSetIn()
+        {
+            Cameras.Camera2D camera = new Cameras.Camera2D(1280, 720, null);
+            camera.Override(new Vector2(1000, 0), null, 0f, 0f);
+            camera.customUpdate(Vector2.Zero);
+            Assert.Equal(new Vector2(1000, 0), camera.FinalPosition);
+
+            camera.customUpdate(Vector2.Zero);
+            Assert.Equal(Vector2.Zero, camera.FinalPosition);
+        }
+
+        [Fact]
+        public void BossBarGoesAwayOnceEveryBossIsDead()
+        {
+            GameHost.Invoke(g =>
+            {
+                MIRIZOBossEngine bosses = MIRIZOBossEngine.GetInstance();
+                bosses.Reset();
+                E_HitBox boss = new E_HitBox();
+                bosses.AddBoss(boss);
+                bosses.customUpdate(new GameTime());
+                Assert.True(bossBarShown());
+
+                boss.Alive = false;
+                bosses.customUpdate(new GameTime());
+                Assert.False(bossBarShown());
+            });
+        }
+
+        [Fact]
         public void RumbleDegradesEachUpdateAndStopsWhenItsTimeRunsOut()
         {
             MIRIZORumbleEngine rumble = MIRIZORumbleEngine.GetInstance();
@@ -104,6 +145,12 @@ namespace Bleed.Tests
 
             Thread.Sleep(1500);
             Assert.Equal(0, GameHost.Invoke(g => audio.HowManyActive("menuOK")));
+        }
+
+        private static bool bossBarShown()
+        {
+            FieldInfo field = typeof(MIRIZOBossEngine).GetField("active", BindingFlags.NonPublic | BindingFlags.Instance);
+            return (bool)field.GetValue(MIRIZOBossEngine.GetInstance());
         }
 
         private static RumbleInfo rumbleOf(PlayerIndex index)

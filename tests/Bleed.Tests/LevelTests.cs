@@ -10,16 +10,16 @@ namespace Bleed.Tests
     {
         private class MapLevel : Level
         {
-            public int ExitTaken = -1;
+            public bool ExitTaken;
 
             public MapLevel(string mapName)
             {
                 loadMap(mapName);
             }
 
-            protected override void goToNextLevel(int nextLevel)
+            protected override void goToNextLevel()
             {
-                ExitTaken = nextLevel;
+                ExitTaken = true;
             }
         }
 
@@ -60,10 +60,10 @@ namespace Bleed.Tests
                     Assert.Equal(128, exit.Height);
 
                     level.customUpdate(16);
-                    Assert.Equal(-1, level.ExitTaken);
+                    Assert.False(level.ExitTaken);
                     Game1.Player.Teleport(exit.Position + new Vector2(16, 0));
                     level.customUpdate(16);
-                    Assert.Equal(0, level.ExitTaken);
+                    Assert.True(level.ExitTaken);
                 });
             }
             finally
@@ -95,6 +95,13 @@ namespace Bleed.Tests
                 g.PlayLevel<Level_1_house_6>(false);
                 Game1.Player.Teleport(new Vector2(60, 19) * Game1.TileSize);
                 g.CurrentLevel.customUpdate(16);
+                Assert.Contains(EntityFactory.AllEntities, e => e is E_Guppy_PreBoss && e.Alive);
+                Assert.DoesNotContain(EntityFactory.AllEntities, e => e is B_SplitterL);
+
+                g.CurrentLevel.customUpdate(16);
+                Assert.Null(g.CurrentState.CurrentMiniState);
+
+                g.CurrentLevel.SpecialAction();
                 Assert.Contains(EntityFactory.AllEntities, e => e is B_SplitterL && e.Alive);
 
                 g.CurrentLevel.customUpdate(16);

@@ -12,7 +12,6 @@ namespace Cameras
         private Vector2 targetPosition = Vector2.Zero;
         private float zoom = 1.0f;
         private float currentZoom = 1.0f;
-        private float rotation = 0.0f;
         private float pushAmount = 0.0f;
 
         private Vector2 shakeDirection = Vector2.Zero;
@@ -37,10 +36,10 @@ namespace Cameras
             set { zoom = value; }
         }
 
+        // The camera never turns; aiming reads its rotation to turn stick and mouse input into world directions
         public float Rotation
         {
-            get { return rotation; }
-            set { rotation = value; }
+            get { return 0.0f; }
         }
 
         public Vector2 FinalPosition
@@ -70,7 +69,6 @@ namespace Cameras
         public Matrix getTransformation()
         {
             return Matrix.CreateTranslation(-FinalPosition.X, -FinalPosition.Y, 0) *
-                   Matrix.CreateRotationZ(rotation) *
                    Matrix.CreateScale(FinalZoom, FinalZoom, 1) *
                    Matrix.CreateTranslation(halfScreen.X, halfScreen.Y, 0);
         }
@@ -126,7 +124,6 @@ namespace Cameras
         {
             zoom = 1.0f;
             currentZoom = 1.0f;
-            rotation = 0.0f;
             pushAmount = 0.0f;
             shakeIntensity = 0.0f;
             shakeOffset = Vector2.Zero;

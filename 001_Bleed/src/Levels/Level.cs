@@ -29,7 +29,6 @@ namespace RenneVel
 
         protected Game1 game;
 
-        private string mapName;
         private List<Rectangle> exitAreas = new List<Rectangle>();
         private List<LevelExit> exits = new List<LevelExit>();
 
@@ -42,9 +41,6 @@ namespace RenneVel
         // Reads Content/Levels/<mapName>.txt: '#' comment lines, then a [collision], a [bg] and a [fg] block of equal size.
         protected void loadMap(string mapName)
         {
-            this.mapName = mapName;
-            exitAreas.Clear();
-
             List<string> collision = new List<string>();
             List<string> bg = new List<string>();
             List<string> fg = new List<string>();
@@ -123,9 +119,6 @@ namespace RenneVel
             ParticleFactory.ClearParticles();
             MIRIZOBossEngine.GetInstance().Reset();
 
-            if (mapName != null)
-                loadMap(mapName);
-
             exits.Clear();
             foreach (Rectangle area in exitAreas)
             {
@@ -143,6 +136,8 @@ namespace RenneVel
             populateLevel();
 
             Game1.Player.Reset();
+            Game1.Camera.Reset();
+            Game1.Camera.Snap(Game1.Player.Center + CameraOffset);
         }
 
         public virtual void customUpdate(int elapsedTimeMilliseconds)
@@ -157,7 +152,7 @@ namespace RenneVel
             {
                 if (exit.Alive && player.MaxX > exit.MinX && player.MinX < exit.MaxX && player.MaxY > exit.MinY && player.MinY < exit.MaxY)
                 {
-                    goToNextLevel(exit.NextLevel);
+                    goToNextLevel();
                     return;
                 }
             }
@@ -167,7 +162,7 @@ namespace RenneVel
         {
         }
 
-        protected virtual void goToNextLevel(int nextLevel)
+        protected virtual void goToNextLevel()
         {
         }
 

@@ -48,7 +48,7 @@ namespace RenneVel
                 arrow.Alpha -= 4;
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_1_house_2>(true);
         }
@@ -99,7 +99,7 @@ namespace RenneVel
             exitArrow.Alpha += 4;
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_1_house_3>(true);
         }
@@ -152,7 +152,7 @@ namespace RenneVel
             chopper.IsAttacking = true;
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_1_house_5>(true);
         }
@@ -191,7 +191,6 @@ namespace RenneVel
                 if (Game1.Player.Center.X > ARENA_LEFT)
                 {
                     boss = EntityFactory.getInstance().makeB_Helicopter(new Vector2(80, -4) * Game1.TileSize);
-                    MIRIZOBossEngine.GetInstance().Activate();
                 }
                 return;
             }
@@ -203,10 +202,10 @@ namespace RenneVel
                 if (entity is WE_Helicopter_Outro && entity.Alive)
                     return;
             }
-            goToNextLevel(0);
+            goToNextLevel();
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_1_house_6>(true);
         }
@@ -215,7 +214,8 @@ namespace RenneVel
     public class Level_1_house_6 : Level
     {
         private const int ARENA_LEFT = 52 * 64;
-        private bool bossStarted;
+        private bool introStarted;
+        private B_SplitterL boss;
         private bool cleared;
 
         public Level_1_house_6()
@@ -228,7 +228,8 @@ namespace RenneVel
 
         protected override void populateLevel()
         {
-            bossStarted = false;
+            introStarted = false;
+            boss = null;
             cleared = false;
             EntityFactory factory = EntityFactory.getInstance();
             factory.makeE_KittyNormal(new Vector2(16, 20) * Game1.TileSize);
@@ -236,23 +237,29 @@ namespace RenneVel
             factory.makeE_GuppyFlierChaser(new Vector2(40, 8) * Game1.TileSize);
         }
 
-        // Guppy splits until nothing is left of it; then the world is clear.
+        // Guppy's roar has ended: the fight starts.
+        public override void SpecialAction()
+        {
+            if (boss == null)
+                boss = EntityFactory.getInstance().makeB_SplitterL(new Vector2(72, 10) * Game1.TileSize);
+        }
+
+        // Guppy roars once the player reaches the arena, then splits until nothing is left of it; then the world is clear.
         public override void customUpdate(int elapsedTimeMilliseconds)
         {
             base.customUpdate(elapsedTimeMilliseconds);
 
-            if (!bossStarted)
+            if (!introStarted)
             {
                 if (Game1.Player.Center.X > ARENA_LEFT)
                 {
-                    EntityFactory.getInstance().makeB_SplitterL(new Vector2(72, 10) * Game1.TileSize);
-                    MIRIZOBossEngine.GetInstance().Activate();
-                    bossStarted = true;
+                    EntityFactory.getInstance().makeE_Guppy_PreBoss(new Vector2(72, 10) * Game1.TileSize);
+                    introStarted = true;
                 }
                 return;
             }
 
-            if (cleared || Game1.Player.Dying)
+            if (boss == null || cleared || Game1.Player.Dying)
                 return;
             foreach (Entity entity in EntityFactory.AllEntities)
             {
@@ -261,7 +268,6 @@ namespace RenneVel
             }
             cleared = true;
             levelClear();
-            MIRIZODialogueEngine.GetInstance().SelectMessage_GuppyPostLevel();
         }
     }
 }

@@ -43,7 +43,7 @@ namespace RenneVel
         {
             LevelIdentifier = 1;
             Music = "m_level2";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/2_lava");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/2_lava");
             Backgrounds.Add(new Background("Sprites/Backgrounds/2_lava_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("2_lava_1");
 
@@ -94,7 +94,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_2_lava_2>(true);
         }
@@ -106,7 +106,7 @@ namespace RenneVel
         {
             LevelIdentifier = 1;
             Music = "m_level2";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/2_lava");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/2_lava");
             Backgrounds.Add(new Background("Sprites/Backgrounds/2_lava_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("2_lava_2");
         }
@@ -132,7 +132,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_2_lava_3>(true);
         }
@@ -144,7 +144,7 @@ namespace RenneVel
         {
             LevelIdentifier = 1;
             Music = "m_level2";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/2_lava");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/2_lava");
             Backgrounds.Add(new Background("Sprites/Backgrounds/2_lava_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("2_lava_3");
         }
@@ -171,7 +171,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_2_lava_4>(true);
         }
@@ -186,7 +186,7 @@ namespace RenneVel
         {
             LevelIdentifier = 1;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/2_lava");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/2_lava");
             Backgrounds.Add(new Background("Sprites/Backgrounds/2_lava_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("2_lava_4");
         }

@@ -15,7 +15,7 @@ namespace RenneVel
         {
             LevelIdentifier = 2;
             Music = "m_level3";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/3_security");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/3_security");
             Backgrounds.Add(new Background("Sprites/Backgrounds/3_security_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("3_security_1");
         }
@@ -74,7 +74,7 @@ namespace RenneVel
             }
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_3_security_2>(true);
         }
@@ -102,7 +102,7 @@ namespace RenneVel
         {
             LevelIdentifier = 2;
             Music = "m_level3";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/3_security");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/3_security");
             Backgrounds.Add(new Background("Sprites/Backgrounds/3_security_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("3_security_2");
 
@@ -142,7 +142,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_3_security_3>(true);
         }
@@ -160,7 +160,7 @@ namespace RenneVel
         {
             LevelIdentifier = 2;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/3_security");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/3_security");
             Backgrounds.Add(new Background("Sprites/Backgrounds/3_security_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("3_security_3");
         }
@@ -220,14 +220,14 @@ namespace RenneVel
 
             if (bossDefeated && !EntityFactory.AllEntities.Exists(e => e.Alive && e is WE_Elevator_Outro))
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_3_security_4>(true);
         }
@@ -242,7 +242,7 @@ namespace RenneVel
         {
             LevelIdentifier = 2;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/3_security");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/3_security");
             Backgrounds.Add(new Background("Sprites/Backgrounds/3_security_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("3_security_4");
         }

@@ -10,7 +10,7 @@ namespace RenneVel
         {
             LevelIdentifier = 3;
             Music = "m_level4";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/4_train");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/4_train");
             Backgrounds.Add(new Background("Sprites/Backgrounds/4_train_BG", Vector2.Zero, 2, new Vector2(-24, 0), BGTileSettings.Both));
             loadMap("4_train_1");
         }
@@ -34,7 +34,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_4_train_2>(true);
         }
@@ -53,7 +53,7 @@ namespace RenneVel
         {
             LevelIdentifier = 3;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/4_train");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/4_train");
             Backgrounds.Add(new Background("Sprites/Backgrounds/4_train_BG", Vector2.Zero, 2, new Vector2(-24, 0), BGTileSettings.Both));
             loadMap("4_train_2");
         }
@@ -106,7 +106,7 @@ namespace RenneVel
                 SpecialTimer -= TUNNEL_SPEED * elapsedTimeMilliseconds / 16f;
                 if (!EntityFactory.AllEntities.Exists(e => e.Alive && e is WE_MantisI_Outro))
                 {
-                    goToNextLevel(0);
+                    goToNextLevel();
                     return;
                 }
             }
@@ -114,7 +114,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_4_train_3>(true);
         }
@@ -126,7 +126,7 @@ namespace RenneVel
         {
             LevelIdentifier = 3;
             Music = "m_level4";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/4_train");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/4_train");
             Backgrounds.Add(new Background("Sprites/Backgrounds/4_train_BG", Vector2.Zero, 2, new Vector2(-24, 0), BGTileSettings.Both));
             loadMap("4_train_3");
         }
@@ -152,7 +152,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_4_train_4>(true);
         }
@@ -167,7 +167,7 @@ namespace RenneVel
         {
             LevelIdentifier = 3;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/4_train");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/4_train");
             Backgrounds.Add(new Background("Sprites/Backgrounds/4_train_BG", Vector2.Zero, 2, new Vector2(-24, 0), BGTileSettings.Both));
             loadMap("4_train_4");
         }

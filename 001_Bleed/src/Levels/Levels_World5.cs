@@ -13,7 +13,7 @@ namespace RenneVel
         {
             LevelIdentifier = 4;
             Music = "m_level5";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/5_lab");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/5_lab");
             Backgrounds.Add(new Background("Sprites/Backgrounds/5_lab_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("5_lab_1");
         }
@@ -43,7 +43,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_5_lab_2>(true);
         }
@@ -55,7 +55,7 @@ namespace RenneVel
         {
             LevelIdentifier = 4;
             Music = "m_level5";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/5_lab");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/5_lab");
             Backgrounds.Add(new Background("Sprites/Backgrounds/5_lab_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("5_lab_2");
         }
@@ -78,7 +78,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_5_lab_3>(true);
         }
@@ -94,7 +94,7 @@ namespace RenneVel
         {
             LevelIdentifier = 4;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/5_lab");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/5_lab");
             Backgrounds.Add(new Background("Sprites/Backgrounds/5_lab_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("5_lab_3");
         }
@@ -135,14 +135,14 @@ namespace RenneVel
 
             if (bossDefeated && !EntityFactory.AllEntities.Exists(e => e.Alive && e is WE_LaserBots_Outro))
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_5_lab_4>(true);
         }
@@ -179,7 +179,7 @@ namespace RenneVel
         {
             LevelIdentifier = 4;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/5_lab");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/5_lab");
             Backgrounds.Add(new Background("Sprites/Backgrounds/5_lab_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("5_lab_4");
 
@@ -248,7 +248,7 @@ namespace RenneVel
                 if (SpecialTimer <= 0)
                 {
                     timerRunning = false;
-                    goToNextLevel(0);
+                    goToNextLevel();
                     return;
                 }
             }
@@ -256,7 +256,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_5_lab_5>(true);
         }
@@ -271,7 +271,7 @@ namespace RenneVel
         {
             LevelIdentifier = 4;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/5_lab");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/5_lab");
             Backgrounds.Add(new Background("Sprites/Backgrounds/5_lab_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("5_lab_5");
         }

@@ -10,7 +10,7 @@ namespace RenneVel
         {
             LevelIdentifier = 5;
             Music = "m_level6";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/6_organic");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/6_organic");
             Backgrounds.Add(new Background("Sprites/Backgrounds/6_organic_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             Foregrounds.Add(new Background("Sprites/Backgrounds/6_organic_apple_full_FG", Vector2.Zero, 12, Vector2.Zero, BGTileSettings.Horizontal));
             loadMap("6_organic_1");
@@ -27,7 +27,7 @@ namespace RenneVel
             EntityFactory.getInstance().makeWE_PhysSporeSpawner(new Vector2(60, 1) * T);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_6_organic_4>(true);
         }
@@ -42,7 +42,7 @@ namespace RenneVel
         {
             LevelIdentifier = 5;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/6_organic");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/6_organic");
             Backgrounds.Add(new Background("Sprites/Backgrounds/6_organic_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("6_organic_4");
         }
@@ -77,14 +77,14 @@ namespace RenneVel
 
             if (bossDefeated && !EntityFactory.AllEntities.Exists(e => e.Alive && e is WE_BubbleCore_Outro))
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_6_organic_5>(true);
         }
@@ -99,7 +99,7 @@ namespace RenneVel
         {
             LevelIdentifier = 5;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/6_organic");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/6_organic");
             Backgrounds.Add(new Background("Sprites/Backgrounds/6_organic_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("6_organic_5");
         }
@@ -128,13 +128,12 @@ namespace RenneVel
             EntityFactory.getInstance().makeWE_DragonHeart_Intro(new Vector2(45.5f, 76.5f) * Game1.TileSize);
         }
 
-        // The world ends with the dragon's fall, told by the level 6 ending.
         public override void customUpdate(int elapsedTimeMilliseconds)
         {
             if (boss != null && !boss.Alive && !cleared && !EntityFactory.AllEntities.Exists(e => e.Alive && e is WE_DragonHeart_Outro))
             {
                 cleared = true;
-                game.ChangeGameState(GameState_Level6End.GetInstance());
+                levelClear();
                 return;
             }
 

@@ -10,7 +10,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_level7";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_1");
         }
@@ -35,7 +35,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_7_final_2>(true);
         }
@@ -50,7 +50,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_level7";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_2");
         }
@@ -85,7 +85,7 @@ namespace RenneVel
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_7_final_3>(true);
         }
@@ -97,7 +97,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_3");
         }
@@ -117,14 +117,14 @@ namespace RenneVel
         {
             if (!EntityFactory.AllEntities.Exists(e => e.Alive && (e is E_Robo_Guppy_PreBoss || e is B_Robo_SplitterL || e is B_Robo_SplitterM || e is B_Robo_SplitterS || e is WE_Robo_Splitter_Outro)))
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_7_final_4>(true);
         }
@@ -138,7 +138,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_4");
         }
@@ -157,14 +157,14 @@ namespace RenneVel
         {
             if (!boss.Alive)
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_7_final_5>(true);
         }
@@ -178,7 +178,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_5");
         }
@@ -197,14 +197,14 @@ namespace RenneVel
         {
             if (!boss.Alive)
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_7_final_6>(true);
         }
@@ -218,7 +218,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_6");
         }
@@ -237,14 +237,14 @@ namespace RenneVel
         {
             if (!boss.Alive)
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_7_final_7>(true);
         }
@@ -258,7 +258,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_7");
         }
@@ -277,14 +277,14 @@ namespace RenneVel
         {
             if (!boss.Alive)
             {
-                goToNextLevel(0);
+                goToNextLevel();
                 return;
             }
 
             base.customUpdate(elapsedTimeMilliseconds);
         }
 
-        protected override void goToNextLevel(int nextLevel)
+        protected override void goToNextLevel()
         {
             game.PlayLevel<Level_7_final_8>(true);
         }
@@ -300,7 +300,7 @@ namespace RenneVel
         {
             LevelIdentifier = 6;
             Music = "m_boss";
-            TileSet = game.Content.Load<Texture2D>("Sprites/Tiles/7_final");
+            TileSet = game.LevelContent.Load<Texture2D>("Sprites/Tiles/7_final");
             Backgrounds.Add(new Background("Sprites/Backgrounds/7_final_BG", Vector2.Zero, 2, Vector2.Zero, BGTileSettings.Both));
             loadMap("7_final_8");
         }

@@ -76,7 +76,6 @@ namespace RenneVel
         private int redAlpha = 0;
 
         private const int FPS = 3;
-        private const int SHUDDER_AMOUNT = 6;
 
         private Vector2 eyeballPos1;
         private Vector2 eyeballPos2;

@@ -6,7 +6,6 @@ namespace RenneVel
 {
     public class Particle
     {
-        private Game1 game;
         public bool Alive = false;
 
         private Vector2 position;
@@ -32,7 +31,6 @@ namespace RenneVel
 
         public Particle(Game1 game)
         {
-            this.game = game;
         }
 
         public Vector2 Position
