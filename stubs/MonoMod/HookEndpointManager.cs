@@ -65,58 +65,46 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         public static void Add<T>(MethodBase method, Delegate hookDelegate) where T : Delegate
         {
-            lock (endpoints)
+            Endpoint endpoint = GetEndpoint(method);
+            endpoint.Hooks.Add(hookDelegate);
+            if (endpoint.Hooks.Count == 1)
             {
-                Endpoint endpoint = GetEndpoint(method);
-                endpoint.Hooks.Add(hookDelegate);
-                if (endpoint.Hooks.Count == 1)
-                {
-                    harmony.Patch(method, prefix: method is MethodInfo info && info.ReturnType != typeof(void) ? prefix : prefixVoid);
-                }
+                harmony.Patch(method, prefix: method is MethodInfo info && info.ReturnType != typeof(void) ? prefix : prefixVoid);
             }
         }
 
         public static void Remove<T>(MethodBase method, Delegate hookDelegate) where T : Delegate
         {
-            lock (endpoints)
+            Endpoint endpoint = GetEndpoint(method);
+            int index = endpoint.Hooks.LastIndexOf(hookDelegate);
+            if (index < 0)
             {
-                Endpoint endpoint = GetEndpoint(method);
-                int index = endpoint.Hooks.LastIndexOf(hookDelegate);
-                if (index < 0)
-                {
-                    return;
-                }
-                endpoint.Hooks.RemoveAt(index);
-                if (endpoint.Hooks.Count == 0)
-                {
-                    harmony.Unpatch(method, HarmonyPatchType.Prefix, harmony.Id);
-                }
+                return;
+            }
+            endpoint.Hooks.RemoveAt(index);
+            if (endpoint.Hooks.Count == 0)
+            {
+                harmony.Unpatch(method, HarmonyPatchType.Prefix, harmony.Id);
             }
         }
 
         public static void Modify<T>(MethodBase method, Delegate callback) where T : Delegate
         {
-            lock (endpoints)
-            {
-                Endpoint endpoint = GetEndpoint(method);
-                endpoint.Manipulators.Add(callback);
-                Retranspile(endpoint);
-            }
+            Endpoint endpoint = GetEndpoint(method);
+            endpoint.Manipulators.Add(callback);
+            Retranspile(endpoint);
         }
 
         public static void Unmodify<T>(MethodBase method, Delegate callback)
         {
-            lock (endpoints)
+            Endpoint endpoint = GetEndpoint(method);
+            int index = endpoint.Manipulators.LastIndexOf(callback);
+            if (index < 0)
             {
-                Endpoint endpoint = GetEndpoint(method);
-                int index = endpoint.Manipulators.LastIndexOf(callback);
-                if (index < 0)
-                {
-                    return;
-                }
-                endpoint.Manipulators.RemoveAt(index);
-                Retranspile(endpoint);
+                return;
             }
+            endpoint.Manipulators.RemoveAt(index);
+            Retranspile(endpoint);
         }
 
         private static Endpoint GetEndpoint(MethodBase method)
@@ -151,17 +139,8 @@ namespace MonoMod.RuntimeDetour.HookGen
                 bypass = null;
                 return true;
             }
-            Endpoint endpoint;
-            Delegate[] hooks;
-            lock (endpoints)
-            {
-                endpoint = endpoints[__originalMethod];
-                hooks = endpoint.Hooks.ToArray();
-            }
-            if (hooks.Length == 0)
-            {
-                return true;
-            }
+            Endpoint endpoint = endpoints[__originalMethod];
+            Delegate[] hooks = endpoint.Hooks.ToArray();
             object[] args = __originalMethod.IsStatic ? __args : __args.Prepend(__instance).ToArray();
             __result = new Chain { Endpoint = endpoint, Hooks = hooks, Index = hooks.Length - 1 }.Invoke(args);
             return false;
@@ -179,15 +158,12 @@ namespace MonoMod.RuntimeDetour.HookGen
 
         private static V Cached<V>(Dictionary<Type, V> cache, Type type, Func<Type, V> make)
         {
-            lock (cache)
+            if (!cache.TryGetValue(type, out V value))
             {
-                if (!cache.TryGetValue(type, out V value))
-                {
-                    value = make(type);
-                    cache.Add(type, value);
-                }
-                return value;
+                value = make(type);
+                cache.Add(type, value);
             }
+            return value;
         }
 
         // Calls the method without virtual dispatch: args hold self first for instance methods.
