@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Loader;
 using System.Threading;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
@@ -51,6 +52,29 @@ namespace Bleed.Tests
             Assert.Equal(0, Game1.CurrentData.Money);
             Assert.Equal(-1, Game1.CurrentData.LevelsCleared[0]);
             Assert.True(Game1.CurrentData.WeaponsOwned[(int)WeaponType.Pistols]);
+        }
+
+        [Fact]
+        public void ANewUsersSaveFolderIsMadeInItsConfigFolder()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "bleed-home-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            string oldHome = Environment.GetEnvironmentVariable("HOME");
+            string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            try
+            {
+                Environment.SetEnvironmentVariable("HOME", home);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+                // A fresh load of the game's assembly works its save folder out anew, as a first start does.
+                Assembly fresh = new AssemblyLoadContext("first-start", true).LoadFromAssemblyPath(typeof(MIRIZOSaveGameEngine).Assembly.Location);
+                object folder = fresh.GetType(typeof(MIRIZOSaveGameEngine).FullName).GetField("SaveFolder").GetValue(null);
+                Assert.Equal(Path.Combine(home, ".config", "Bleed", "AllPlayers"), folder);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("HOME", oldHome);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+            }
         }
 
         [Fact]

@@ -64,6 +64,64 @@ namespace Bleed.Tests
         }
 
         [Fact]
+        public void DragonHeartOutroEndsWorldSixInTheLevelClear()
+        {
+            play<Level_6_organic_5>();
+            GameHost.Invoke(g =>
+            {
+                g.CurrentLevel.SpecialAction();
+                B_DragonHeart heart = EntityFactory.AllEntities.OfType<B_DragonHeart>().Single();
+                heart.TakeDamage(heart.Health + 1, false);
+            });
+            GameHost.Step(60);
+            Assert.Single(EntityFactory.AllEntities.OfType<WE_DragonHeart_Outro>());
+            Assert.Null(GameHost.Game.CurrentState.CurrentMiniState);
+            GameHost.Step(300);
+            Assert.IsType<MiniGameState_LevelClear>(GameHost.Game.CurrentState.CurrentMiniState);
+            Assert.Equal(6, MiniGameState_LevelClear.GetInstance().LevelToUnlock);
+        }
+
+        [Fact]
+        public void WorldOneArrowsFadeWithinAByte()
+        {
+            play<Level_1_house_1>();
+            GameHost.Invoke(g => Game1.Player.Teleport(new Vector2(20, 12) * Game1.TileSize));
+            GameHost.Step(120);
+            Assert.Equal(0, EntityFactory.AllEntities.OfType<WE_HelpfulArrow>().Single().Alpha);
+
+            play<Level_1_house_2>();
+            GameHost.Invoke(g => EntityFactory.AllEntities.OfType<Enemy>().ToList().ForEach(e => e.Alive = false));
+            GameHost.Step(120);
+            Assert.Equal(255, EntityFactory.AllEntities.OfType<WE_HelpfulArrow>().Single().Alpha);
+        }
+
+        [Fact]
+        public void RetryAfterPlayerTwoDiedPlaysOnWithBothPlayers()
+        {
+            play<Level_2_lava_1>();
+            try
+            {
+                GameHost.Invoke(g =>
+                {
+                    GameState_Playing.GetInstance().PLAYER_TWO = new Player();
+                    GameState_Playing.GetInstance().PLAYER_TWO.Teleport(new Vector2(-1000, 0));
+                });
+                for (int i = 0; i < 1200 && !(GameHost.Game.CurrentState is GameState_GameOver); i++)
+                    GameHost.Step(1);
+                Assert.IsType<GameState_GameOver>(GameHost.Game.CurrentState);
+                for (int i = 0; i < 1200 && !(GameHost.Game.CurrentState is GameState_Playing); i++)
+                    GameHost.Step(1);
+                GameHost.Step(300);
+                Assert.IsType<GameState_Playing>(GameHost.Game.CurrentState);
+                Assert.False(GameState_Playing.GetInstance().PLAYER_TWO.Dying);
+            }
+            finally
+            {
+                GameHost.Invoke(g => GameState_Playing.GetInstance().PLAYER_TWO = null);
+            }
+        }
+
+        [Fact]
         public void MirrorCoreTimerLeadsToTheLastLabRoom()
         {
             play<Level_5_lab_4>();

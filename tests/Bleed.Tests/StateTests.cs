@@ -39,6 +39,33 @@ namespace Bleed.Tests
         }
 
         [Fact]
+        public void EnterInThePauseMenuTakesTheHighlightedItem()
+        {
+            GameType before = Game1.GameType;
+            try
+            {
+                GameHost.Invoke(g => g.PlayLevel<Level_2_lava_1>(false));
+                GameHost.Step(90);
+                GameHost.Invoke(g =>
+                {
+                    Game1.GameType = GameType.Story;
+                    g.CurrentState.SetMiniState(MiniGameState_Pause.GetInstance());
+                    foreach (Keys key in new[] { Keys.Down, Keys.Down, Keys.Enter })
+                    {
+                        press(key);
+                        MiniGameState_Pause.GetInstance().customUpdate(new GameTime());
+                    }
+                });
+                GameHost.Step(60);
+                Assert.IsType<GameState_LevelSelect>(GameHost.Game.CurrentState);
+            }
+            finally
+            {
+                Game1.GameType = before;
+            }
+        }
+
+        [Fact]
         public void AKeyReboundInKeyConfigDrivesThePlayer()
         {
             Keys oldRight = GameHost.Invoke(g => Game1.CurrentData.Keys_Win_Right);

@@ -11,7 +11,7 @@ namespace RenneVel
         private const string SAVE_FILE_NAME = "savegame.sav";
 
         public static string SaveFolder = Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
+            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create),
             "Bleed",
             "AllPlayers"
         );

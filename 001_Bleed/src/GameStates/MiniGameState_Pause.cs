@@ -130,7 +130,7 @@ namespace RenneVel
 
         protected override void pressStart()
         {
-            closeMiniGameSate();
+            pressOK();
 
             base.pressStart();
         }

@@ -136,6 +136,8 @@ namespace RenneVel
             populateLevel();
 
             Game1.Player.Reset();
+            if (GameState_Playing.GetInstance().PLAYER_TWO != null)
+                GameState_Playing.GetInstance().PLAYER_TWO.Reset();
             Game1.Camera.Reset();
             Game1.Camera.Snap(Game1.Player.Center + CameraOffset);
         }

@@ -45,7 +45,7 @@ namespace RenneVel
             if (Game1.Player.Center.X > arrow.Center.X + 4 * Game1.TileSize)
                 arrowDismissed = true;
             if (arrowDismissed)
-                arrow.Alpha -= 4;
+                arrow.Alpha = Math.Max(0, arrow.Alpha - 4);
         }
 
         protected override void goToNextLevel()
@@ -96,7 +96,7 @@ namespace RenneVel
                 if (entity is Enemy && entity.Alive)
                     return;
             }
-            exitArrow.Alpha += 4;
+            exitArrow.Alpha = Math.Min(255, exitArrow.Alpha + 4);
         }
 
         protected override void goToNextLevel()

@@ -94,6 +94,9 @@ namespace RenneVel
     {
         private B_DragonHeart boss;
         private bool cleared;
+        // The outro stays once the heart is dead: it shakes for 2250 ms, then fades to white (255 / 1.75 a frame, about 2400 ms).
+        private const int OUTRO_MILLISECONDS = 5000;
+        private int outroTimer;
 
         public Level_6_organic_5() : base()
         {
@@ -108,6 +111,7 @@ namespace RenneVel
         {
             boss = null;
             cleared = false;
+            outroTimer = 0;
             base.Reset();
         }
 
@@ -130,7 +134,10 @@ namespace RenneVel
 
         public override void customUpdate(int elapsedTimeMilliseconds)
         {
-            if (boss != null && !boss.Alive && !cleared && !EntityFactory.AllEntities.Exists(e => e.Alive && e is WE_DragonHeart_Outro))
+            if (boss != null && !boss.Alive)
+                outroTimer += elapsedTimeMilliseconds;
+
+            if (outroTimer >= OUTRO_MILLISECONDS && !cleared)
             {
                 cleared = true;
                 levelClear();

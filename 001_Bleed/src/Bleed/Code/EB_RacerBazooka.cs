@@ -75,7 +75,7 @@ namespace RenneVel
         smokeVelocity = Entity.GetRandom360Vector2();
         ParticleFactory.getInstance().MakeGenericParticle(Center + smokeVelocity * 32, smokeVelocity * 4, game.CurrentLevel.EntityTexture, new Rectangle(18, 55, 32, 32), 4, 1, 255, 1, 0, 0, new Vector2(16, 16), 16, 5, true, 0, Color.White);
       }
-      if (Game1.DifficultyLevel >= DifficultyLevel.Hard)
+      if (Game1.DifficultyLevel >= DifficultyLevel.VeryHard)
       {
         EntityFactory.getInstance().makeEB_BazookaShot(Center - Velocity, new Vector2(-25, 0));
         EntityFactory.getInstance().makeEB_BazookaShot(Center - Velocity, new Vector2(25, 0));
