@@ -142,17 +142,18 @@ namespace RenneVel
             if (Velocity.X < 0)
             {
                 spriteEffects = SpriteEffects.FlipHorizontally;
-                rotation = Entity.Vector2ToRadians(Velocity) - MathHelper.ToDegrees(90);
+                rotation = Entity.Vector2ToRadians(Velocity) - MathHelper.ToRadians(90);
             }
             else
             {
                 spriteEffects = SpriteEffects.None;
-                rotation = Entity.Vector2ToRadians(Velocity) + MathHelper.ToDegrees(90);
+                rotation = Entity.Vector2ToRadians(Velocity) + MathHelper.ToRadians(90);
             }
 
             // normalize a version of the velocity for animation alignment
             normalizedVel = Velocity;
-            normalizedVel.Normalize();
+            if (normalizedVel != Vector2.Zero)
+                normalizedVel.Normalize();
         }
 
         public override void customDraw(SpriteBatch spriteBatch)
