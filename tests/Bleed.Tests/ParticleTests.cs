@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using Microsoft.Xna.Framework;
 using RenneVel;
 using Xunit;
@@ -65,6 +67,20 @@ namespace Bleed.Tests
                 ParticleFactory.ClearParticles();
                 new Weapon_Revolver().Fire(new Vector2(640, 360), Vector2.UnitX, Game1.Player);
                 Assert.NotEmpty(ParticleFactory.GetActiveParticles());
+            });
+        }
+
+        [Fact]
+        public void LaserRayListsAnEnemyItPassesThroughOnce()
+        {
+            GameHost.Invoke(g => g.PlayLevel<Level_2_lava_1>(false));
+            GameHost.Step(30);
+            E_GuppyFlier enemy = GameHost.Invoke(g => EntityFactory.getInstance().makeE_GuppyFlier(Game1.Player.Center + new Vector2(160, 0)));
+            GameHost.Step(1);
+            GameHost.Invoke(g =>
+            {
+                List<Entity> hits = new RenneVel.Ray().FindAllCollisions(enemy.Center - new Vector2(160, 0), Vector2.UnitX);
+                Assert.Equal(1, hits.Count(e => e == enemy));
             });
         }
     }

@@ -340,6 +340,7 @@ namespace RenneVel{
                     if (length < minLength)
                     {
                         entityReturn.Add(e);
+                        continue;
                     }
                 }
                 if (horCheck(new Vector2(e.MinX, e.MaxY), new Vector2(e.MaxX, e.MaxY), out currentResult))
@@ -354,6 +355,7 @@ namespace RenneVel{
                     if (length < minLength)
                     {
                         entityReturn.Add(e);
+                        continue;
                     }
                 }
                 if (verCheck(new Vector2(e.MinX, e.MinY), new Vector2(e.MinX, e.MaxY), out currentResult))
@@ -368,6 +370,7 @@ namespace RenneVel{
                     if (length < minLength)
                     {
                         entityReturn.Add(e);
+                        continue;
                     }
                 }
                 if (verCheck(new Vector2(e.MaxX, e.MinY), new Vector2(e.MaxX, e.MaxY), out currentResult))
