@@ -100,7 +100,8 @@ namespace RenneVel
 
             if(outroTimer >= (2000 + 250))
             {
-                MIRIZOAudioEngine.GetInstance().PlaySound("mantis_hitByTunnel4");
+                if(outroTimer - elapsedTimeMilliseconds < (2000 + 250))
+                    MIRIZOAudioEngine.GetInstance().PlaySound("mantis_hitByTunnel4");
 
                 whiteAlpha += 1.75f * Game1.TimeSpeed;
 
