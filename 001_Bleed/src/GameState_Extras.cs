@@ -171,7 +171,7 @@ namespace RenneVel
             }
 
             #region mouse control
-            if (Game1.CursorPosition_ScreenSpace.X > 400 && Game1.CursorPosition_ScreenSpace.X < 1032 && Game1.CursorPosition_ScreenSpace.Y > 276 && Game1.CursorPosition_ScreenSpace.Y < 500)
+            if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > 400 && Game1.CursorPosition_ScreenSpace.X < 1032 && Game1.CursorPosition_ScreenSpace.Y > 276 && Game1.CursorPosition_ScreenSpace.Y < 500)
             {
                 if (Game1.CursorPosition_ScreenSpace.Y > 448)
                 {

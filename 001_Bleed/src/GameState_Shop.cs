@@ -181,8 +181,8 @@ namespace RenneVel
             // Mouse
             if (!selectingYesNo)
             {
-                if (Game1.CursorPosition_ScreenSpace.X > 344 && Game1.CursorPosition_ScreenSpace.X < 936 && Game1.CursorPosition_ScreenSpace.Y > 148 && Game1.CursorPosition_ScreenSpace.Y < 372 ||
-                    Game1.CursorPosition_ScreenSpace.X > 520 && Game1.CursorPosition_ScreenSpace.X < 760 && Game1.CursorPosition_ScreenSpace.Y > 560 && Game1.CursorPosition_ScreenSpace.Y < 640)
+                if (Game1.mouseState != Game1.previousMouseState && (Game1.CursorPosition_ScreenSpace.X > 344 && Game1.CursorPosition_ScreenSpace.X < 936 && Game1.CursorPosition_ScreenSpace.Y > 148 && Game1.CursorPosition_ScreenSpace.Y < 372 ||
+                    Game1.CursorPosition_ScreenSpace.X > 520 && Game1.CursorPosition_ScreenSpace.X < 760 && Game1.CursorPosition_ScreenSpace.Y > 560 && Game1.CursorPosition_ScreenSpace.Y < 640))
                 {
                     if (Game1.CursorPosition_ScreenSpace.Y > 520) { ItemSelectedY = 2; }
                     else if (Game1.CursorPosition_ScreenSpace.Y > 260) { ItemSelectedY = 1; }

@@ -1,5 +1,6 @@
 using System.Linq;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using RenneVel;
 using Xunit;
@@ -63,6 +64,29 @@ namespace Bleed.Tests
             {
                 Game1.GameType = before;
             }
+        }
+
+        [Fact]
+        public void ArrowKeysMoveTheMainMenuWhileTheMouseRestsOnIt()
+        {
+            GameHost.Invoke(g => g.ChangeGameState(GameState_MainMenu.GetInstance()));
+            GameHost.Step(60);
+            GameHost.Invoke(g =>
+            {
+                PresentationParameters screen = g.GraphicsDevice.PresentationParameters;
+                Mouse.SetPosition(900 * screen.BackBufferWidth / 1280, 400 * screen.BackBufferHeight / 720);
+            });
+            GameHost.Step(2);
+            GameHost.Invoke(g =>
+            {
+                foreach (Keys key in new[] { Keys.Down, Keys.Enter })
+                {
+                    press(key);
+                    GameState_MainMenu.GetInstance().CustomUpdate(new GameTime());
+                }
+            });
+            GameHost.Step(60);
+            Assert.IsType<GameState_Credits>(GameHost.Game.CurrentState);
         }
 
         [Fact]

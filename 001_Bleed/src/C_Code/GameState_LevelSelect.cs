@@ -350,7 +350,7 @@ namespace RenneVel
                 else
                     cursorMaxY = 159;
 
-                if (Game1.CursorPosition_ScreenSpace.X > 300 && Game1.CursorPosition_ScreenSpace.X < 572 &&
+                if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > 300 && Game1.CursorPosition_ScreenSpace.X < 572 &&
                         Game1.CursorPosition_ScreenSpace.Y > 212 && Game1.CursorPosition_ScreenSpace.Y < cursorMaxY * 4)
                 {
                     if (Game1.CursorPosition_ScreenSpace.Y > 564)
@@ -375,7 +375,7 @@ namespace RenneVel
                     }
                 }
 
-                if (Game1.CursorPosition_ScreenSpace.X > 700 && Game1.CursorPosition_ScreenSpace.X < 900 &&
+                if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > 700 && Game1.CursorPosition_ScreenSpace.X < 900 &&
                         Game1.CursorPosition_ScreenSpace.Y > 320 && Game1.CursorPosition_ScreenSpace.Y < 500)
                 {
                     shopSelected = true;

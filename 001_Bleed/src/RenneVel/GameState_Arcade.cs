@@ -102,7 +102,7 @@ namespace RenneVel
             {
                 ItemSelected++;
             }
-            if (Game1.CursorPosition_ScreenSpace.X > Game1.SCREEN_WIDTH / 2 - 456 && Game1.CursorPosition_ScreenSpace.X < Game1.SCREEN_WIDTH / 2 + 456 &&
+            if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > Game1.SCREEN_WIDTH / 2 - 456 && Game1.CursorPosition_ScreenSpace.X < Game1.SCREEN_WIDTH / 2 + 456 &&
                 Game1.CursorPosition_ScreenSpace.Y > Game1.SCREEN_HEIGHT / 2 - 60 && Game1.CursorPosition_ScreenSpace.Y < Game1.SCREEN_HEIGHT / 2 + 280)
             {
                 if (Game1.CursorPosition_ScreenSpace.Y > (Game1.SCREEN_HEIGHT / 2 + 192)) ItemSelected = 2;

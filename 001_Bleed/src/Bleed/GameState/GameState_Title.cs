@@ -158,33 +158,40 @@ namespace RenneVel
             if (Game1.CursorPosition_ScreenSpace.X > (160 + 8 * 3) && Game1.CursorPosition_ScreenSpace.X < (1080 + 8 * 2) &&
                 Game1.CursorPosition_ScreenSpace.Y > 240 && Game1.CursorPosition_ScreenSpace.Y < 640)
             {
-                if (Game1.CursorPosition_ScreenSpace.Y > 564)
+                bool mouseClicked = Game1.mouseState.LeftButton == ButtonState.Pressed &&
+                    Game1.previousMouseState.LeftButton != ButtonState.Pressed;
+
+                if (mouseClicked ||
+                    Game1.mouseState.X != Game1.previousMouseState.X ||
+                    Game1.mouseState.Y != Game1.previousMouseState.Y)
                 {
-                    ItemSelected = 5;
-                }
-                else if (Game1.CursorPosition_ScreenSpace.Y > 496)
-                {
-                    ItemSelected = 4;
-                }
-                else if (Game1.CursorPosition_ScreenSpace.Y > 428)
-                {
-                    ItemSelected = 3;
-                }
-                else if (Game1.CursorPosition_ScreenSpace.Y > 360)
-                {
-                    ItemSelected = 2;
-                }
-                else if (Game1.CursorPosition_ScreenSpace.Y > 300)
-                {
-                    ItemSelected = 1;
-                }
-                else
-                {
-                    ItemSelected = 0;
+                    if (Game1.CursorPosition_ScreenSpace.Y > 564)
+                    {
+                        ItemSelected = 5;
+                    }
+                    else if (Game1.CursorPosition_ScreenSpace.Y > 496)
+                    {
+                        ItemSelected = 4;
+                    }
+                    else if (Game1.CursorPosition_ScreenSpace.Y > 428)
+                    {
+                        ItemSelected = 3;
+                    }
+                    else if (Game1.CursorPosition_ScreenSpace.Y > 360)
+                    {
+                        ItemSelected = 2;
+                    }
+                    else if (Game1.CursorPosition_ScreenSpace.Y > 300)
+                    {
+                        ItemSelected = 1;
+                    }
+                    else
+                    {
+                        ItemSelected = 0;
+                    }
                 }
 
-                if (Game1.mouseState.LeftButton == ButtonState.Pressed &&
-                    Game1.previousMouseState.LeftButton != ButtonState.Pressed)
+                if (mouseClicked)
                 {
                     chooseItem();
                 }

@@ -180,7 +180,7 @@ namespace RenneVel
 
             float posX = Game1.CursorPosition_ScreenSpace.X;
             float posY = Game1.CursorPosition_ScreenSpace.Y;
-            if (posX > 180 && posX < 1108 && posY > 156 && posY < 460)
+            if (Game1.mouseState != Game1.previousMouseState && posX > 180 && posX < 1108 && posY > 156 && posY < 460)
             {
                 if (Game1.CursorPosition_ScreenSpace.X > 884) ItemSelected = 3;
                 else if (Game1.CursorPosition_ScreenSpace.X > 644) ItemSelected = 2;

@@ -301,7 +301,7 @@ namespace RenneVel
                 this.ItemSelected += 1;
             }
 
-            if (Game1.CursorPosition_ScreenSpace.X > 720 && Game1.CursorPosition_ScreenSpace.X < 1176 && Game1.CursorPosition_ScreenSpace.Y > 224 && Game1.CursorPosition_ScreenSpace.Y < 536)
+            if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > 720 && Game1.CursorPosition_ScreenSpace.X < 1176 && Game1.CursorPosition_ScreenSpace.Y > 224 && Game1.CursorPosition_ScreenSpace.Y < 536)
             {
                 if (Game1.CursorPosition_ScreenSpace.Y > 480)
                 {

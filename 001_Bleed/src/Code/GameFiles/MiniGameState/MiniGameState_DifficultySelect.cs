@@ -80,7 +80,7 @@ namespace RenneVel
                     bgAlpha = 96;
             }
 
-            if (Game1.CursorPosition_ScreenSpace.X > 128 && Game1.CursorPosition_ScreenSpace.X < 1152 && Game1.CursorPosition_ScreenSpace.Y > 520 && Game1.CursorPosition_ScreenSpace.Y < 616 && offsetX < 2)
+            if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > 128 && Game1.CursorPosition_ScreenSpace.X < 1152 && Game1.CursorPosition_ScreenSpace.Y > 520 && Game1.CursorPosition_ScreenSpace.Y < 616 && offsetX < 2)
             {
                 if (Game1.CursorPosition_ScreenSpace.X > 896)
                     ItemSelectedX = 3;

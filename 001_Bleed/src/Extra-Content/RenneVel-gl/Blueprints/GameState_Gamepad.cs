@@ -129,7 +129,7 @@ namespace RenneVel
                 this.ItemSelected++;
             }
 
-            if (Game1.CursorPosition_ScreenSpace.X > 196 && Game1.CursorPosition_ScreenSpace.X < 196 + 224 * 4 && Game1.CursorPosition_ScreenSpace.Y > 54 * 4 && Game1.CursorPosition_ScreenSpace.Y < 162 * 4)
+            if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > 196 && Game1.CursorPosition_ScreenSpace.X < 196 + 224 * 4 && Game1.CursorPosition_ScreenSpace.Y > 54 * 4 && Game1.CursorPosition_ScreenSpace.Y < 162 * 4)
             {
                 if (Game1.CursorPosition_ScreenSpace.Y > 145 * 4)
                 {

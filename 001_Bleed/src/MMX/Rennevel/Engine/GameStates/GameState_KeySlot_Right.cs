@@ -98,7 +98,7 @@ namespace RenneVel
 				Game1.kbs.IsKeyDown(Keys.Down) && Game1.pkbs.IsKeyUp(Keys.Down))
 				ItemSelected += 1;
 
-			if (Game1.CursorPosition_ScreenSpace.X > 30 * 4 && Game1.CursorPosition_ScreenSpace.X < 280 * 4 &&
+			if (Game1.mouseState != Game1.previousMouseState && Game1.CursorPosition_ScreenSpace.X > 30 * 4 && Game1.CursorPosition_ScreenSpace.X < 280 * 4 &&
 				Game1.CursorPosition_ScreenSpace.Y > 47 * 4 && Game1.CursorPosition_ScreenSpace.Y < 148 * 4)
 			{
 				if (Game1.CursorPosition_ScreenSpace.Y > 132 * 4)
