@@ -238,7 +238,7 @@ namespace RenneVel{
 
         private void drawSpacedTiles(SpriteBatch spriteBatch, int[,] tileArray, Texture2D tileSet, int spaceAmount){
             // Only draw tiles that are displayed on the screen
-            int tilesPerRow = tileSet.Width / Game1.TileSize;
+            int tilesPerRow = tileSet.Width / (Game1.TileSize + spaceAmount);
             int topTile = (Game1.Camera.ViewArea.Top / Game1.TileSize);
             int bottomTile = (Game1.Camera.ViewArea.Bottom / Game1.TileSize);
             int firstTileInRow = (Game1.Camera.ViewArea.Left / Game1.TileSize);
