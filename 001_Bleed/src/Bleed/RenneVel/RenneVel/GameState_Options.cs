@@ -106,7 +106,7 @@ namespace RenneVel
             }
 
             // Mouse
-            if (Game1.CursorPosition_ScreenSpace.X > 120 && Game1.CursorPosition_ScreenSpace.X < 1108 && Game1.CursorPosition_ScreenSpace.Y > 40 * 4 && Game1.CursorPosition_ScreenSpace.Y < 668) {
+            if ((Game1.mouseState.X != Game1.previousMouseState.X || Game1.mouseState.Y != Game1.previousMouseState.Y || (Game1.mouseState.LeftButton == ButtonState.Pressed && Game1.previousMouseState.LeftButton != ButtonState.Pressed)) && Game1.CursorPosition_ScreenSpace.X > 120 && Game1.CursorPosition_ScreenSpace.X < 1108 && Game1.CursorPosition_ScreenSpace.Y > 40 * 4 && Game1.CursorPosition_ScreenSpace.Y < 668) {
                 if (Game1.CursorPosition_ScreenSpace.Y > 151 * 4) {
                     ItemSelected = 7;
                 } else if (Game1.CursorPosition_ScreenSpace.Y > 135 * 4) {
