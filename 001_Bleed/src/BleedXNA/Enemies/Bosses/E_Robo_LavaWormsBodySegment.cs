@@ -160,7 +160,8 @@ namespace RenneVel
                 else
                 {
                     desiredPhysicalRotation_Deg = Parent.PhysicalRotation_Deg;
-                    physicalRotation_Deg = MathHelper.Lerp(physicalRotation_Deg, desiredPhysicalRotation_Deg, 0.3f * Game1.TimeSpeed);
+                    float deltaRotation_Deg = MathHelper.ToDegrees(MathHelper.WrapAngle(MathHelper.ToRadians(desiredPhysicalRotation_Deg - physicalRotation_Deg)));
+                    PhysicalRotation_Deg = physicalRotation_Deg + deltaRotation_Deg * 0.3f * Game1.TimeSpeed;
                 }
 
                 Center = (Parent.Center + (Vector2.Transform(new Vector2(0, -1), Matrix.CreateRotationZ(MathHelper.ToRadians(PhysicalRotation_Deg + 180))) * DISTANCE_BETWEEN_SEGMENTS));

@@ -266,7 +266,8 @@ namespace RenneVel
                     // Rotate itself directly towards target.
                     {
                         desiredPhysicalRotation_Deg = Parent.PhysicalRotation_Deg;
-                        physicalRotation_Deg = MathHelper.Lerp(physicalRotation_Deg, desiredPhysicalRotation_Deg, 0.3f * Game1.TimeSpeed);
+                        float deltaRotation_Deg = MathHelper.ToDegrees(MathHelper.WrapAngle(MathHelper.ToRadians(desiredPhysicalRotation_Deg - physicalRotation_Deg)));
+                        PhysicalRotation_Deg = physicalRotation_Deg + deltaRotation_Deg * 0.3f * Game1.TimeSpeed;
                     }
                 }
 
