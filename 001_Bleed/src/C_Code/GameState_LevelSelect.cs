@@ -114,6 +114,7 @@ namespace RenneVel
             selectorPos = menuPositions[ItemSelected];
             desiredSelectorPos = menuPositions[ItemSelected];
 
+            maxLevelCleared = -1;
             for (int ii = 0; ii <= 6; ii++)
             {
                 if (Game1.CurrentData.LevelsCleared[ii] >= 0)
