@@ -161,7 +161,7 @@ namespace RenneVel
                                 attackTimer = 0;
                                 attackPhase--;
 
-                                if(attackPhase <= 1)
+                                if(attackPhase <= 0)
                                 {
                                     int choice = lastBossState;
                                     while(choice == lastBossState)

@@ -196,7 +196,7 @@ namespace RenneVel
 									this.attackTimer = 0;
 									this.attackPhase--;
 
-									if (this.attackPhase <= 1)
+									if (this.attackPhase <= 0)
 									{
 										int newState = this.lastBossState;
 

@@ -232,7 +232,7 @@ namespace RenneVel
                                     attackTimer = 0;
                                     attackPhase--;
 
-                                    if (attackPhase <= 1)
+                                    if (attackPhase <= 0)
                                     {
                                         int bState = lastBossState;
                                         while (bState == lastBossState)
