@@ -450,7 +450,7 @@ namespace RenneVel
                         }
                         else
                         {
-                            startingPosition = new Vector2(MAX_X, 26 * Game1.TileSize);
+                            startingPosition = new Vector2(MIN_X, 26 * Game1.TileSize);
                         }
 
                         if (Game1.DifficultyLevel < DifficultyLevel.Hard)
