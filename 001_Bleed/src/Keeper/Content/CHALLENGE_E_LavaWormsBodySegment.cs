@@ -152,8 +152,9 @@ namespace RenneVel
                     forcedRotation = false;
                 else
                 {
-                    desiredPhysicalRotation_Deg = Parent.PhysicalRotation_Deg;
-                    physicalRotation_Deg = MathHelper.Lerp(physicalRotation_Deg,
+                    desiredPhysicalRotation_Deg = physicalRotation_Deg + MathHelper.ToDegrees(MathHelper.WrapAngle(
+                        MathHelper.ToRadians(Parent.PhysicalRotation_Deg - physicalRotation_Deg)));
+                    PhysicalRotation_Deg = MathHelper.Lerp(physicalRotation_Deg,
                         desiredPhysicalRotation_Deg,
                         0.3f * Game1.TimeSpeed);
                 }
