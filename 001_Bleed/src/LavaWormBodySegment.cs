@@ -127,7 +127,8 @@ namespace RenneVel
                 else
                 {
                     this.desiredPhysicalRotation_Deg = this.Parent.PhysicalRotation_Deg;
-                    this.physicalRotation_Deg = MathHelper.Lerp(this.physicalRotation_Deg, this.desiredPhysicalRotation_Deg, 0.3f * Game1.TimeSpeed);
+                    float deltaRotation_Deg = MathHelper.ToDegrees(MathHelper.WrapAngle(MathHelper.ToRadians(this.desiredPhysicalRotation_Deg - this.physicalRotation_Deg)));
+                    this.PhysicalRotation_Deg = this.physicalRotation_Deg + (deltaRotation_Deg * 0.3f * Game1.TimeSpeed);
                 }
                 this.Center = this.Parent.Center + (Vector2.Transform(new Vector2(0f, -1f), Matrix.CreateRotationZ(MathHelper.ToRadians(this.PhysicalRotation_Deg + 180f))) * 150f);
             }
