@@ -95,8 +95,6 @@ namespace RenneVel
         {
             Size -= damageAmount * SHRINK_FACTOR;
 
-            Size -= damageAmount * SHRINK_FACTOR;
-
             base.TakeDamage(damageAmount, causesFlinching);
         }
 
