@@ -30,8 +30,8 @@ namespace RenneVel
         {
             Game1.Camera.Shake(direction, 8, 0.65f);
 
-            Vector2 velocityVector = Game1.Player.Velocity;
-            if (Game1.Player.onGround)
+            Vector2 velocityVector = instigator.Velocity;
+            if (instigator.onGround)
             {
                 velocityVector.Y = 0;
                 if (Math.Abs(velocityVector.X) < 5)
