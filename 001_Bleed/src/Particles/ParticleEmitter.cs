@@ -32,10 +32,10 @@ namespace RenneVel
                 return;
             }
 
-            spawnTimer += elapsedTimeMilliseconds;
-            while (particlesPerSec > 0 && spawnTimer >= 1000 / particlesPerSec)
+            spawnTimer += elapsedTimeMilliseconds * particlesPerSec;
+            while (particlesPerSec > 0 && spawnTimer >= 1000)
             {
-                spawnTimer -= 1000 / particlesPerSec;
+                spawnTimer -= 1000;
                 spawnParticle();
             }
 
