@@ -465,7 +465,7 @@ namespace RenneVel
                         }
                         else
                         {
-                            startPos = new Vector2(MAX_X, 26 * 64);
+                            startPos = new Vector2(MIN_X, 26 * 64);
                         }
 
                         if (Game1.DifficultyLevel <= DifficultyLevel.Normal)
