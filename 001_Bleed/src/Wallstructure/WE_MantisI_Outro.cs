@@ -83,6 +83,9 @@ namespace RenneVel
 			this.headBob = Vector2.One;
 			this.headRot = 0f;
 			this.headOffsetAmount = 25f;
+			this.smokeTimer = 0;
+			this.deathTimer = 500;
+			this.pSpawned = false;
 			base.Reset();
 		}
 
