@@ -148,15 +148,16 @@ namespace RenneVel
             if (Velocity.X < 0)
             {
                 spriteEffects = SpriteEffects.FlipHorizontally;
-                rotation = Vector2ToRadians(Velocity) - MathHelper.ToDegrees(90);
+                rotation = Vector2ToRadians(Velocity) - MathHelper.ToRadians(90);
             }
             else
             {
                 spriteEffects = SpriteEffects.None;
-                rotation = Vector2ToRadians(Velocity) + MathHelper.ToDegrees(90);
+                rotation = Vector2ToRadians(Velocity) + MathHelper.ToRadians(90);
             }
             normalizedVel = Velocity;
-            normalizedVel.Normalize();
+            if (normalizedVel != Vector2.Zero)
+                normalizedVel.Normalize();
 
 
         }
