@@ -8,7 +8,7 @@ namespace RenneVel
     {
         const int LIFE_TIME = 2500;
         const int FX_TIME = 35;
-        float TURN_SPEED = 3, A, B, C, D;
+        float TURN_SPEED = 3, currentRotation, targetRotation, angleBetween, rotationStep;
         int MOVE_SPEED = 30;
         int lifeTimer = 0, fxTimer;
         float rotation = 0;
@@ -71,23 +71,23 @@ namespace RenneVel
 
         public override void customUpdate(int elapsedTimeMilliseconds)
         {
-            A = Rotation;
-            B = Vector2ToDegrees_Special(Center - Game1.Player.Center);
+            currentRotation = Rotation;
+            targetRotation = Vector2ToDegrees_Special(Center - Game1.Player.Center);
 
-            C = Math.Abs(A - B);
+            angleBetween = Math.Abs(currentRotation - targetRotation);
             if(!lockedOn)
-                D = TURN_SPEED * Game1.TimeSpeed;
+                rotationStep = TURN_SPEED * Game1.TimeSpeed;
             else
-                D = 0.5f * Game1.TimeSpeed;
+                rotationStep = 0.5f * Game1.TimeSpeed;
 
-            if (!lockedOn && C < 12)
+            if (!lockedOn && angleBetween < 12)
                 lockedOn = true;
             else
             {
-                bool flag = (C > 180 && A < B) || (C < 180 && A > B) ? true : false;
-                if (flag)
-                    D *= -1;
-                Rotation += D;
+                bool reverseTurn = (angleBetween > 180 && currentRotation < targetRotation) || (angleBetween < 180 && currentRotation > targetRotation) ? true : false;
+                if (reverseTurn)
+                    rotationStep *= -1;
+                Rotation += rotationStep;
             }
 
             Velocity = Vector2.Transform(new Vector2(0, -1), Matrix.CreateRotationZ(MathHelper.ToRadians(Rotation)));

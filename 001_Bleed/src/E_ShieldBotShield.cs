@@ -31,10 +31,10 @@ namespace RenneVel
         int BARRAGE_NUM_OF_SHOTS = 6;
 
         //for barrage state
-        float A;
-        float B;
-        float C;
-        float D = 0;//the rotation offset to the target degrees
+        float currentRotation;
+        float targetRotation;
+        float angleBetween;
+        float rotationStep = 0;//the rotation offset to the target degrees
 
         public E_ShieldBotShield() : base()
         {
@@ -194,19 +194,19 @@ namespace RenneVel
                 case ShieldBotShieldState.Barrage:
                     //rotate but also move towards target angle
 
-                    A = Rotation;
-                    B = Entity.Vector2ToDegrees_Special(Center - Game1.Player.Center);
-                    C = Math.Abs(A - B);
-                    D = 10 * Game1.TimeSpeed;
-                        if (Math.Abs(A - B) < D - 0.1f)
+                    currentRotation = Rotation;
+                    targetRotation = Entity.Vector2ToDegrees_Special(Center - Game1.Player.Center);
+                    angleBetween = Math.Abs(currentRotation - targetRotation);
+                    rotationStep = 10 * Game1.TimeSpeed;
+                        if (Math.Abs(currentRotation - targetRotation) < rotationStep - 0.1f)
                         {
-                            Rotation = B;
+                            Rotation = targetRotation;
                         }
                         else
                         {
-                            if ((C > 180 && A < B) || (C < 180 && A > B))
-                                D *= -1;
-                            Rotation += D;
+                            if ((angleBetween > 180 && currentRotation < targetRotation) || (angleBetween < 180 && currentRotation > targetRotation))
+                                rotationStep *= -1;
+                            Rotation += rotationStep;
                         }
                     attackTimer += elapsedTimeMilliseconds;
                     if (attackTimer >= 500)
