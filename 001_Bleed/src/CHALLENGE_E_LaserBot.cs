@@ -231,16 +231,14 @@ namespace RenneVel
         {
             this.laserTimer += elapsedTimeMilliseconds;
 
-            CHALLENGE_E_LaserBot.LaserStateEnum laserStateEnum = this.LaserState;
-
-            switch (laserStateEnum)
+            switch (this.LaserState)
             {
                 case CHALLENGE_E_LaserBot.LaserStateEnum.WarmingUp:
                     {
 
-                        bool flag = false;
+                        bool playerHit = false;
 
-                        this.ray.FindPlayerCollision(this.rayStart, this.rayDirection, true, true, out flag);
+                        this.ray.FindPlayerCollision(this.rayStart, this.rayDirection, true, true, out playerHit);
 
                         this.warningScaleX = MathHelper.Lerp(this.warningScaleX, (Game1.RandomNumber.Next(64, 128) * 0.1f), 0.2f);
 
@@ -308,9 +306,9 @@ namespace RenneVel
                         if (this.ray.FindPlayerCollision(this.rayStart, this.rayDirection, true, false, out playerTwo))
                         {
 
-                            bool flag2 = false;
+                            bool player2 = false;
 
-                            this.ray.FindPlayerCollision(this.rayStart, this.rayDirection, true, true, out flag2);
+                            this.ray.FindPlayerCollision(this.rayStart, this.rayDirection, true, true, out player2);
 
                             if (GameState_Playing.GetInstance().PLAYER_TWO == null)
                             {
@@ -360,8 +358,8 @@ namespace RenneVel
                 case CHALLENGE_E_LaserBot.LaserStateEnum.CoolingDown:
                     {
 
-                        bool flag3 = false;
-                        this.ray.FindPlayerCollision(this.rayStart, this.rayDirection, true, true, out flag3);
+                        bool playerHit2 = false;
+                        this.ray.FindPlayerCollision(this.rayStart, this.rayDirection, true, true, out playerHit2);
 
                         this.warningScaleX = 4f;
 
@@ -390,9 +388,7 @@ namespace RenneVel
 
             this.bVolume.Center = this.Center;
 
-            float num = (this.fxScale * 1.075f - this.fxScale) * Game1.TimeSpeed;
-
-            this.fxScale += num;
+            this.fxScale += (this.fxScale * 1.075f - this.fxScale) * Game1.TimeSpeed;
 
             this.fxTimer += elapsedTimeMilliseconds;
 
@@ -525,12 +521,12 @@ namespace RenneVel
 
             if (this.IsBlack)
             {
-                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(364, 136, 78, 78)), new Color(255, 255, 255, 160), 0f, new Vector2(39f, 39f), 4f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(364, 136, 78, 78), new Color(255, 255, 255, 160), 0f, new Vector2(39f, 39f), 4f, SpriteEffects.None, 0f);
             }
 
             else
             {
-                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(286, 136, 78, 78)), new Color(255, 255, 255, 160), 0f, new Vector2(39f, 39f), 4f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(286, 136, 78, 78), new Color(255, 255, 255, 160), 0f, new Vector2(39f, 39f), 4f, SpriteEffects.None, 0f);
             }
 
 
@@ -540,14 +536,14 @@ namespace RenneVel
                 if (this.IsBlack)
                 {
 
-                    spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(226 + this.frameX * 68, 68, 68, 68)), Color.White, MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(226 + this.frameX * 68, 68, 68, 68), Color.White, MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
 
                 }
 
                 else
                 {
 
-                    spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(226 + this.frameX * 68, 0, 68, 68)), Color.White, MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(226 + this.frameX * 68, 0, 68, 68), Color.White, MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
 
                 }
 
@@ -556,14 +552,14 @@ namespace RenneVel
             else if (this.IsBlack)
             {
 
-                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(226 + this.frameX * 68, 68, 68, 68)), new Color(128, 128, 128, 192), MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(226 + this.frameX * 68, 68, 68, 68), new Color(128, 128, 128, 192), MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
 
             }
 
             else
             {
 
-                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(226 + this.frameX * 68, 0, 68, 68)), new Color(128, 128, 128, 192), MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(226 + this.frameX * 68, 0, 68, 68), new Color(128, 128, 128, 192), MathHelper.ToRadians(this.Rotation_Deg), new Vector2(34f, 34f), 4f, SpriteEffects.None, 0f);
 
             }
 
@@ -572,26 +568,26 @@ namespace RenneVel
             if (this.LaserState == CHALLENGE_E_LaserBot.LaserStateEnum.WarmingUp || this.LaserState == CHALLENGE_E_LaserBot.LaserStateEnum.CoolingDown)
             {
 
-                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle?(new Rectangle(146, this.blackOffset, 80, 80)), new Color(255, 255, 255, (int)((byte)this.warningAlpha)), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle(146, this.blackOffset, 80, 80), new Color(255, 255, 255, (int)((byte)this.warningAlpha)), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle?(new Rectangle(138, 1 + this.blackOffset, 8, 150)), new Color(255, 255, 255, (int)((byte)this.warningAlpha)), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(4f, 1f), new Vector2(this.warningScaleX, this.ray.Length / 150f), SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle(138, 1 + this.blackOffset, 8, 150), new Color(255, 255, 255, (int)((byte)this.warningAlpha)), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(4f, 1f), new Vector2(this.warningScaleX, this.ray.Length / 150f), SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle?(new Rectangle(146, this.blackOffset, 80, 80)), new Color(255, 255, 255, (int)((byte)this.warningAlpha)), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale * 0.8f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle(146, this.blackOffset, 80, 80), new Color(255, 255, 255, (int)((byte)this.warningAlpha)), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale * 0.8f, SpriteEffects.None, 0f);
 
             }
 
             else if (this.LaserState == CHALLENGE_E_LaserBot.LaserStateEnum.Firing)
             {
 
-                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle?(new Rectangle(146, this.blackOffset, 80, 80)), new Color(255, 255, 255, 224), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle(146, this.blackOffset, 80, 80), new Color(255, 255, 255, 224), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(this.texture, this.ray.EndPoint, new Rectangle?(new Rectangle(146, 80 + this.blackOffset, 80, 80)), new Color(255, 255, 255, 224), this.fxRotation, new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.ray.EndPoint, new Rectangle(146, 80 + this.blackOffset, 80, 80), new Color(255, 255, 255, 224), this.fxRotation, new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle?(new Rectangle(this.animFrame * 26, 1 + this.blackOffset, 26, 150)), new Color(255, 255, 255, 255), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(13f, 1f), new Vector2(6f, this.ray.Length / 150f), SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle(this.animFrame * 26, 1 + this.blackOffset, 26, 150), new Color(255, 255, 255, 255), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(13f, 1f), new Vector2(6f, this.ray.Length / 150f), SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle?(new Rectangle(146, this.blackOffset, 80, 80)), new Color(255, 255, 255, 255), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale * 0.8f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.rayStart, new Rectangle(146, this.blackOffset, 80, 80), new Color(255, 255, 255, 255), Entity.Vector2ToRadians(-this.rayDirection), new Vector2(40f, 40f), this.fxScale * 0.8f, SpriteEffects.None, 0f);
 
-                spriteBatch.Draw(this.texture, this.ray.EndPoint, new Rectangle?(new Rectangle(146, 80 + this.blackOffset, 80, 80)), new Color(255, 255, 255, 255), this.fxRotation, new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
+                spriteBatch.Draw(this.texture, this.ray.EndPoint, new Rectangle(146, 80 + this.blackOffset, 80, 80), new Color(255, 255, 255, 255), this.fxRotation, new Vector2(40f, 40f), this.fxScale, SpriteEffects.None, 0f);
 
             }
 
