@@ -44,7 +44,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(this.texture, base.Center, new Rectangle?(new Rectangle(0xc2, 120, 0x1a, 0x1a)), Color.White, base.rotation, new Vector2(13f), 4f, SpriteEffects.None, 0f);
+            spriteBatch.Draw(this.texture, base.Center, new Rectangle(0xc2, 120, 0x1a, 0x1a), Color.White, base.rotation, new Vector2(13f), 4f, SpriteEffects.None, 0f);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(this.texture, this.Center, new Rectangle?(new Rectangle(0, 0x76, 0x36, 0x36)), Color.White, MathHelper.ToRadians(this.PhysicalRotation_Deg), new Vector2(27f, 20f), 4f, this.spriteEffects, 0f);
+            spriteBatch.Draw(this.texture, this.Center, new Rectangle(0, 0x76, 0x36, 0x36), Color.White, MathHelper.ToRadians(this.PhysicalRotation_Deg), new Vector2(27f, 20f), 4f, this.spriteEffects, 0f);
         }
 
         public override void TakeDamage(int damageAmount, bool causesFlinching)
@@ -29,11 +29,11 @@ namespace RenneVel
         protected override void Die()
         {
             ParticleFactory.getInstance().MakeGenericParticle(this.Center, Vector2.Zero, this.texture, new Rectangle(250, 0, 60, 60), 6f, 1.015f, 0xe0, 12, 0f, 0f, new Vector2(30f, 30f), 1, 0, false, 0f, Color.White);
-            Vector2 zero = Vector2.Zero;
+            Vector2 direction = Vector2.Zero;
             for (int i = 0; i < 5; i++)
             {
-                zero = Entity.GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(this.Center + (zero * Game1.RandomNumber.Next(0x20, 0x40)), zero * Game1.RandomNumber.Next(10, 20), this.texture, new Rectangle(0xee, 0, 12, 12), Game1.RandomNumber.Next(6, 10), 0.975f, 0xe0, 1, 0f, 0f, new Vector2(6f, 6f), 1, 0, false, 1.5f, Color.White);
+                direction = Entity.GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(this.Center + (direction * Game1.RandomNumber.Next(0x20, 0x40)), direction * Game1.RandomNumber.Next(10, 20), this.texture, new Rectangle(0xee, 0, 12, 12), Game1.RandomNumber.Next(6, 10), 0.975f, 0xe0, 1, 0f, 0f, new Vector2(6f, 6f), 1, 0, false, 1.5f, Color.White);
             }
             base.Die();
         }

@@ -38,12 +38,12 @@ namespace RenneVel
         {
             Vector2 direction = Vector2.Transform(this.normalizedDirection, Matrix.CreateRotationZ(MathHelper.ToRadians((float) Game1.RandomNumber.Next(-30, 0x1f))));
             direction.Normalize();
-            int num = Game1.RandomNumber.Next(0, 3);
-            if (num == 0)
+            int rockSize = Game1.RandomNumber.Next(0, 3);
+            if (rockSize == 0)
             {
                 ParticleFactory.getInstance().makeP_LavaRockLarge(base.Center + (direction * 96f), direction, base.particleTexture);
             }
-            else if (num == 1)
+            else if (rockSize == 1)
             {
                 ParticleFactory.getInstance().makeP_LavaRockMedium(base.Center + (direction * 96f), direction, base.particleTexture);
             }
