@@ -355,8 +355,8 @@ namespace RenneVel
                         else if (attackPhase == 4)
                         {
                             {
-                                float hvelocit6y = (hb_shuttle.Velocity.Y * 0.95f - hb_shuttle.Velocity.Y) * Game1.TimeSpeed;
-                                hb_shuttle.Velocity.Y += hvelocit6y;
+                                float acceleration = (hb_shuttle.Velocity.Y * 0.95f - hb_shuttle.Velocity.Y) * Game1.TimeSpeed;
+                                hb_shuttle.Velocity.Y += acceleration;
                                 hb_shuttle.Velocity.X = 0;
                                 hb_shuttle.Move(hb_shuttle.Velocity);
                                 if (hb_shuttle.Velocity.Length() < 4)
@@ -390,8 +390,8 @@ namespace RenneVel
                         else if (attackPhase == 6)
                         {
                             {
-                                float hvelocit8y = (hb_shuttle.Velocity.X * 1.1f - hb_shuttle.Velocity.X) * Game1.TimeSpeed;
-                                hb_shuttle.Velocity.X += hvelocit8y;
+                                float acceleration = (hb_shuttle.Velocity.X * 1.1f - hb_shuttle.Velocity.X) * Game1.TimeSpeed;
+                                hb_shuttle.Velocity.X += acceleration;
                                 if (hb_shuttle.Velocity.X < -80)
                                 {
                                     hb_shuttle.Velocity.X = -80;
@@ -402,8 +402,8 @@ namespace RenneVel
                                 }
                                 if (Math.Abs(hb_shuttle.Velocity.X) > 16)
                                 {
-                                    hvelocit8y = (hb_shuttle.Velocity.Y * 1.25f - hb_shuttle.Velocity.Y) * Game1.TimeSpeed;
-                                    hb_shuttle.Velocity.Y += hvelocit8y;
+                                    acceleration = (hb_shuttle.Velocity.Y * 1.25f - hb_shuttle.Velocity.Y) * Game1.TimeSpeed;
+                                    hb_shuttle.Velocity.Y += acceleration;
                                 }
                                 if (hb_shuttle.Velocity.Y < -32)
                                 {

@@ -228,11 +228,11 @@ namespace RenneVel
             ParticleFactory.getInstance().MakeGenericParticle(Center, Vector2.Zero, game.CurrentLevel.EntityTexture, new Rectangle(418, 314, 40, 40), 5f, 1.075f, 255, 24, 0f, 0f, new Vector2(20f, 20f), 1, 0, false, 0f, new Color(_color.R + (int)_variance.X, _color.G + (int)_variance.Y, _color.B + (int)_variance.Z));
             
             // Emit mini-ghosties
-            Vector2 V = Vector2.Zero;
+            Vector2 direction = Vector2.Zero;
             for (int i = 0; i < 4; i++)
             {
-                V = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + V * 24f, V * (float) Game1.RandomNumber.Next(8, 16), game.CurrentLevel.EntityTexture, new Rectangle(358, 214, 28, 28), Game1.RandomNumber.Next(10, VARIANCE), 0.9f, 255, 1, 0f, 0f, new Vector2(14f, 14f), 1, 0, false, 0f, new Color(_color.R + (int)_variance.X, _color.G + (int)_variance.Y, _color.B + (int)_variance.Z));
+                direction = GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(Center + direction * 24f, direction * (float) Game1.RandomNumber.Next(8, 16), game.CurrentLevel.EntityTexture, new Rectangle(358, 214, 28, 28), Game1.RandomNumber.Next(10, VARIANCE), 0.9f, 255, 1, 0f, 0f, new Vector2(14f, 14f), 1, 0, false, 0f, new Color(_color.R + (int)_variance.X, _color.G + (int)_variance.Y, _color.B + (int)_variance.Z));
             }
 
             base.Die();

@@ -83,31 +83,31 @@ namespace RenneVel
         // --- FX ---
         private void makeSparks(int numberOfSparks)
         {
-            Vector2 vector = Vector2.Zero;
+            Vector2 dirVector = Vector2.Zero;
             for (int i = 0; i < numberOfSparks; i++)
             {
-                vector = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (vector * Game1.RandomNumber.Next(16, 32)), vector * (float)Game1.RandomNumber.Next(12, 24), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 173, 20, 20), 5f, 1f, 255, 18, Vector2ToRadians(vector), 0f, new Vector2(10f, 10f), 1, 0, false, 0f, Color.White);
+                dirVector = GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dirVector * Game1.RandomNumber.Next(16, 32)), dirVector * (float)Game1.RandomNumber.Next(12, 24), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 173, 20, 20), 5f, 1f, 255, 18, Vector2ToRadians(dirVector), 0f, new Vector2(10f, 10f), 1, 0, false, 0f, Color.White);
             }
         }
 
         private void makeScraps(int numberOfScraps)
         {
-            Vector2 vector = Vector2.Zero;
+            Vector2 dirVector = Vector2.Zero;
             for (int i = 0; i < numberOfScraps; i++)
             {
-                vector = GetRandomVector2(-30, 30);
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (vector * 16f), vector * (float)Game1.RandomNumber.Next(14, 20), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 133, 20, 20), (float)Game1.RandomNumber.Next(4, 7), 1f, 255, 2, Vector2ToRadians(vector), vector.X * 4f, new Vector2(10f, 10f), 1, 0, false, 2f, Color);
+                dirVector = GetRandomVector2(-30, 30);
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dirVector * 16f), dirVector * (float)Game1.RandomNumber.Next(14, 20), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 133, 20, 20), (float)Game1.RandomNumber.Next(4, 7), 1f, 255, 2, Vector2ToRadians(dirVector), dirVector.X * 4f, new Vector2(10f, 10f), 1, 0, false, 2f, Color);
             }
         }
 
         private void makeSmoke(int numberOfSmoke)
         {
-            Vector2 vector = Vector2.Zero;
+            Vector2 dirVector = Vector2.Zero;
             for (int i = 0; i < numberOfSmoke; i++)
             {
-                vector = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (vector * 16f), vector * 4f, game.CurrentLevel.EntityTexture, new Rectangle(226, 331, 32, 32), 4f, 1f, 255, 1, 0f, 0f, new Vector2(16f, 16f), 16, 5, true, 0f, Color.White);
+                dirVector = GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dirVector * 16f), dirVector * 4f, game.CurrentLevel.EntityTexture, new Rectangle(226, 331, 32, 32), 4f, 1f, 255, 1, 0f, 0f, new Vector2(16f, 16f), 16, 5, true, 0f, Color.White);
             }
         }
 

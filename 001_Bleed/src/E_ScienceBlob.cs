@@ -82,12 +82,12 @@ namespace RenneVel
         protected override void Die()
         {
             // Emit mini-blobs
-            Vector2 V = Vector2.Zero;
+            Vector2 direction = Vector2.Zero;
             MIRIZOAudioEngine.GetInstance().PlaySound("flierGuppy_hop");
             for (int i = 0; i < 3; i++)
             {
-                V = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + V * 16f, V * (float)Game1.RandomNumber.Next(4, 8), game.CurrentLevel.EntityTexture, new Rectangle(358, 214, 28, 28), Game1.RandomNumber.Next(3, 6), 1f, 224, 12, 0f, 0f, new Vector2(14f, 14f), 1, 0, false, -1f, colour);
+                direction = GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(Center + direction * 16f, direction * (float)Game1.RandomNumber.Next(4, 8), game.CurrentLevel.EntityTexture, new Rectangle(358, 214, 28, 28), Game1.RandomNumber.Next(3, 6), 1f, 224, 12, 0f, 0f, new Vector2(14f, 14f), 1, 0, false, -1f, colour);
             }
 
             base.Die();

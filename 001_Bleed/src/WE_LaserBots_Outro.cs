@@ -123,11 +123,11 @@ namespace RenneVel
         //Call death particles and disappear
         void die()
         {
-            Vector2 o = Vector2.Zero;
+            Vector2 direction = Vector2.Zero;
             for (int i = 0; i < 40; i++)
             {
-                o = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + o * Game1.RandomNumber.Next(32, 320), o * Game1.RandomNumber.Next(12, 32), texture, new Rectangle(430, Game1.RandomNumber.Next(0, 3) * 32, 18, 32), Game1.RandomNumber.Next(4, 8), 1.0f, (byte)Game1.RandomNumber.Next(192, 255), (byte)Game1.RandomNumber.Next(4, (int)(255 * 0.05f)), Vector2ToRadians(o), 0, new Vector2(18 / 2, 32 / 2), 1, 1, false, 0f, Color.White);
+                direction = GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(Center + direction * Game1.RandomNumber.Next(32, 320), direction * Game1.RandomNumber.Next(12, 32), texture, new Rectangle(430, Game1.RandomNumber.Next(0, 3) * 32, 18, 32), Game1.RandomNumber.Next(4, 8), 1.0f, (byte)Game1.RandomNumber.Next(192, 255), (byte)Game1.RandomNumber.Next(4, (int)(255 * 0.05f)), Vector2ToRadians(direction), 0, new Vector2(18 / 2, 32 / 2), 1, 1, false, 0f, Color.White);
             }
             MIRIZOAudioEngine.GetInstance().PlaySound("sBotDie");
 
