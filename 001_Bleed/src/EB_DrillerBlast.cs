@@ -16,7 +16,7 @@ namespace RenneVel
             width = 160;
             height = 800;
             Weight = 0.0f;
-            DAMAGE = FPS;
+            DAMAGE = 15;
             reflectable = false;
             collidesWithEntities = false;
             collidesWithTiles = false;
