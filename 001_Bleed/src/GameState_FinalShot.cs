@@ -93,7 +93,7 @@ namespace RenneVel
         protected override void mainDraw(SpriteBatch spriteBatch)
         {                        
             spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied, SamplerState.PointClamp, DepthStencilState.Default, RasterizerState.CullNone, null, ResolutionHelper.getTransformationMatrix());
-            spriteBatch.Draw(cutsceneTexture, new Rectangle(0, 0, 1280, 720), new Rectangle(320, 180, 320, 180), new Color(255, 255, 255, alpha));
+            spriteBatch.Draw(cutsceneTexture, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Rectangle(320, 180, 320, 180), new Color(255, 255, 255, alpha));
             spriteBatch.End();
 
 

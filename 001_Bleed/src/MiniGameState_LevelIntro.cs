@@ -181,7 +181,7 @@ namespace RenneVel {
 			}
 		}
 		public override void customDraw(SpriteBatch spriteBatch) {
-			spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)(byte)(255f * introAlpha)));
+			spriteBatch.Draw(game.Empty, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Color(0, 0, 0, (int)(byte)(255f * introAlpha)));
 			foreach (IntroLine introLine in introLines) {
 				game.DrawStringCentered(introLine.Font, introLine.Text, new Vector2(640f, introLine.YPos), new Color(255, 255, 255, (int)(byte)((float)introLine.Alpha * introAlpha)));
 			}
