@@ -126,14 +126,14 @@ namespace RenneVel
                 targetXTimer += elapsedTimeMilliseconds;
                 if (targetXTimer > 2500)
                 {
-                    targetX = Game1.RandomNumber.Next(Game1.Camera.ViewArea.Left + (10 * 64), Game1.Camera.ViewArea.Right - (2 * 64));
+                    targetX = Game1.RandomNumber.Next(Game1.Camera.ViewArea.Left + (10 * Game1.TileSize), Game1.Camera.ViewArea.Right - (2 * Game1.TileSize));
                     targetXTimer = Game1.RandomNumber.Next(0, 1000);
                 }
 
                 targetYTimer += elapsedTimeMilliseconds;
                 if (targetYTimer > 1000)
                 {
-                    targetY = Game1.RandomNumber.Next(4 * 64, 8 * 64);
+                    targetY = Game1.RandomNumber.Next(4 * Game1.TileSize, 8 * Game1.TileSize);
                     targetYTimer = Game1.RandomNumber.Next(0, 750);
                 }
 

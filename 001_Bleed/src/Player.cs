@@ -548,11 +548,11 @@ namespace RenneVel
             {
                 squishCount = 0;
             }
-            if (Center.Y > ((game.CurrentLevel.Grid_Collision.GetLength(0) + 3) * 64))
+            if (Center.Y > ((game.CurrentLevel.Grid_Collision.GetLength(0) + 3) * Game1.TileSize))
             {
                 die();
             }
-            if (Center.X > ((game.CurrentLevel.Grid_Collision.GetLength(1) + 3) * 64))
+            if (Center.X > ((game.CurrentLevel.Grid_Collision.GetLength(1) + 3) * Game1.TileSize))
             {
                 die();
             }
@@ -1178,11 +1178,11 @@ namespace RenneVel
             {
                 squishCount = 0;
             }
-            if (Center.Y > ((game.CurrentLevel.Grid_Collision.GetLength(0) + 3) * 64))
+            if (Center.Y > ((game.CurrentLevel.Grid_Collision.GetLength(0) + 3) * Game1.TileSize))
             {
                 die();
             }
-            if(Center.X > ((game.CurrentLevel.Grid_Collision.GetLength(1) + 3) * 64))
+            if(Center.X > ((game.CurrentLevel.Grid_Collision.GetLength(1) + 3) * Game1.TileSize))
             {
                 die();
             }
