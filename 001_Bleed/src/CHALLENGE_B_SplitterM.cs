@@ -431,13 +431,13 @@ namespace RenneVel
             // eye "sockets"
 
             spriteBatch.Draw(texture, eyeballPos1 + shudderV, new Rectangle(eye1FrameX * 20, 140, 20, 20), Color.White,
-                (float)Entity.Vector2ToRadians(eyeballPos1  - Center), new Vector2(10), 5, SpriteEffects.None, 0);
+                Entity.Vector2ToRadians(eyeballPos1  - Center), new Vector2(10), 5, SpriteEffects.None, 0);
 
             spriteBatch.Draw(texture, eyeballPos2 + shudderV, new Rectangle(eye2FrameX * 20, 140, 20, 20), Color.White,
-                (float)Entity.Vector2ToRadians(eyeballPos2  - Center), new Vector2(10), 4, SpriteEffects.None, 0);
+                Entity.Vector2ToRadians(eyeballPos2  - Center), new Vector2(10), 4, SpriteEffects.None, 0);
             
             spriteBatch.Draw(texture, eyeballPos3 + shudderV, new Rectangle(eye3FrameX * 20, 140, 20, 20), Color.White,
-                (float)Entity.Vector2ToRadians(eyeballPos3 - Center), new Vector2(10), 6, SpriteEffects.None, 0);
+                Entity.Vector2ToRadians(eyeballPos3 - Center), new Vector2(10), 6, SpriteEffects.None, 0);
 
             // eyeballs
 

@@ -198,7 +198,7 @@ namespace RenneVel
             #region Eye
 
             spriteBatch.Draw(texture, Center + Velocity + new Vector2(damageOffset), new Rectangle(60, 140, 20, 20), Color.White,
-                (float)Entity.Vector2ToRadians(Velocity), new Vector2(10), eyeScale, SpriteEffects.None, 0);
+                Entity.Vector2ToRadians(Velocity), new Vector2(10), eyeScale, SpriteEffects.None, 0);
 
             #endregion
 

@@ -49,7 +49,7 @@ namespace RenneVel
         {
             rocketFlameY = 0; rocketFlameTimer = 0; smokeTimer = 0;
 
-            targetX = 0; targetY = (int)200; targetXTimer = 9999; targetYTimer = 9999;
+            targetX = 0; targetY = 200; targetXTimer = 9999; targetYTimer = 9999;
 
             shotVector_gunF = Vector2.One; shotVector_gunM = Vector2.One; shotVector_gunB = Vector2.One; shotVector_cannon = Vector2.One;
 
@@ -76,7 +76,7 @@ namespace RenneVel
                 case (int)DifficultyLevel.Easy:
 
                     MIN_SHOT_TIME = 0;
-                    SHOT_VARIANCE = (int)400;
+                    SHOT_VARIANCE = 400;
 
                     MIN_CANNON_TIME = -1000;
 
@@ -84,7 +84,7 @@ namespace RenneVel
                 case (int)DifficultyLevel.Normal:
 
                     MIN_SHOT_TIME = 200;
-                    SHOT_VARIANCE = (int)400;
+                    SHOT_VARIANCE = 400;
 
                     MIN_CANNON_TIME = -800;
 
@@ -93,7 +93,7 @@ namespace RenneVel
                 case (int)DifficultyLevel.Hard:
 
                     MIN_SHOT_TIME = 350;
-                    SHOT_VARIANCE = (int)400;
+                    SHOT_VARIANCE = 400;
 
                     MIN_CANNON_TIME = -600;
 
@@ -101,7 +101,7 @@ namespace RenneVel
                 case (int)DifficultyLevel.VeryHard:
 
                     MIN_SHOT_TIME = 500;
-                    SHOT_VARIANCE = (int)400;
+                    SHOT_VARIANCE = 400;
 
                     MIN_CANNON_TIME = -400;
 

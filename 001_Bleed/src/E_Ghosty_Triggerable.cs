@@ -159,7 +159,7 @@ namespace RenneVel
             {
                 if (ignoreAllCollisions == true)
                 {
-                    Alpha += (int)((float)16 * Game1.TimeSpeed);
+                    Alpha += (int)(16 * Game1.TimeSpeed);
                     if (Alpha >= 224)
                     {
                         // Start chasing after the player

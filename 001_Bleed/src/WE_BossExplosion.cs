@@ -44,7 +44,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(game.Empty, Center, null, new Color((int)((byte)255), (int)((byte)255), (int)((byte)255), (int)((byte)alpha)), 0.0f, Vector2.One, scale, SpriteEffects.None, 0.0f);
+            spriteBatch.Draw(game.Empty, Center, null, new Color(255, 255, 255, (int)((byte)alpha)), 0.0f, Vector2.One, scale, SpriteEffects.None, 0.0f);
         }
     }
 }

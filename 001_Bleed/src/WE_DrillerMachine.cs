@@ -58,27 +58,27 @@ namespace RenneVel
         public override void customDraw(SpriteBatch spriteBatch) {
             //extras
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + new Vector2(0 * 4, (-30 * 4)),
-			    new Rectangle(0, 0, 238, 54), Color.White, (float)0.0,
+			    new Rectangle(0, 0, 238, 54), Color.White, 0.0f,
 			    new Vector2(119, 27), 4, SpriteEffects.None, 0);
 
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + new Vector2(-96 * 4, 0),
-			    new Rectangle(50 * frameX1, (3 * 36), 50, 112), Color.White, (float)0.0,
+			    new Rectangle(50 * frameX1, (3 * 36), 50, 112), Color.White, 0.0f,
 			    new Vector2(25, 17), 4, SpriteEffects.None, 0);
 
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + new Vector2(-48 * 4, 0),
-			    new Rectangle(50 * frameX2, (3 * 36), 50, 112), Color.White, (float)0.0,
+			    new Rectangle(50 * frameX2, (3 * 36), 50, 112), Color.White, 0.0f,
 			    new Vector2(25, 17), 4, SpriteEffects.None, 0);
 
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + new Vector2(0 * 4, 0),
-			    new Rectangle(50 * frameX3, (3 * 36), 50, 112), Color.White, (float)0.0,
+			    new Rectangle(50 * frameX3, (3 * 36), 50, 112), Color.White, 0.0f,
 			    new Vector2(25, 17), 4, SpriteEffects.None, 0);
 
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + new Vector2(48 * 4, 0),
-			    new Rectangle(50 * frameX4, (3 * 36), 50, 112), Color.White, (float)0.0,
+			    new Rectangle(50 * frameX4, (3 * 36), 50, 112), Color.White, 0.0f,
 			    new Vector2(25, 17), 4, SpriteEffects.None, 0);
 
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + new Vector2(96 * 4, 0),
-			    new Rectangle(50 * frameX5, (3 * 36), 50, 112), Color.White, (float)0.0,
+			    new Rectangle(50 * frameX5, (3 * 36), 50, 112), Color.White, 0.0f,
 			    new Vector2(25, 17), 4, SpriteEffects.None, 0);
         }
     }

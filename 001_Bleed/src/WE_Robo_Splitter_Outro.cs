@@ -113,7 +113,7 @@ namespace RenneVel
             {
                 random360 = GetRandom360Vector2();
                 ParticleFactory.getInstance().MakeGenericParticle(Center + random360 * 16,
-                            random360 * (float)4f,
+                            random360 * 4f,
                             game.CurrentLevel.EntityTexture,
                             new Rectangle(226,331,32,32),
                             4f,

@@ -45,21 +45,21 @@ namespace RenneVel
         {
             //root
             float angle = MathHelper.ToRadians(rotation_deg);
-            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2(0,(float)32*-3.75f), Matrix.CreateRotationZ(angle)), new Rectangle(0, 0, 238, 54), Color.White,
-                angle, new Vector2((float)238/2f, (float)54/2f), new Vector2(4, 4), SpriteEffects.None, 0);
+            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2(0,32*-3.75f), Matrix.CreateRotationZ(angle)), new Rectangle(0, 0, 238, 54), Color.White,
+                angle, new Vector2(238/2f, 54/2f), new Vector2(4, 4), SpriteEffects.None, 0);
 
             #region fans
 
-            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2((float)32*-12, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
-                angle, new Vector2((float)50 / 2, (float)68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
-            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2((float)32 * -6, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
-                angle, new Vector2((float)50 / 2, (float)68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
+            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2(32*-12, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
+                angle, new Vector2(50 / 2, 68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
+            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2(32 * -6, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
+                angle, new Vector2(50 / 2, 68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2(0, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
-                angle, new Vector2((float)50 / 2, (float)68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
-            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2((float)32 * 6, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
-                angle, new Vector2((float)50 / 2, (float)68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
-            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2((float)32 * 12, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
-                angle, new Vector2((float)50 / 2, (float)68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
+                angle, new Vector2(50 / 2, 68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
+            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2(32 * 6, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
+                angle, new Vector2(50 / 2, 68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
+            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Vector2.Transform(new Vector2(32 * 12, 0), Matrix.CreateRotationZ(angle)), new Rectangle(0, 108, 50, 112), Color.White,
+                angle, new Vector2(50 / 2, 68 / 4), new Vector2(4, 4), SpriteEffects.None, 0);
 
 
             #endregion

@@ -53,7 +53,7 @@ namespace RenneVel
             //Flare at Shot Source
             ParticleFactory.getInstance().MakeP_MinigunFlare(shotPosition, direction);
             //Trail of shellcasing
-            ParticleFactory.getInstance().MakeP_MinigunShellCase(shotPosition - (direction * 3 * 8), (float)direction.X); //Make it pop forwards/backwards dependant on gun direction.
+            ParticleFactory.getInstance().MakeP_MinigunShellCase(shotPosition - (direction * 3 * 8), direction.X); //Make it pop forwards/backwards dependant on gun direction.
 
             //Calculate shotPositionOffset
             shotPosOffset = Vector2.Transform(direction, Matrix.CreateRotationZ(MathHelper.ToRadians(-90)));
