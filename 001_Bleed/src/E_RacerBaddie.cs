@@ -163,8 +163,8 @@ namespace RenneVel
                     if (actionTimer > this.IDLE_TIME)
                     {
                         actionTimer = 0;
-                        int num = Game1.RandomNumber.Next(0, 3);
-                        if (num == 0)
+                        int selection = Game1.RandomNumber.Next(0, 3);
+                        if (selection == 0)
                         {
                             state = RacerBaddieState.Run;
                         }
@@ -204,8 +204,8 @@ namespace RenneVel
                     if (actionTimer > RUN_TIME)
                     {
                         actionTimer = 0;
-                        int num = Game1.RandomNumber.Next(0, 3);
-                        if (num == 0)
+                        int selection = Game1.RandomNumber.Next(0, 3);
+                        if (selection == 0)
                         {
                             state = RacerBaddieState.Idle;
                         }
