@@ -235,8 +235,8 @@ namespace RenneVel
             var x = faceThis.X - position.X;
             var y = faceThis.Y - position.Y;
 
-            var require = (float)Math.Atan2(y, x);
-            var difference = WrapAngle(require - currentAngle);
+            var desiredAngle = (float)Math.Atan2(y, x);
+            var difference = WrapAngle(desiredAngle - currentAngle);
 
             difference = MathHelper.Clamp(difference, -turnSpeed, turnSpeed);
 
@@ -263,7 +263,7 @@ namespace RenneVel
         /// <returns>Float representation of a vector in radians.</returns>
         public static float Vector2ToRadians(Vector2 input)
         {
-            return (float)Math.Atan2((double)input.X, (double)(-input.Y));
+            return (float)Math.Atan2(input.X, -input.Y);
         }
 
         public static float Vector2ToDegrees_Special(Vector2 input)
