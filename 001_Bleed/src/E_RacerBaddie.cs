@@ -235,7 +235,7 @@ namespace RenneVel
 
                     if(this.rocketLauncher && !this.shotFired)
                     {
-                        this.shootAlpha += (int)(20);
+                        this.shootAlpha += 20;
 
                         if (this.shootAlpha > 192)
                             this.shootAlpha = 0;

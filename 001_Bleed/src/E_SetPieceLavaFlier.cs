@@ -225,7 +225,7 @@ namespace RenneVel
 
         private void makeBloodGib()
         {
-            float particleScale = (float)(Game1.RandomNumber.Next(40, 51) / 10f);
+            float particleScale = (Game1.RandomNumber.Next(40, 51) / 10f);
             Vector2 direction = Entity.GetRandom360Vector2();
             ParticleFactory.getInstance().MakeGenericParticle(Center + direction*48f,
                                                               direction * (float)Game1.RandomNumber.Next(5, 10),
@@ -234,7 +234,7 @@ namespace RenneVel
                                                               particleScale,
                                                               0.975f,
                                                               224,
-                                                              (int)(6.0f),
+                                                              6,
                                                               0,
                                                               0,
                                                               new Vector2(6),
@@ -253,7 +253,7 @@ namespace RenneVel
                                                               initScale,
                                                               1.025f,
                                                               255 - 31,
-                                                              (int)(12.0f),
+                                                              12,
                                                               Vector2ToRadians(GetRandom360Vector2()),
                                                               0,
                                                               new Vector2(30),
@@ -282,7 +282,7 @@ namespace RenneVel
                                                                   5f,
                                                                   1f,
                                                                   255 - 95,
-                                                                  (int)(4.0f),
+                                                                  4,
                                                                   MathHelper.ToRadians((float)Game1.RandomNumber.Next(0, 360)),
                                                                   Game1.RandomNumber.Next(-10, 10) / 10f,
                                                                   new Vector2(16f),
