@@ -31,8 +31,8 @@ namespace RenneVel
 			// Inherited var.
 			collidesWithEntities = false;
 			collidesWithTiles = true;
-			width = IDLE_BOUNDARY_X;
-			height = IDLE_BOUNDARY_X;
+			width = 64;
+			height = 64;
 			Weight = 0;
 			
 			// Enemy vars
@@ -213,7 +213,7 @@ namespace RenneVel
 				Vector2 vectorToCenter;
 				vectorToCenter = (GetRandom360Vector2());
 				ParticleFactory.getInstance().MakeGenericParticle(
-				                                                  Center + new Vector2(0, -IDLE_BOUNDARY_X / 2),
+				                                                  Center + new Vector2(0, -32),
 				                                                  vectorToCenter * (Game1.RandomNumber.Next(-5, 6)),
 				                                                  game.CurrentLevel.EntityTexture,
 				                                                  new Rectangle(156, 209, 32, 32),

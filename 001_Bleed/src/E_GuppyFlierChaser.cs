@@ -163,7 +163,7 @@ namespace RenneVel
                     Center + new Vector2(0.0f, -32.0f),
                     dir * (float)Game1.RandomNumber.Next(-5, 6),
                     game.CurrentLevel.EntityTexture,
-                    new Rectangle(156, 209, SWOOP_DISTANCE, SWOOP_DISTANCE),
+                    new Rectangle(156, 209, 32, 32),
                     4.0f,
                     1.0f,
                     160,
@@ -181,9 +181,9 @@ namespace RenneVel
         {
             if (!fxPlayed)
             {
-                spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + new Vector2(-32.0f, -32.0f), new Rectangle(156 + (wingFrameX * SWOOP_DISTANCE), 209, SWOOP_DISTANCE, SWOOP_DISTANCE), Color.White, MathHelper.ToRadians(20.0f), new Vector2(10.0f, 26.0f), 3.5f, SpriteEffects.FlipHorizontally, 0.0f);
+                spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + new Vector2(-32.0f, -32.0f), new Rectangle(156 + (wingFrameX * 32), 209, 32, 32), Color.White, MathHelper.ToRadians(20.0f), new Vector2(10.0f, 26.0f), 3.5f, SpriteEffects.FlipHorizontally, 0.0f);
             }
-            spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + new Vector2(damageOffset), new Rectangle(124, 209, SWOOP_DISTANCE, SWOOP_DISTANCE), Color.White, 0.0f, new Vector2(16.0f), 3.5f, SpriteEffects.None, 0.0f);
+            spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + new Vector2(damageOffset), new Rectangle(124, 209, 32, 32), Color.White, 0.0f, new Vector2(16.0f), 3.5f, SpriteEffects.None, 0.0f);
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, Center + Velocity + new Vector2(damageOffset), new Rectangle(124, 241, 20, 20), Color.White, 0.0f, new Vector2(10.0f), eyeScale, SpriteEffects.None, 0.0f);
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, eyePos + new Vector2(damageOffset), new Rectangle(192, 249, 4, 4), Color.White, Entity.Vector2ToRadians(Velocity), new Vector2(2), 3.5f, SpriteEffects.None, 0.0f);
 

@@ -39,7 +39,7 @@ namespace RenneVel
             collidesWithEntities = false;
             collidesWithTiles = true;
 
-            width = IDLE_BOUNDARY_Y;
+            width = 48;
             height = 120;
             Weight = 0;
 
@@ -162,13 +162,13 @@ namespace RenneVel
             float scale = Game1.RandomNumber.Next(40, 51) / 10.0f;
             Vector2 direction = GetRandom360Vector2();
             ParticleFactory.getInstance().MakeGenericParticle(Center + direction * 48.0f, direction * Game1.RandomNumber.Next(5, 10), game.CurrentLevel.EntityTexture,
-                new Rectangle(0, 332, IDLE_MOVE_SPEED_MAX, IDLE_MOVE_SPEED_MAX), scale, 0.975f, 224, 6, 0.0f, 0.0f, new Vector2(6.0f, 6.0f), 1, 0, false, 1.0f, Color.White);
+                new Rectangle(0, 332, 12, 12), scale, 0.975f, 224, 6, 0.0f, 0.0f, new Vector2(6.0f, 6.0f), 1, 0, false, 1.0f, Color.White);
         }
 
         private void makeBloodSplat(float initScale)
         {
             ParticleFactory.getInstance().MakeGenericParticle(Center, Vector2.Zero, game.CurrentLevel.EntityTexture,
-                new Rectangle(IDLE_MOVE_SPEED_MAX, 332, 60, 60), initScale,
+                new Rectangle(12, 332, 60, 60), initScale,
                 1.025f, 224, 12, Vector2ToRadians(GetRandom360Vector2()), 0.0f, new Vector2(30, 30), 1, 0, false, 0.0f, Color.White);
         }
 
