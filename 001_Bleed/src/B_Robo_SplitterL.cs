@@ -440,7 +440,7 @@ namespace RenneVel
                                 #region splitter blood
                                 Vector2 rotationVector2;
 
-                                for (int x = 0; x < SHUDDER_AMOUNT * 2; x++)
+                                for (int x = 0; x < 12; x++)
                                 {
                                     rotationVector2 = Vector2.Transform(new Vector2(0f, -1f), Matrix.CreateRotationZ(MathHelper.ToRadians(Game1.RandomNumber.Next(90, 270) + 180)));
                                     rotationVector2.Normalize();

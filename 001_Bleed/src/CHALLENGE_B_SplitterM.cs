@@ -186,7 +186,7 @@ namespace RenneVel
             if (blink1Timer <= 0)
                 blink1Timer = Game1.RandomNumber.Next(500, 1500);
 
-            if (blink1Timer < ANIM_SPEED * 6)
+            if (blink1Timer < 150)
                 eye1FrameX = 1;
             else
                 eye1FrameX = 0;
@@ -195,7 +195,7 @@ namespace RenneVel
             if (blink2Timer <= 0)
                 blink2Timer = Game1.RandomNumber.Next(500, 1500);
 
-            if (blink2Timer < ANIM_SPEED * 6)
+            if (blink2Timer < 150)
                 eye2FrameX = 1;
             else
                 eye2FrameX = 0;
@@ -204,7 +204,7 @@ namespace RenneVel
             if (blink3Timer <= 0)
                 blink3Timer = Game1.RandomNumber.Next(500, 1500);
 
-            if (blink3Timer < ANIM_SPEED * 6)
+            if (blink3Timer < 150)
                 eye3FrameX = 1;
             else
                 eye3FrameX = 0;

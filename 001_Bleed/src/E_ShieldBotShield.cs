@@ -19,7 +19,7 @@ namespace RenneVel
         const int DUMMY_DISTANCE_FROM_CENTER = 144;
         ShieldBotShieldState state = ShieldBotShieldState.Spin;
         bool rotateClockwise = true;
-        float spinSpeed = DUMMY_SPACING_DEGREES;
+        float spinSpeed = 25;
         int attackTimer = 2000;
         int barrageShotsFired = 0;
         int fxTimer = 0; //to time when to make core flash particles
@@ -253,7 +253,7 @@ namespace RenneVel
                         if (toFire != 0)
                         {
                             FireMissile(toFire);
-                            attackTimer = 500 - Game1.RandomNumber.Next(DUMMY_SPACING_DEGREES, 60);
+                            attackTimer = 500 - Game1.RandomNumber.Next(25, 60);
                             barrageShotsFired++;
                         }
 
