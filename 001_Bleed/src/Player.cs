@@ -1798,14 +1798,14 @@ namespace RenneVel
               t_playerSpriteSheet,
               Center + a_bobVector,
               new Rectangle(
-                 a_bodyFrameX * SHOULDER_LENGTH_UP_SPINE_DODGE,
-                 SHOULDER_LENGTH_UP_SPINE_DODGE + a_bodyFrameY * SHOULDER_LENGTH_UP_SPINE_DODGE,
-                 SHOULDER_LENGTH_UP_SPINE_DODGE,
-                 SHOULDER_LENGTH_UP_SPINE_DODGE
+                 a_bodyFrameX * 32,
+                 32 + a_bodyFrameY * 32,
+                 32,
+                 32
                  ),
                drawColour,
                a_bodyRotation,
-               new Vector2(MAX_MOVE_SPEED, MAX_MOVE_SPEED),
+               new Vector2(16, 16),
                4f,
                spriteEffects,
                0f
@@ -1814,14 +1814,14 @@ namespace RenneVel
               t_playerSpriteSheet,
               a_feetCenter,
               new Rectangle(
-                 a_feetFrameX * (SHOULDER_LENGTH_UP_SPINE_DODGE),
-                 96 + (a_feetFrameY * (SHOULDER_LENGTH_UP_SPINE_DODGE)),
-                   SHOULDER_LENGTH_UP_SPINE_DODGE,
-                 SHOULDER_LENGTH_UP_SPINE_DODGE
+                 a_feetFrameX * (32),
+                 96 + (a_feetFrameY * (32)),
+                   32,
+                 32
                  ),
                drawColour,
                a_feetRotation,
-               new Vector2(MAX_MOVE_SPEED, MAX_MOVE_SPEED),
+               new Vector2(16, 16),
                4f,
                spriteEffects,
                0f
@@ -1830,14 +1830,14 @@ namespace RenneVel
               t_playerSpriteSheet,
               a_headCenter + a_bobVector,
               new Rectangle(
-                 a_headFrameX * SHOULDER_LENGTH_UP_SPINE_DODGE,
-                 a_headFrameY * SHOULDER_LENGTH_UP_SPINE_DODGE,
-                 SHOULDER_LENGTH_UP_SPINE_DODGE,
-                 SHOULDER_LENGTH_UP_SPINE_DODGE
+                 a_headFrameX * 32,
+                 a_headFrameY * 32,
+                 32,
+                 32
                  ),
                drawColour,
                a_headRotation,
-               new Vector2(MAX_MOVE_SPEED, MAX_MOVE_SPEED),
+               new Vector2(16, 16),
                4f * 0.95f,
                SpriteEffects.None,
                0f
@@ -2016,7 +2016,7 @@ namespace RenneVel
                         ),
                     5f,
                     1.04f,
-                    JUMP_TIME,
+                    60,
                     5,
                     Vector2ToRadians(dodgeVector),
                     0,
@@ -2709,7 +2709,7 @@ namespace RenneVel
             deathsThisLevel++;
             hurtTimer = DYING_FLYING_MILSEC;
             Game1.TimeSpeed = Game1.MIN_TIME_SPEED;
-            EntityTimeSpeed = AIR_CONTROL;
+            EntityTimeSpeed = 0.075f;
             MIRIZOAudioEngine.GetInstance().PlaySound("death");
             MIRIZOAudioEngine.GetInstance().PlayMusic("m_death");
             MIRIZODialogueEngine.GetInstance().Reset();
@@ -2718,7 +2718,7 @@ namespace RenneVel
         public void InstantKill()
         {
             Health = 1; //make sure the player has suffieicent health to do a hurt animation, otherwise GAME OVER
-            TakeDamage(9999, HITBOX_DISTANCE_FROM_CENTER);
+            TakeDamage(9999, 40);
         }
         public void COOP_ONLY_THIS_IS_PLAYER_TWO()
         {
