@@ -41,7 +41,7 @@ namespace RenneVel
         private int                 styleGaugeAlphaTimer = 0;
         private int                 previousStyleLetter = -1;
         private float               styleLetterScale = 1.0f;
-        private List<int>           styleQueue = new List<int>(CURRENT_WEAPON_OFFSET_START) { 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99 };
+        private List<int>           styleQueue = new List<int>(20) { 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99, 99 };
         private Color               styleGaugeColor = Color.White;
         private float               styleGaugeMoneyFlashAlpha = 0;
         
@@ -378,7 +378,7 @@ namespace RenneVel
 
             if ( tutorialAlpha > 0 )
             {
-                tutorialAlpha -= CURRENT_WEAPON_FADE_SPEED;
+                tutorialAlpha -= TUTORIAL_FADE_OUT_SPEED;
                 if ( tutorialAlpha <= 0 )
                 {
                     tutorialAlpha = 0;
@@ -542,7 +542,7 @@ namespace RenneVel
         private void addStylePoints(float points , int action)
         {
             float stylePointsMultiplier = 1.25f;
-            for (int i = 0; i < CURRENT_WEAPON_OFFSET_START; i++)
+            for (int i = 0; i < 20; i++)
             {
                 if (styleQueue[i] == action)
                 {

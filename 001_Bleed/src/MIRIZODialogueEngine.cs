@@ -492,7 +492,7 @@ namespace RenneVel
                     }
                     else {
                         if (Game1.GetInstance().CurrentLevel is Level_7_final_2) {
-                            if (Game1.Player.Center.X < MESSAGE_SCROLL_SPEED * Game1.TileSize) {
+                            if (Game1.Player.Center.X < 32 * Game1.TileSize) {
                                 dialogueBank.Add(new DialogueLine("Well... that certainly \nwasn't how I was hoping \nthis would end...", 11));
                                 dialogueBank.Add(new DialogueLine("Well... that certainly \nwasn't how I was hoping \nthis would end...", 11));
                                 dialogueBank.Add(new DialogueLine("Well... that certainly \nwasn't how I was hoping \nthis would end...", 11));

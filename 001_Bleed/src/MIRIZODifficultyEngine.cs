@@ -273,9 +273,9 @@ namespace RenneVel
                     case 0:
                         return 22;
                     case 1:
-                        return PB_KATANA_DAMAGE;
+                        return 18;
                     case 2:
-                        return PB_REVOLVER_DAMAGE;
+                        return 14;
                     case 3:
                         return 10;
                     default:

@@ -14,7 +14,7 @@ namespace RenneVel
 
         public Player_RoboWryn()
         {
-            ENERGY_DRAIN_SPEED = ENERGY_DESTRUCTIBLE_OBJECT;
+            ENERGY_DRAIN_SPEED = 0.25f;
             ENERGY_RCOVR_SPEED = 0f;
             ENERGY_RCOVR_SPEED_TURBO = 0f;
             TIME_RESTRICTION_LIFTED_AT = 2.5f;
