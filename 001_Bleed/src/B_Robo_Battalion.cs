@@ -600,7 +600,7 @@ namespace RenneVel
                             for (int i = 0; i < this.EXPLOSION_DENSITY; i++) 
                             {
                                 explosion_DirectionVector = Vector2.Transform(new Vector2(0, -1), Matrix.CreateRotationZ (  MathHelper.ToRadians((360 / this.EXPLOSION_DENSITY) * i + Game1.RandomNumber.Next(-7, 7))));
-                                EntityFactory.getInstance().makeE_Robo_BattalionProjectile(this.Center + explosion_DirectionVector * Game1.RandomNumber.Next(32, 128), explosion_DirectionVector * Game1.RandomNumber.Next(B_Robo_Battalion.IDLE_SWARM_DENSITY, 20), this.finalColour, 0f, 5000);
+                                EntityFactory.getInstance().makeE_Robo_BattalionProjectile(this.Center + explosion_DirectionVector * Game1.RandomNumber.Next(32, 128), explosion_DirectionVector * Game1.RandomNumber.Next(16, 20), this.finalColour, 0f, 5000);
                             }
 
                             for (int i = 0; i < this.EXPLOSION_DENSITY; i++)
@@ -840,7 +840,7 @@ namespace RenneVel
                             for (int i = 0; i <= this.DOLPHIN_SPLASH_DENSITY; i++)
                             {
                                 explosion_DirectionVector = Vector2.Transform(new Vector2(0, -1), Matrix.CreateRotationZ(MathHelper.ToRadians(-40 + (80 / DOLPHIN_SPLASH_DENSITY) * i)));
-                                EntityFactory.getInstance().makeE_Robo_BattalionProjectile(new Vector2(this.Center.X, this.ARENA_MAX_Y - 128), explosion_DirectionVector * Game1.RandomNumber.Next(B_Robo_Battalion.IDLE_SWARM_DENSITY, 32), this.finalColour, 1.2f, 5000);
+                                EntityFactory.getInstance().makeE_Robo_BattalionProjectile(new Vector2(this.Center.X, this.ARENA_MAX_Y - 128), explosion_DirectionVector * Game1.RandomNumber.Next(16, 32), this.finalColour, 1.2f, 5000);
                             }
                         }
                     }
@@ -1099,7 +1099,7 @@ namespace RenneVel
                             this.attackTimer = 0;
                         }
                     }
-                    else if (this.attackPhase == B_Robo_Battalion.IDLE_SWARM_DENSITY)
+                    else if (this.attackPhase == 16)
                     {
                         this.updateTwice = false;
                         this.Velocity = Vector2.Zero;
@@ -1304,7 +1304,7 @@ namespace RenneVel
                 ParticleFactory.getInstance().MakeGenericParticle(this.Center + (dirVector * 128), dirVector * 4, game.CurrentLevel.EntityTexture, new Rectangle(226, 331, 32, 32),
                     4f, 1.0f, 255, 1,
                     0f, 0f,
-                    new Vector2(16, 16), B_Robo_Battalion.IDLE_SWARM_DENSITY, 5, true, 0f, Color.White
+                    new Vector2(16, 16), 16, 5, true, 0f, Color.White
                 );
             }
         }

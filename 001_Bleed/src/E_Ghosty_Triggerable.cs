@@ -232,7 +232,7 @@ namespace RenneVel
             for (int i = 0; i < 4; i++)
             {
                 direction = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + direction * 24f, direction * (float) Game1.RandomNumber.Next(8, 16), game.CurrentLevel.EntityTexture, new Rectangle(358, 214, 28, 28), Game1.RandomNumber.Next(10, VARIANCE), 0.9f, 255, 1, 0f, 0f, new Vector2(14f, 14f), 1, 0, false, 0f, new Color(_color.R + (int)_variance.X, _color.G + (int)_variance.Y, _color.B + (int)_variance.Z));
+                ParticleFactory.getInstance().MakeGenericParticle(Center + direction * 24f, direction * (float) Game1.RandomNumber.Next(8, 16), game.CurrentLevel.EntityTexture, new Rectangle(358, 214, 28, 28), Game1.RandomNumber.Next(10, 20), 0.9f, 255, 1, 0f, 0f, new Vector2(14f, 14f), 1, 0, false, 0f, new Color(_color.R + (int)_variance.X, _color.G + (int)_variance.Y, _color.B + (int)_variance.Z));
             }
 
             base.Die();

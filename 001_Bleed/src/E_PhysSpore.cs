@@ -43,7 +43,7 @@ namespace RenneVel
 
             this.DAMAGE = 10;
 
-            Knockback = MAX_VELOCITY;
+            Knockback = 20;
 
             Unflinching = true;
         }

@@ -116,7 +116,7 @@ namespace RenneVel
             animTimer += elapsedTimeMilliseconds;
             if (activeTimer > 0)
                 animTimer += elapsedTimeMilliseconds * 2;
-            if (animTimer >= SPAWN_TIME_MAX)
+            if (animTimer >= 250)
             {
                 animTimer = 0;
                 animFrameY++;
