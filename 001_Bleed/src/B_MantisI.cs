@@ -291,7 +291,7 @@ namespace RenneVel
                             Game1.Camera.Shake(Vector2.Zero, 100f, 0.925f);
                             for (int i = 0; i <= 5; i++)
                             {
-                                ParticleFactory.getInstance().MakeGenericParticle(new Vector2(this.hb_scytheL.Center.X, (int)(28 * Game1.TileSize)), Entity.GetRandomVector2(-20, 20) * Game1.RandomNumber.Next(15, 25), this.texture, new Rectangle(Game1.RandomNumber.Next(0, 5) * 16, 390, 16, 16), Game1.RandomNumber.Next(5, 9), 1f, 255, 3, 0f, Game1.RandomNumber.Next(-5, 5), new Vector2(8, 8), 1, 1, false, 2f, Color.White);
+                                ParticleFactory.getInstance().MakeGenericParticle(new Vector2(this.hb_scytheL.Center.X, 28 * Game1.TileSize), Entity.GetRandomVector2(-20, 20) * Game1.RandomNumber.Next(15, 25), this.texture, new Rectangle(Game1.RandomNumber.Next(0, 5) * 16, 390, 16, 16), Game1.RandomNumber.Next(5, 9), 1f, 255, 3, 0f, Game1.RandomNumber.Next(-5, 5), new Vector2(8, 8), 1, 1, false, 2f, Color.White);
                             }
                         }
                     }
@@ -345,11 +345,11 @@ namespace RenneVel
                             Game1.Camera.Shake(Vector2.Zero, 100f, 0.925f);
                             for (int i = 0; i <= 5; i++)
                             {
-                                ParticleFactory.getInstance().MakeGenericParticle(new Vector2(this.hb_scytheL.Center.X, (int)(28 * Game1.TileSize)), Entity.GetRandomVector2(-20, 20) * Game1.RandomNumber.Next(15, 25), this.texture, new Rectangle(Game1.RandomNumber.Next(0, 5) * 16, 390, 16, 16), Game1.RandomNumber.Next(5, 9), 1f, 255, 3, 0f, Game1.RandomNumber.Next(-5, 5), new Vector2(8, 8), 1, 1, false, 2f, Color.White);
+                                ParticleFactory.getInstance().MakeGenericParticle(new Vector2(this.hb_scytheL.Center.X, 28 * Game1.TileSize), Entity.GetRandomVector2(-20, 20) * Game1.RandomNumber.Next(15, 25), this.texture, new Rectangle(Game1.RandomNumber.Next(0, 5) * 16, 390, 16, 16), Game1.RandomNumber.Next(5, 9), 1f, 255, 3, 0f, Game1.RandomNumber.Next(-5, 5), new Vector2(8, 8), 1, 1, false, 2f, Color.White);
                             }
                             for (int i = 0; i <= 5; i++)
                             {
-                                ParticleFactory.getInstance().MakeGenericParticle(new Vector2(this.hb_scytheL.Center.X, (int)(22 * Game1.TileSize)), Entity.GetRandomVector2(-20, 20) * Game1.RandomNumber.Next(15, 25), this.texture, new Rectangle(Game1.RandomNumber.Next(0, 5) * 16, 406, 16, 16), Game1.RandomNumber.Next(5, 9), 1f, 255, 3, 0f, Game1.RandomNumber.Next(-5, 5), new Vector2(8, 8), 1, 1, false, 2f, Color.White);
+                                ParticleFactory.getInstance().MakeGenericParticle(new Vector2(this.hb_scytheL.Center.X, 22 * Game1.TileSize), Entity.GetRandomVector2(-20, 20) * Game1.RandomNumber.Next(15, 25), this.texture, new Rectangle(Game1.RandomNumber.Next(0, 5) * 16, 406, 16, 16), Game1.RandomNumber.Next(5, 9), 1f, 255, 3, 0f, Game1.RandomNumber.Next(-5, 5), new Vector2(8, 8), 1, 1, false, 2f, Color.White);
                             }
                         }
                     }
