@@ -6,10 +6,10 @@ namespace RenneVel
 
     public class E_LavaWormsHead : E_LavaWormsBodySegment
     {
-        private float A;
-        private float B;
-        private float C;
-        private float D;
+        private float currentRotation;
+        private float targetRotation;
+        private float rotationGap;
+        private float turnStep;
         private const int SHUDDER_AMOUNT = 10;
         private float headRotation = 0f;
         private int SHOT_SPEED = 0xf;
@@ -130,21 +130,21 @@ namespace RenneVel
                 }
                 else
                 {
-                    this.A = this.HeadRotation;
-                    this.B = Entity.Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
-                    this.C = Math.Abs((float) (this.A - this.B));
-                    this.D = 7.5f * Game1.TimeSpeed;
-                    if (Math.Abs((float) (this.A - this.B)) < (this.D - 0.1f))
+                    this.currentRotation = this.HeadRotation;
+                    this.targetRotation = Entity.Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
+                    this.rotationGap = Math.Abs((float) (this.currentRotation - this.targetRotation));
+                    this.turnStep = 7.5f * Game1.TimeSpeed;
+                    if (Math.Abs((float) (this.currentRotation - this.targetRotation)) < (this.turnStep - 0.1f))
                     {
-                        this.HeadRotation = this.B;
+                        this.HeadRotation = this.targetRotation;
                     }
                     else
                     {
-                        if (((this.C > 180f) && (this.A < this.B)) || ((this.C < 180f) && (this.A > this.B)))
+                        if (((this.rotationGap > 180f) && (this.currentRotation < this.targetRotation)) || ((this.rotationGap < 180f) && (this.currentRotation > this.targetRotation)))
                         {
-                            this.D *= -1f;
+                            this.turnStep *= -1f;
                         }
-                        this.HeadRotation += this.D;
+                        this.HeadRotation += this.turnStep;
                     }
                 }
                 if ((this.State == LavaWormState.Fire) && !this.IsReady())

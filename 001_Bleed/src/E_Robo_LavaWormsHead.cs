@@ -115,7 +115,7 @@ namespace RenneVel
 
         #region update and draw methods
 
-        float A = 0, B = 0, C = 0, D = 0;
+        float currentRotation = 0, targetRotation = 0, rotationGap = 0, turnStep = 0;
         private Vector2 shudderV = Vector2.Zero;
         private const int SHUDDER_AMOUNT = 10;
         public override void customUpdate(int elapsedTimeMilliseconds)
@@ -138,23 +138,23 @@ namespace RenneVel
             }
             else
             {
-                A = HeadRotation;
-                B = Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
+                currentRotation = HeadRotation;
+                targetRotation = Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
                
-                C = Math.Abs(A - B);
-                D = 7.5f * Game1.TimeSpeed;
+                rotationGap = Math.Abs(currentRotation - targetRotation);
+                turnStep = 7.5f * Game1.TimeSpeed;
 
-                if (Math.Abs(A - B) < D-0.1f)
+                if (Math.Abs(currentRotation - targetRotation) < turnStep-0.1f)
                 {
-                    HeadRotation = B;
+                    HeadRotation = targetRotation;
                 }
                 else
                 {
-                    if ((C > 180.0f && A < B) || (C < 180.0f && A > B))
+                    if ((rotationGap > 180.0f && currentRotation < targetRotation) || (rotationGap < 180.0f && currentRotation > targetRotation))
                     {
-                        D *= -1;
+                        turnStep *= -1;
                     }
-                    HeadRotation += D;
+                    HeadRotation += turnStep;
                 }
             }
             #endregion

@@ -19,7 +19,7 @@ namespace RenneVel
 
         private bool lockedOn = false;
 
-        private float A, B, C, D;
+        private float currentRotation, targetRotation, rotationGap, turnStep;
         private float TURN_SPEED = 3;
 
         private int frameX = 0;
@@ -106,32 +106,32 @@ namespace RenneVel
 
         public override void customUpdate(int elapsedTimeMilliseconds)
         {
-            A = Rotation;
-            B = Entity.Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
+            currentRotation = Rotation;
+            targetRotation = Entity.Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
 
-            C = Math.Abs(A - B);
+            rotationGap = Math.Abs(currentRotation - targetRotation);
 
             if (!lockedOn)
             {
-                D = TURN_SPEED * Game1.TimeSpeed;
+                turnStep = TURN_SPEED * Game1.TimeSpeed;
             }
             else
             {
-                D = 0.5f * Game1.TimeSpeed;
+                turnStep = 0.5f * Game1.TimeSpeed;
             }
 
-            if (!lockedOn && C < 12)
+            if (!lockedOn && rotationGap < 12)
             {
                 lockedOn = true;
             }
             else
             {
-                if ((C > 180 && A < B) || (C < 180 && A > B))
+                if ((rotationGap > 180 && currentRotation < targetRotation) || (rotationGap < 180 && currentRotation > targetRotation))
                 {
-                    D *= -1;
+                    turnStep *= -1;
                 }
 
-                Rotation += D;
+                Rotation += turnStep;
             }
 
 

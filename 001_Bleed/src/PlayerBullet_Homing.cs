@@ -17,7 +17,7 @@ namespace RenneVel
         private int animTimer = 0;
         private int frameX = 0;
 
-        private float A, B, C, D;
+        private float currentRotation, targetRotation, rotationGap, turnStep;
 
         public PlayerBullet_Homing() : base()
         {
@@ -79,17 +79,17 @@ namespace RenneVel
             //rotate towards target
             if (target != null && target.Alive)
             {
-                A = MathHelper.ToDegrees(this.Rotation);
-                B = Entity.Vector2ToDegrees_Special(Center - target.Center);
-                C = Math.Abs(A - B);
+                currentRotation = MathHelper.ToDegrees(this.Rotation);
+                targetRotation = Entity.Vector2ToDegrees_Special(Center - target.Center);
+                rotationGap = Math.Abs(currentRotation - targetRotation);
 
-                D = TURN_SPEED * Game1.TimeSpeed;
-                if ((C > 180 && A < B) || (C < 180 && A > B))
+                turnStep = TURN_SPEED * Game1.TimeSpeed;
+                if ((rotationGap > 180 && currentRotation < targetRotation) || (rotationGap < 180 && currentRotation > targetRotation))
                 {
-                    D = -D;
+                    turnStep = -turnStep;
                 }
 
-                Rotation += MathHelper.ToRadians(D);
+                Rotation += MathHelper.ToRadians(turnStep);
             }
 
 
