@@ -12,7 +12,7 @@ namespace RenneVel
         private float turnStep;
         private const int SHUDDER_AMOUNT = 10;
         private float headRotation = 0f;
-        private int SHOT_SPEED = 0xf;
+        private int SHOT_SPEED = 15;
         private int SHOT_ROF = 300;
         private int attackTimer = 0;
         private LavaWormState state = LavaWormState.Idle;
@@ -89,10 +89,10 @@ namespace RenneVel
             EntityFactory.getInstance().makeEB_LavaWormBullet(this.Center + (direction * 96f), direction, bulletSpeed);
             for (int i = 0; i < 4; i++)
             {
-                Vector2 vector2 = Vector2.Transform(direction, Matrix.CreateRotationZ(MathHelper.ToRadians((float) Game1.RandomNumber.Next(-25, 0x1a))));
-                vector2.Normalize();
-                vector2 *= Game1.RandomNumber.Next(10, 0x12);
-                ParticleFactory.getInstance().makeP_bossLavaChunkBig(this.Center + (direction * 96f), vector2, this.texture);
+                Vector2 chunkVelocity = Vector2.Transform(direction, Matrix.CreateRotationZ(MathHelper.ToRadians(Game1.RandomNumber.Next(-25, 26))));
+                chunkVelocity.Normalize();
+                chunkVelocity *= Game1.RandomNumber.Next(10, 18);
+                ParticleFactory.getInstance().makeP_bossLavaChunkBig(this.Center + (direction * 96f), chunkVelocity, this.texture);
             }
             MIRIZOAudioEngine.GetInstance().PlaySound("wormsFire1");
         }
@@ -132,9 +132,9 @@ namespace RenneVel
                 {
                     this.currentRotation = this.HeadRotation;
                     this.targetRotation = Entity.Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
-                    this.rotationGap = Math.Abs((float) (this.currentRotation - this.targetRotation));
+                    this.rotationGap = Math.Abs(this.currentRotation - this.targetRotation);
                     this.turnStep = 7.5f * Game1.TimeSpeed;
-                    if (Math.Abs((float) (this.currentRotation - this.targetRotation)) < (this.turnStep - 0.1f))
+                    if (Math.Abs(this.currentRotation - this.targetRotation) < (this.turnStep - 0.1f))
                     {
                         this.HeadRotation = this.targetRotation;
                     }
@@ -186,13 +186,13 @@ namespace RenneVel
         public override void TakeDamage(int damageAmount, bool causesFlinching)
         {
             base.TakeDamage((int) (damageAmount * 1.5f), causesFlinching);
-            this.shudderV = new Vector2(10f);
+            this.shudderV = new Vector2(SHUDDER_AMOUNT);
         }
 
         public override void TakeDamage_RemainVulnerable(int damageAmount, bool causesFlinching)
         {
             base.TakeDamage_RemainVulnerable((int) (damageAmount * 1.5f), causesFlinching);
-            this.shudderV = new Vector2(10f);
+            this.shudderV = new Vector2(SHUDDER_AMOUNT);
         }
 
         protected override void TakeDamageOverTime()
@@ -201,19 +201,19 @@ namespace RenneVel
 
         protected override void Die()
         {
-            ParticleFactory.getInstance().MakeGenericParticle(this.Center, Vector2.Zero, this.texture, new Rectangle(250, 0, 60, 60), 6f, 1.015f, 0xe0, 12, 0f, 0f, new Vector2(30f, 30f), 1, 0, false, 0f, Color.White);
-            Vector2 zero = Vector2.Zero;
+            ParticleFactory.getInstance().MakeGenericParticle(this.Center, Vector2.Zero, this.texture, new Rectangle(250, 0, 60, 60), 6f, 1.015f, 224, 12, 0f, 0f, new Vector2(30f, 30f), 1, 0, false, 0f, Color.White);
+            Vector2 direction = Vector2.Zero;
             for (int i = 0; i < 10; i++)
             {
-                zero = Entity.GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(this.Center + (zero * Game1.RandomNumber.Next(0x20, 0x40)), zero * Game1.RandomNumber.Next(10, 20), this.texture, new Rectangle(0xee, 0, 12, 12), Game1.RandomNumber.Next(6, 10), 0.975f, 0xe0, 1, 0f, 0f, new Vector2(6f, 6f), 1, 0, false, 1.5f, Color.White);
+                direction = Entity.GetRandom360Vector2();
+                ParticleFactory.getInstance().MakeGenericParticle(this.Center + (direction * Game1.RandomNumber.Next(32, 64)), direction * Game1.RandomNumber.Next(10, 20), this.texture, new Rectangle(238, 0, 12, 12), Game1.RandomNumber.Next(6, 10), 0.975f, 224, 1, 0f, 0f, new Vector2(6f, 6f), 1, 0, false, 1.5f, Color.White);
             }
             base.Die();
         }
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(this.texture, this.Center + this.shudderV, new Rectangle?(new Rectangle(0, 0, 0x40, 0x40)), Color.White, MathHelper.ToRadians(this.headRotation), new Vector2(33f, 37f), 4f, this.spriteEffects, 0f);
+            spriteBatch.Draw(this.texture, this.Center + this.shudderV, new Rectangle(0, 0, 64, 64), Color.White, MathHelper.ToRadians(this.headRotation), new Vector2(33f, 37f), 4f, this.spriteEffects, 0f);
         }
     }
 }
