@@ -94,7 +94,7 @@ namespace RenneVel
         {
             spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied, SamplerState.PointClamp, DepthStencilState.Default, RasterizerState.CullNone, null, ResolutionHelper.getTransformationMatrix());
 
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), Color.Black);
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), Color.Black);
 
             for (int i = -1; i < 2; i++)
             {

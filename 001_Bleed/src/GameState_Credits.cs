@@ -56,7 +56,7 @@ namespace RenneVel
         {
             spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied, SamplerState.PointClamp, DepthStencilState.Default, RasterizerState.CullNone, null, ResolutionHelper.getTransformationMatrix());
 
-            spriteBatch.Draw(creditsSprites, new Rectangle(0, 0, 1280, 720), Color.White);
+            spriteBatch.Draw(creditsSprites, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), Color.White);
 
             spriteBatch.End();
         }

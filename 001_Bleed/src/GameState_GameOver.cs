@@ -96,9 +96,9 @@ namespace RenneVel
         {
             spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied, SamplerState.PointClamp, DepthStencilState.Default, RasterizerState.CullNone, null, ResolutionHelper.getTransformationMatrix());
 
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), Color.Black);
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), Color.Black);
 
-            spriteBatch.Draw(t_bg, new Rectangle(0, 0, 1280, 720), new Rectangle(0, 180 * gameOver_Version, 320, 180), Color.White);
+            spriteBatch.Draw(t_bg, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Rectangle(0, 180 * gameOver_Version, 320, 180), Color.White);
 
             MIRIZODialogueEngine.GetInstance().customDraw(spriteBatch);
 

@@ -250,7 +250,7 @@ namespace RenneVel
 
             spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.NonPremultiplied, SamplerState.PointClamp, DepthStencilState.Default, RasterizerState.CullNone,                                null, ResolutionHelper.getTransformationMatrix());
 
-            spriteBatch.Draw(cutsceneTexture, new Rectangle(0, 0, 1280, 720), new Rectangle(slideX * 320, slideY * 180, 320, 180), new Color(255, 255, 255, slideAlpha));
+            spriteBatch.Draw(cutsceneTexture, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Rectangle(slideX * 320, slideY * 180, 320, 180), new Color(255, 255, 255, slideAlpha));
 
             // draw dialogue
             MIRIZODialogueEngine.GetInstance().customDraw(spriteBatch);

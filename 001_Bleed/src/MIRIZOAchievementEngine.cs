@@ -103,7 +103,7 @@ namespace RenneVel
 
             string text = "Achievement Unlocked: " + popups[0].ToString();
             Vector2 textSize = font.MeasureString(text);
-            Rectangle box = new Rectangle(1280 - (int)textSize.X - 48, 720 - (int)textSize.Y - 48, (int)textSize.X + 32, (int)textSize.Y + 32);
+            Rectangle box = new Rectangle(Game1.SCREEN_WIDTH - (int)textSize.X - 48, Game1.SCREEN_HEIGHT - (int)textSize.Y - 48, (int)textSize.X + 32, (int)textSize.Y + 32);
 
             spriteBatch.Draw(Game1.GetInstance().Empty, box, new Color(0, 0, 0, (int)(192 * alpha)));
             spriteBatch.DrawString(font, text, new Vector2(box.X + 16, box.Y + 16), new Color(255, 255, 255, (int)(255 * alpha)));

@@ -144,7 +144,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)(byte)(infoAlpha * 0.75f)));
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Color(0, 0, 0, (int)(byte)(infoAlpha * 0.75f)));
 
             game.DrawStringCentered(littleFont, littleString, new Vector2(640, 120), new Color(255, 255, 255, (int)(byte)infoAlpha));
 

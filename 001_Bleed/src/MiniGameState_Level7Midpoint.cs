@@ -284,10 +284,10 @@ namespace RenneVel
             if (slideNumber < 0) return;
 
             // fill the whole screen so that we don't get letterboxed
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), Color.Black);
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), Color.Black);
 
             // draw cutscene slide
-            spriteBatch.Draw(cutsceneTexture, new Rectangle(0, 0, 1280, 720), new Rectangle(slideX * 320, slideY * 180, 320, 180), new Color(255, 255, 255, slideAlpha));
+            spriteBatch.Draw(cutsceneTexture, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Rectangle(slideX * 320, slideY * 180, 320, 180), new Color(255, 255, 255, slideAlpha));
 
             // draw dialogue
             MIRIZODialogueEngine.GetInstance().customDraw(spriteBatch);

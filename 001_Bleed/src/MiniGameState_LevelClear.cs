@@ -551,12 +551,12 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(0, 0, 0, (int)(byte)bgAlpha));
+            spriteBatch.Draw(game.Empty, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Color(0, 0, 0, (int)(byte)bgAlpha));
 
             if (wordOffsetX <= 0f)
             {
-                spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 192, 720), new Color(0, 0, 0, 255));
-                spriteBatch.Draw(game.Empty, new Rectangle(192 + 440, 0, 1280 - (192 + 440), 720), new Color(0, 0, 0, 255));
+                spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 192, Game1.SCREEN_HEIGHT), new Color(0, 0, 0, 255));
+                spriteBatch.Draw(game.Empty, new Rectangle(192 + 440, 0, Game1.SCREEN_WIDTH - (192 + 440), Game1.SCREEN_HEIGHT), new Color(0, 0, 0, 255));
 
                 spriteBatch.Draw(levelClearTexture, new Vector2(192f, 00f), new Rectangle(110 * getPlayerNumber, 214, 110, 180), Game1.Player.DrawColour, 0f, Vector2.Zero, 4f, SpriteEffects.None, 0f);
 
@@ -587,7 +587,7 @@ namespace RenneVel
                     spriteBatch.DrawString(levelClearFont_Big, VISUAL_MONEY_TOTAL, new Vector2(225f, 140.5f) * 4f, new Color(239, 24, 222));
                 }
 
-                spriteBatch.Draw(game.Empty, new Rectangle(0, 0, 1280, 720), new Color(210, 210, 210, (int)(byte)whiteFlashAlpha));
+                spriteBatch.Draw(game.Empty, new Rectangle(0, 0, Game1.SCREEN_WIDTH, Game1.SCREEN_HEIGHT), new Color(210, 210, 210, (int)(byte)whiteFlashAlpha));
             }
 
             foreach (ConfettiDecoration confetti in confettiList)
