@@ -64,7 +64,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(texture, Center, new Rectangle?(new Rectangle(40, 98, 36, 36)),
+            spriteBatch.Draw(texture, Center, new Rectangle(40, 98, 36, 36),
                 Color.White, rotation, new Vector2(33, 3), 4, SpriteEffects.None, 0);
 
             base.customDraw(spriteBatch);

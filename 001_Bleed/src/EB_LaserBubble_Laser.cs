@@ -53,7 +53,7 @@ namespace RenneVel {
         }
 
         public override void customDraw(SpriteBatch spriteBatch) {
-            spriteBatch.Draw(texture, Center, new Rectangle((int)(216 + ((float)frameX * 16)), 32, 16, 32), Color.White, rotation, new Vector2(8, 16), 5f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, Center, new Rectangle(216 + frameX * 16, 32, 16, 32), Color.White, rotation, new Vector2(8, 16), 5f, SpriteEffects.None, 0);
             base.customDraw(spriteBatch);
         }
     }

@@ -58,8 +58,8 @@ namespace RenneVel
                 Vector2 randomVelocity = Entity.GetRandom360Vector2();
 
                 ParticleFactory.getInstance().MakeGenericParticle(
-                    Center + randomVelocity * (float)Game1.RandomNumber.Next(8, 128),
-                    randomVelocity * (float)Game1.RandomNumber.Next(16, 24),
+                    Center + randomVelocity * Game1.RandomNumber.Next(8, 128),
+                    randomVelocity * Game1.RandomNumber.Next(16, 24),
                     texture, new Rectangle(238, 252, 20, 20), 4, 0.8f, 255, 16, 0, 0, new Vector2(10, 10),
                     1, 0, false, 0, Color.White);
 

@@ -42,7 +42,7 @@ namespace RenneVel
         #region methods for spawning particles
         private void spawnRock()
         {
-            Vector2 dir = Vector2.Transform(normalizedDirection, Matrix.CreateRotationZ(MathHelper.ToRadians((float)Game1.RandomNumber.Next(
+            Vector2 dir = Vector2.Transform(normalizedDirection, Matrix.CreateRotationZ(MathHelper.ToRadians(Game1.RandomNumber.Next(
                 -30, 30+1))));
             dir.Normalize();
             int rand = Game1.RandomNumber.Next(0, 3);

@@ -40,8 +40,7 @@ namespace RenneVel
       if (introPhase == 0)
       {
         Velocity = new Vector2(30, 0);
-        Vector2 actualCenter = Center;
-        if (actualCenter.X > 67 * Game1.TileSize)
+        if (Center.X > 67 * Game1.TileSize)
         {
           game.CurrentLevel.SpecialAction();
           introPhase++;

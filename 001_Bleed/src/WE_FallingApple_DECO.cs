@@ -57,7 +57,7 @@ namespace RenneVel
                     {
                         ParticleFactory.getInstance().MakeGenericParticle(new Vector2(Center.X + Game1.RandomNumber.Next(-12, 12) * Game1.TileSize, 64 * Game1.TileSize),
                             GetRandomVector2(-40, 40) * Game1.RandomNumber.Next(8, 32), game.CurrentLevel.EntityTexture,
-                            new Rectangle(200, 64, 40, 40), (float)Game1.RandomNumber.Next(30, 50) * .1f, .99f, 255, 4, 0f, 0f, new Vector2(20), 1, 0, false, 2.5f, Color.White);
+                            new Rectangle(200, 64, 40, 40), Game1.RandomNumber.Next(30, 50) * .1f, .99f, 255, 4, 0f, 0f, new Vector2(20), 1, 0, false, 2.5f, Color.White);
                     }
                 }
             }
