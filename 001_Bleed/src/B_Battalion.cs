@@ -495,7 +495,7 @@ namespace RenneVel
                                     Matrix.CreateRotationZ(MathHelper.ToRadians((360f / EXPLOSION_DENSITY) * i + Game1.RandomNumber.Next(-7, 7))));
 
                                 //first the close range
-                                EntityFactory.getInstance().makeE_BattalionProjectile(this.Center + (temp * Game1.RandomNumber.Next(IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY * 4)), temp * Game1.RandomNumber.Next(16, 20), finalColour);
+                                EntityFactory.getInstance().makeE_BattalionProjectile(this.Center + (temp * Game1.RandomNumber.Next(32, 128)), temp * Game1.RandomNumber.Next(16, 20), finalColour);
                             }
                             for (int i = 0; i < EXPLOSION_DENSITY; i++)
                             {
@@ -503,7 +503,7 @@ namespace RenneVel
                                     Matrix.CreateRotationZ(MathHelper.ToRadians((360f / EXPLOSION_DENSITY) * i + Game1.RandomNumber.Next(-7, 7))));
 
                                 //later the long range
-                                EntityFactory.getInstance().makeE_BattalionProjectile(this.Center + (temp * Game1.RandomNumber.Next(0, IDLE_SWARM_DENSITY * 2)), temp * Game1.RandomNumber.Next(30, 40), finalColour);
+                                EntityFactory.getInstance().makeE_BattalionProjectile(this.Center + (temp * Game1.RandomNumber.Next(0, 64)), temp * Game1.RandomNumber.Next(30, 40), finalColour);
                             }
                             MIRIZOAudioEngine.GetInstance().PlaySound("sBotDie");
                         }
@@ -785,7 +785,7 @@ namespace RenneVel
                                     Matrix.CreateRotationZ(MathHelper.ToRadians(-40 + (80 / DOLPHIN_SPLASH_DENSITY) * i)));
                                 EntityFactory.getInstance().makeE_BattalionProjectile(
                                     new Vector2(this.Center.X, ARENA_MAX_Y) - new Vector2(0, Game1.TileSize * 4),
-                                    temp * Game1.RandomNumber.Next(16, IDLE_SWARM_DENSITY),
+                                    temp * Game1.RandomNumber.Next(16, 32),
                                     finalColour, 1.2f);
                             }
                         }
@@ -1256,8 +1256,8 @@ namespace RenneVel
                 {
                     tempVelocity = Entity.GetRandom360Vector2();
                     ParticleFactory.getInstance().MakeGenericParticle(
-                        this.Center + tempVelocity * (IDLE_SWARM_DENSITY), tempVelocity * Game1.RandomNumber.Next(8, 16),
-                        texture, new Rectangle(448, 416, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), Game1.RandomNumber.Next(20, 40) * 0.1f,
+                        this.Center + tempVelocity * 32, tempVelocity * Game1.RandomNumber.Next(8, 16),
+                        texture, new Rectangle(448, 416, 32, 32), Game1.RandomNumber.Next(20, 40) * 0.1f,
                         0.95f, 255, 1, 0, 0, new Vector2(16, 16),
                         0, 0, false, 0, finalColour);
                 }
@@ -1287,8 +1287,8 @@ namespace RenneVel
                 {
                     tempVelocity = Entity.GetRandom360Vector2();
                     ParticleFactory.getInstance().MakeGenericParticle(
-                        this.Center + tempVelocity * (IDLE_SWARM_DENSITY * 5), tempVelocity * Game1.RandomNumber.Next(8, 16),
-                        texture, new Rectangle(448, 416, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), Game1.RandomNumber.Next(3, 6),
+                        this.Center + tempVelocity * 160, tempVelocity * Game1.RandomNumber.Next(8, 16),
+                        texture, new Rectangle(448, 416, 32, 32), Game1.RandomNumber.Next(3, 6),
                         0.9f, 255, 1, 0, 0, new Vector2(16, 16),
                         1, 0, false, 0, new Color(this.finalColour.R, this.finalColour.G, this.finalColour.B));
                 }
@@ -1366,12 +1366,12 @@ namespace RenneVel
                     Matrix.CreateRotationZ(MathHelper.ToRadians((45) * i)));
                 ParticleFactory.getInstance().MakeGenericParticle(
                     this.Center + temp * (Game1.TileSize * 6), temp * 18,
-                    texture, new Rectangle(384, 384, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), 8,
+                    texture, new Rectangle(384, 384, 32, 32), 8,
                     1, 255, 1, 0, 0, new Vector2(16, 16),
                     20, 3, false, 0, finalColour);
                 ParticleFactory.getInstance().MakeGenericParticle(
                     this.Center - temp * (Game1.TileSize * 6), temp * 15,
-                    texture, new Rectangle(384, 384, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), 8,
+                    texture, new Rectangle(384, 384, 32, 32), 8,
                     1, 255, 1, 0, 0, new Vector2(16, 16),
                     20, 3, false, 0, finalColour);
             }
@@ -1385,8 +1385,8 @@ namespace RenneVel
             {
                 temp = Entity.GetRandom360Vector2();
                 ParticleFactory.getInstance().MakeGenericParticle(
-                    this.Center + temp * (IDLE_SWARM_DENSITY), temp * Game1.RandomNumber.Next(8, 16),
-                    texture, new Rectangle(448, 416, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), Game1.RandomNumber.Next(20, 40) * 0.1f,
+                    this.Center + temp * 32, temp * Game1.RandomNumber.Next(8, 16),
+                    texture, new Rectangle(448, 416, 32, 32), Game1.RandomNumber.Next(20, 40) * 0.1f,
                     0.95f, 255, 1, 0, 0, new Vector2(16, 16),
                     0, 0, false, 0, finalColour);
             }
@@ -1510,11 +1510,11 @@ namespace RenneVel
             public void Draw(SpriteBatch spriteBatch, Microsoft.Xna.Framework.Color _color, byte alpha)
             {
                 spriteBatch.Draw(texture, this._position,
-                new Rectangle(384 + this.frameX * IDLE_SWARM_DENSITY, 384, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), new Color(_color.R + (int)this._variance.X, _color.G + (int)this._variance.Y, _color.B + (int)this._variance.Z, (int)alpha), 0f,
+                new Rectangle(384 + this.frameX * 32, 384, 32, 32), new Color(_color.R + (int)this._variance.X, _color.G + (int)this._variance.Y, _color.B + (int)this._variance.Z, (int)alpha), 0f,
                         new Vector2(16, 16), 5, SpriteEffects.None, 0);
 
                 spriteBatch.Draw(texture, this._position + this._velocity,
-                new Rectangle(384, 384 + 32, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), new Color(_color.R + (int)this._variance.X, _color.G + (int)this._variance.Y, _color.B + (int)this._variance.Z, (int)alpha), 0f,
+                new Rectangle(384, 384 + 32, 32, 32), new Color(_color.R + (int)this._variance.X, _color.G + (int)this._variance.Y, _color.B + (int)this._variance.Z, (int)alpha), 0f,
                         new Vector2(16, 16), 5, SpriteEffects.None, 0);
             }
         }

@@ -303,7 +303,7 @@ namespace RenneVel
             blink1Timer -= elapsedTimeMilliseconds;
             if (blink1Timer <= 0)
             {
-                blink1Timer = Game1.RandomNumber.Next(B_SplitterL.IDLE_TIME_VAR, 1500);
+                blink1Timer = Game1.RandomNumber.Next(500, 1500);
             }
             if (blink1Timer < 150)
             {
@@ -317,7 +317,7 @@ namespace RenneVel
             blink2Timer -= elapsedTimeMilliseconds;
             if (blink2Timer <= 0)
             {
-                blink2Timer = Game1.RandomNumber.Next(B_SplitterL.IDLE_TIME_VAR, 1500);
+                blink2Timer = Game1.RandomNumber.Next(500, 1500);
             }
             if (blink2Timer < 150)
             {
@@ -331,7 +331,7 @@ namespace RenneVel
             blink3Timer -= elapsedTimeMilliseconds;
             if (blink3Timer <= 0)
             {
-                blink3Timer = Game1.RandomNumber.Next(B_SplitterL.IDLE_TIME_VAR, 1500);
+                blink3Timer = Game1.RandomNumber.Next(500, 1500);
             }
             if (blink3Timer < 150)
             {
@@ -345,7 +345,7 @@ namespace RenneVel
             blink4Timer -= elapsedTimeMilliseconds;
             if (blink4Timer <= 0)
             {
-                blink4Timer = Game1.RandomNumber.Next(B_SplitterL.IDLE_TIME_VAR, 1500);
+                blink4Timer = Game1.RandomNumber.Next(500, 1500);
             }
             if (blink4Timer < 150)
             {
@@ -359,7 +359,7 @@ namespace RenneVel
             blink5Timer -= elapsedTimeMilliseconds;
             if (blink5Timer <= 0)
             {
-                blink5Timer = Game1.RandomNumber.Next(B_SplitterL.IDLE_TIME_VAR, 1500);
+                blink5Timer = Game1.RandomNumber.Next(500, 1500);
             }
             if (blink5Timer < 150)
             {

@@ -255,9 +255,9 @@ namespace RenneVel {
             }
 
             public void Draw(SpriteBatch spriteBatch, Color _color, byte alpha) {
-                spriteBatch.Draw(texture, this._position, new Rectangle(384 + (frameX * IDLE_SWARM_DENSITY), 384, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), new Color((_color.R + (int)_variance.X), (_color.G + (int)_variance.Y), (_color.B + (int)_variance.Z), (int)alpha), 0f, new Vector2(16f), 5f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, this._position, new Rectangle(384 + (frameX * 32), 384, 32, 32), new Color((_color.R + (int)_variance.X), (_color.G + (int)_variance.Y), (_color.B + (int)_variance.Z), (int)alpha), 0f, new Vector2(16f), 5f, SpriteEffects.None, 0f);
                 // Trail
-                spriteBatch.Draw(texture, this._position + _velocity, new Rectangle(384, 416, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), new Color((_color.R + (int)_variance.X), (_color.G + (int)_variance.Y), (_color.B + (int)_variance.Z), (int)alpha), 0f, new Vector2(16f), 5f, SpriteEffects.None, 0f);
+                spriteBatch.Draw(texture, this._position + _velocity, new Rectangle(384, 416, 32, 32), new Color((_color.R + (int)_variance.X), (_color.G + (int)_variance.Y), (_color.B + (int)_variance.Z), (int)alpha), 0f, new Vector2(16f), 5f, SpriteEffects.None, 0f);
             }
         }
 
@@ -388,7 +388,7 @@ namespace RenneVel {
                             Vector2 dir = Vector2.Zero;
                             for (int i = 0; i < EXPLOSION_DENSITY; i++) {
                                 dir = Vector2.Transform(new Vector2(0f, -1f), Matrix.CreateRotationZ(MathHelper.ToRadians(360f / EXPLOSION_DENSITY * i + Game1.RandomNumber.Next(-7, 7))));
-                                EntityFactory.getInstance().makeE_BattalionProjectile(Center + (dir * Game1.RandomNumber.Next(IDLE_SWARM_DENSITY, 128)), dir * Game1.RandomNumber.Next(16, 20), finalColour, 0f, 50 * 100);
+                                EntityFactory.getInstance().makeE_BattalionProjectile(Center + (dir * Game1.RandomNumber.Next(32, 128)), dir * Game1.RandomNumber.Next(16, 20), finalColour, 0f, 50 * 100);
                             }
                             for (int i = 0; i < EXPLOSION_DENSITY; i++) {
                                 dir = Vector2.Transform(new Vector2(0f, -1f), Matrix.CreateRotationZ(MathHelper.ToRadians(360f / EXPLOSION_DENSITY * i + Game1.RandomNumber.Next(-7, 7))));
@@ -578,7 +578,7 @@ namespace RenneVel {
                             Vector2 dir = Vector2.Zero;
                             for (int i = 0; i <= DOLPHIN_SPLASH_DENSITY; i++) {
                                 dir = Vector2.Transform(new Vector2(0f, -1f), Matrix.CreateRotationZ(MathHelper.ToRadians(-40 + ((80 / DOLPHIN_SPLASH_DENSITY) * i))));
-                                EntityFactory.getInstance().makeE_BattalionProjectile(new Vector2(Center.X, ARENA_MAX_Y - (8 * 16)), dir * Game1.RandomNumber.Next(2 * 8, IDLE_SWARM_DENSITY), finalColour, 1.2f, 50 * 100);
+                                EntityFactory.getInstance().makeE_BattalionProjectile(new Vector2(Center.X, ARENA_MAX_Y - (8 * 16)), dir * Game1.RandomNumber.Next(2 * 8, 32), finalColour, 1.2f, 50 * 100);
                             }
                         }
 
@@ -899,7 +899,7 @@ namespace RenneVel {
                 Vector2 dir = Vector2.Zero;
                 for (int i = 0; i < 4; i++) {
                     dir = GetRandom360Vector2();
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (2 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), Game1.RandomNumber.Next(20, 40) * 0.1f, 0.95f, (byte)255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (2 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), Game1.RandomNumber.Next(20, 40) * 0.1f, 0.95f, (byte)255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
                 }
                 MIRIZOAudioEngine.GetInstance().PlaySound("grunge_2");
             }
@@ -919,7 +919,7 @@ namespace RenneVel {
                 Vector2 dir = Vector2.Zero;
                 for (int i = 0; i < 4; i++) {
                     dir = GetRandom360Vector2();
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (10 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), Game1.RandomNumber.Next(3, 6), 0.9f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 1, 0, false, 0f, new Color((int)finalColour.R, (int)finalColour.G, (int)finalColour.B));
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (10 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), Game1.RandomNumber.Next(3, 6), 0.9f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 1, 0, false, 0f, new Color((int)finalColour.R, (int)finalColour.G, (int)finalColour.B));
                 }
 
                 playedFxThisFrame = true;
@@ -962,13 +962,13 @@ namespace RenneVel {
 
             for (int i = 0; i < 8; i++) {
                 dir = Vector2.Transform(new Vector2(0f, -1f), Matrix.CreateRotationZ(MathHelper.ToRadians(45 * i)));
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (12 * 16)), dir * 18, texture, new Rectangle(24 * 16, 24 * 16, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), 8f, 1f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
-                ParticleFactory.getInstance().MakeGenericParticle(Center - (dir * (12 * 16)), dir * 15, texture, new Rectangle(24 * 16, 24 * 16, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), 8f, 1f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (12 * 16)), dir * 18, texture, new Rectangle(24 * 16, 24 * 16, 32, 32), 8f, 1f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
+                ParticleFactory.getInstance().MakeGenericParticle(Center - (dir * (12 * 16)), dir * 15, texture, new Rectangle(24 * 16, 24 * 16, 32, 32), 8f, 1f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
             }
             ParticleFactory.getInstance().MakeGenericParticle(Center, Vector2.Zero, texture, new Rectangle(24 * 16, 8 * 16, 128, 128), 5f, 1.01f, (byte)255, (byte)12, Vector2ToRadians(GetRandom360Vector2()), 0f, new Vector2(4 * 16f), 0, 0, false, 0, finalColour);
             for (int i = 0; i < 16; i++) {
                 dir = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (4 * 8)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, IDLE_SWARM_DENSITY, IDLE_SWARM_DENSITY), (Game1.RandomNumber.Next(20, 40) * 0.1f), 0.95f, (byte)255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (4 * 8)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), (Game1.RandomNumber.Next(20, 40) * 0.1f), 0.95f, (byte)255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
             }
             MIRIZOAudioEngine.GetInstance().PlaySound("battalionDie2");
             base.Die();

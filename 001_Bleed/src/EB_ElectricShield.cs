@@ -94,7 +94,7 @@ namespace RenneVel
                     (int)(Position.Y),
                     width,
                     height),
-                new Color(96,96,SHIELD_SIZE_MIN,128));
+                new Color(96,96,192,128));
 
             base.customDraw(spriteBatch);
         }

@@ -125,8 +125,8 @@ namespace RenneVel
             {
                 SparkVel = Entity.GetRandom360Vector2();
                 ParticleFactory.getInstance().MakeGenericParticle(
-                                                    this.Center + (SparkVel * Game1.RandomNumber.Next(IDLE_MOVE_SPEED_MAX, 32)),
-                                                    SparkVel * Game1.RandomNumber.Next(IDLE_MOVE_SPEED_MIN, 24),
+                                                    this.Center + (SparkVel * Game1.RandomNumber.Next(16, 32)),
+                                                    SparkVel * Game1.RandomNumber.Next(12, 24),
                                                     game.CurrentLevel.EntityTexture,
                                                     new Rectangle(372 + 20 * Game1.RandomNumber.Next(0, 5), 173, 20, 20),
                                                     5, 1f, 255, 18, Entity.Vector2ToRadians(SparkVel), 0f,
@@ -138,7 +138,7 @@ namespace RenneVel
             Vector2 ScrapVel = Vector2.Zero;
             for (int i = 0; i < numberOfScraps; i += 1)
             {
-                ScrapVel = Entity.GetRandomVector2(-30, CHARGE_MOVE_SPEED);
+                ScrapVel = Entity.GetRandomVector2(-30, 30);
                 ParticleFactory.getInstance().MakeGenericParticle(
                                                     this.Center + (ScrapVel * 16),
                                                     ScrapVel * Game1.RandomNumber.Next(14, 20),

@@ -296,7 +296,7 @@ namespace RenneVel
                         if (whichOne != 0)
                         {
                             FireMissile(whichOne);
-                            attackTimer = 500 - Game1.RandomNumber.Next(DUMMY_SPACING_DEGREES, 60);
+                            attackTimer = 500 - Game1.RandomNumber.Next(25, 60);
                             
                             barrageShotsFired++;
                         }

@@ -19,7 +19,7 @@ namespace RenneVel
             Unflinching = true;
             Health = 18;
             MAX_HEALTH = 18;
-            DAMAGE = MAX_FALLSPEED;
+            DAMAGE = 20;
             Knockback = 50;
             Reset();
         }

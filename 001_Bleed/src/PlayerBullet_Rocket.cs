@@ -25,7 +25,7 @@ namespace RenneVel
         	collidesWithEntities = true;
 			
         	speed = 3;
-        	damage = MAX_SPEED;
+        	damage = 30;
         	causesFlinching = true;
         }
 		
