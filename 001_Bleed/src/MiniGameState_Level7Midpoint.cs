@@ -114,7 +114,7 @@ namespace RenneVel
                     slideX               = 0;
                     slideY               = 0;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 2:
                     slideX     = 1;
@@ -125,13 +125,13 @@ namespace RenneVel
                     slideX               = 2;
                     slideY               = 0;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 4:
                     slideX               = 0;
                     slideY               = 1;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 5:
                     slideX     = 1;
@@ -142,13 +142,13 @@ namespace RenneVel
                     slideX               = 2;
                     slideY               = 1;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 7:
                     slideX               = 0;
                     slideY               = 2;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 8:
                     slideX     = 1;
@@ -159,7 +159,7 @@ namespace RenneVel
                     slideX               = 2;
                     slideY               = 2;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 10:
                     slideX     = 0;
@@ -170,19 +170,19 @@ namespace RenneVel
                     slideX               = 0;
                     slideY               = 3;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 12:
                     slideX               = 0;
                     slideY               = 3;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 13:
                     slideX               = 0;
                     slideY               = 3;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
                 case 14:
                     slideX     = 1;
@@ -193,7 +193,7 @@ namespace RenneVel
                     slideX               = 1;
                     slideY               = 3;
                     slideAlpha           = 255;
-                    dialogueDelayTimer = SLIDE_POST_DIALOGUE_DELAY;
+                    dialogueDelayTimer = 100;
                     break;
             }
 
