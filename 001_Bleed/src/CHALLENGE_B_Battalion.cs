@@ -933,16 +933,16 @@ namespace RenneVel {
             switch (BossState) {
                 case ArmyBossState.Bomb:
                     if (frameX <= 2) {
-                        spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(frameX * (8 * 16), (0 * 16), (8 * 16), (8 * 16))), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2(4 * 16, (4 * 16) + 15), Scale, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), (0 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2(4 * 16, (4 * 16) + 15), Scale, SpriteEffects.None, 0f);
                     } else {
-                        spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(frameX * (8 * 16), 0, (8 * 16), (8 * 16))), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale * 1.25f, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), 0, (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale * 1.25f, SpriteEffects.None, 0f);
                     }
                     break;
                 case ArmyBossState.Missile:
-                    spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(frameX * (8 * 16), (8 * 16), (8 * 16), (8 * 16))), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), Vector2ToRadians(targetPos), new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), (8 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), Vector2ToRadians(targetPos), new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
                     break;
                 case ArmyBossState.Dolphin:
-                    spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle?(new Rectangle(frameX * (8 * 16), 2 * (8 * 16), (8 * 16), (8 * 16))), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), 2 * (8 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
                     break;
                 case ArmyBossState.Fist:
                     spriteBatch.Draw(texture, Center + new Vector2((float)this.damageOffset) + new Vector2(cameraShake), new Rectangle(frameX * (8 * 16), 3 * (8 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale, spriteEffects, 0f);

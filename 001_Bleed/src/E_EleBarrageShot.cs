@@ -74,7 +74,7 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(texture, Center, new Rectangle?(new Rectangle(108, 96, 64, 62)),
+            spriteBatch.Draw(texture, Center, new Rectangle(108, 96, 64, 62),
                 Color.White, rotation + MathHelper.ToRadians(180), new Vector2(33, 31), 3, SpriteEffects.None, 0);
 
             base.customDraw(spriteBatch);

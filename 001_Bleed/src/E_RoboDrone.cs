@@ -184,7 +184,7 @@ namespace RenneVel
         public override void customDraw(SpriteBatch spriteBatch)
         {
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center,
-                       new Rectangle?(new Rectangle(364 + frameX * 26, 0, 26, 26)), Color.White,
+                       new Rectangle(364 + frameX * 26, 0, 26, 26), Color.White,
                        MathHelper.ToRadians(rotation - 90), new Vector2(13, 13), 4,
                        SpriteEffects.None, 0);
 

@@ -193,7 +193,7 @@ namespace RenneVel
         {
             if (Alpha > 2)
                 spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center,
-                       new Rectangle?(new Rectangle(244 + frameX * 32, 161, 32, 32)), new Color(255, 255, 255, (int)(byte)Alpha),
+                       new Rectangle(244 + frameX * 32, 161, 32, 32), new Color(255, 255, 255, (int)(byte)Alpha),
                        0, new Vector2(16, 16), 5,
                        SpriteEffects.None, 0);
 

@@ -208,12 +208,12 @@ namespace RenneVel
         public override void customDraw(SpriteBatch spriteBatch)
         {
             spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + new Vector2(damageOffset),
-                           new Rectangle?(new Rectangle(207, 48, 32, 32)), Color.White,
+                           new Rectangle(207, 48, 32, 32), Color.White,
                            0, new Vector2(16, 16), 4,
                            SpriteEffects.None, 0);
 
            spriteBatch.Draw(game.CurrentLevel.EntityTexture, this.Center + Velocity + new Vector2(damageOffset),
-                       new Rectangle?(new Rectangle(248, 81, 20, 20)), Color.White,
+                       new Rectangle(248, 81, 20, 20), Color.White,
                        0, new Vector2(10, 10), eyeScale,
                        SpriteEffects.None, 0);
 

@@ -164,40 +164,40 @@ namespace RenneVel
         {
             if (facingRight)
             {
-                spriteBatch.Draw(texture, backLegCenter, new Rectangle?(new Rectangle(0 * 94, 0, 94, 98)),
+                spriteBatch.Draw(texture, backLegCenter, new Rectangle(0 * 94, 0, 94, 98),
                     Color.DarkGray, 0f, new Vector2(94 / 2, 98 / 8), 4 * 1, SpriteEffects.FlipHorizontally, 0);
-                spriteBatch.Draw(texture, backThighPivot, new Rectangle?(new Rectangle(0 * 40, 98, 40, 80)),
+                spriteBatch.Draw(texture, backThighPivot, new Rectangle(0 * 40, 98, 40, 80),
                 Color.DarkGray, backThighRotation, new Vector2(40 / 2, 19), 4 * 1, SpriteEffects.None, 0);
             }
             else
             {
-                spriteBatch.Draw(texture, frontLegCenter, new Rectangle?(new Rectangle(0 * 94, 0, 94, 98)),
+                spriteBatch.Draw(texture, frontLegCenter, new Rectangle(0 * 94, 0, 94, 98),
                     Color.DarkGray, 0f, new Vector2(94 / 2, 98 / 8), 4 * 1, SpriteEffects.None, 0);
-                spriteBatch.Draw(texture, frontThighPivot, new Rectangle?(new Rectangle(0 * 40, 98, 40, 80)),
+                spriteBatch.Draw(texture, frontThighPivot, new Rectangle(0 * 40, 98, 40, 80),
                     Color.DarkGray, frontThighRotation, new Vector2(40 / 2, 19), 4 * 1, SpriteEffects.None, 0);
             }
 
-            spriteBatch.Draw(texture, bodyCenter, new Rectangle?(new Rectangle(94, 0, 96, 96)),
+            spriteBatch.Draw(texture, bodyCenter, new Rectangle(94, 0, 96, 96),
                 Color.White, BodyRotation, new Vector2(96 / 2, 96 / 2), 4 * 1, SpriteEffects.None, 0);
 
-            spriteBatch.Draw(texture, coreCenter, new Rectangle?(new Rectangle(64, 142, 24, 24)),
+            spriteBatch.Draw(texture, coreCenter, new Rectangle(64, 142, 24, 24),
             Color.White, coreRotation, new Vector2(24 / 2, 24 / 2), 4 * 1, SpriteEffects.None, 0);
 
-            spriteBatch.Draw(texture, minigunCenter, new Rectangle?(new Rectangle(88, 142, 20, 28)),
+            spriteBatch.Draw(texture, minigunCenter, new Rectangle(88, 142, 20, 28),
                 Color.White, BodyRotation + MinigunRotation, new Vector2(10, 28 - 5), 4 * 1, SpriteEffects.None, 0);
 
             if (facingRight)
             {
-                spriteBatch.Draw(texture, frontLegCenter, new Rectangle?(new Rectangle(0 * 94, 0, 94, 98)),
+                spriteBatch.Draw(texture, frontLegCenter, new Rectangle(0 * 94, 0, 94, 98),
                     Color.White, 0f, new Vector2(94 / 2, 98 / 8), 4 * 1, SpriteEffects.None, 0);
-                spriteBatch.Draw(texture, frontThighPivot, new Rectangle?(new Rectangle(0 * 40, 98, 40, 80)),
+                spriteBatch.Draw(texture, frontThighPivot, new Rectangle(0 * 40, 98, 40, 80),
                 Color.White, frontThighRotation, new Vector2(40 / 2, 19), 4 * 1, SpriteEffects.None, 0);
             }
             else
             {
-                spriteBatch.Draw(texture, backLegCenter, new Rectangle?(new Rectangle(0 * 94, 0, 94, 98)),
+                spriteBatch.Draw(texture, backLegCenter, new Rectangle(0 * 94, 0, 94, 98),
                     Color.White, 0f, new Vector2(94 / 2, 98 / 8), 4 * 1, SpriteEffects.FlipHorizontally, 0);
-                spriteBatch.Draw(texture, backThighPivot, new Rectangle?(new Rectangle(0 * 40, 98, 40, 80)),
+                spriteBatch.Draw(texture, backThighPivot, new Rectangle(0 * 40, 98, 40, 80),
                 Color.White, backThighRotation, new Vector2(40 / 2, 19), 4 * 1, SpriteEffects.None, 0);
             }
 

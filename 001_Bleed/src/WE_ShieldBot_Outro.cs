@@ -142,9 +142,9 @@ namespace RenneVel
 
         public override void customDraw(SpriteBatch spriteBatch)
         {
-            spriteBatch.Draw(texture, this.Center, new Rectangle?(new Rectangle(18 * 5, 10 * 5, 10 * 5, 10 * 5)),
+            spriteBatch.Draw(texture, this.Center, new Rectangle(18 * 5, 10 * 5, 10 * 5, 10 * 5),
                 Color.White, rotation, new Vector2(10 * 5 / 2, 10 * 5 / 2), 4, SpriteEffects.None, 0);
-            spriteBatch.Draw(texture, this.Center, new Rectangle?(new Rectangle(0, 0, 9 * 10, 9 * 10)),
+            spriteBatch.Draw(texture, this.Center, new Rectangle(0, 0, 9 * 10, 9 * 10),
                 Color.White, shieldRotation, new Vector2(9 * 5, 9 * 5), 4, SpriteEffects.None, 0);
         }
     }
