@@ -107,8 +107,8 @@ namespace RenneVel
             switch (Game1.DifficultyLevel)
             {
                 case DifficultyLevel.Easy:
-                    this.Health = (int)(1250);
-                    this.MAX_HEALTH = (int)(1250);
+                    this.Health = 1250;
+                    this.MAX_HEALTH = 1250;
                     IDLE_TIME = 1500;
                     IDLE_LASERS_NUMBER = 3;
                     IDLE_LASERS_SEGMENTS = 6;
@@ -120,8 +120,8 @@ namespace RenneVel
                     SPHERE_POST_ATTACK_TIME = 1000;
                     break;
                 case DifficultyLevel.Normal:
-                    this.Health = (int)(1500);
-                    this.MAX_HEALTH = (int)(1500);
+                    this.Health = 1500;
+                    this.MAX_HEALTH = 1500;
                     IDLE_TIME = 1200;
                     IDLE_LASERS_NUMBER = 4;
                     IDLE_LASERS_SEGMENTS = 7;
@@ -133,8 +133,8 @@ namespace RenneVel
                     SPHERE_POST_ATTACK_TIME = 800;
                     break;
                 case DifficultyLevel.Hard:
-                    this.Health = (int)(1750);
-                    this.MAX_HEALTH = (int)(1750);
+                    this.Health = 1750;
+                    this.MAX_HEALTH = 1750;
                     IDLE_TIME = 800;
                     IDLE_LASERS_NUMBER = 5;
                     IDLE_LASERS_SEGMENTS = 8;
@@ -146,8 +146,8 @@ namespace RenneVel
                     SPHERE_POST_ATTACK_TIME = 600;
                     break;
                 case DifficultyLevel.VeryHard:
-                    this.Health = (int)(2000);
-                    this.MAX_HEALTH = (int)(2000);
+                    this.Health = 2000;
+                    this.MAX_HEALTH = 2000;
                     IDLE_TIME = 500;
                     IDLE_LASERS_NUMBER = 5;
                     IDLE_LASERS_SEGMENTS = 10;
@@ -630,37 +630,37 @@ namespace RenneVel
         public override void customDraw(SpriteBatch spriteBatch)
         {
             //Reactor
-            spriteBatch.Draw(texture, Center + new Vector2(damageOffset / 2), new Rectangle(0, (int)0 * 52, (int)228, (int)208), Color.White, rotation, new Vector2((int)114, (int)104), 4f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, Center + new Vector2(damageOffset / 2), new Rectangle(0, 0 * 52, 228, 208), Color.White, rotation, new Vector2(114, 104), 4f, SpriteEffects.None, 0);
 
             //Mini Guns
             if (miniLaserShotTimer[0] > 0)
             {
-                spriteBatch.Draw(texture, miniCannonPos_T, new Rectangle(150, 208 + fxTimer / 40, (int)18, (int)18), Color.White, 0f, new Vector2((int)9, (int)9), 4f, SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, miniCannonPos_T, new Rectangle(150, 208 + fxTimer / 40, 18, 18), Color.White, 0f, new Vector2(9, 9), 4f, SpriteEffects.None, 0);
             }
             if (miniLaserShotTimer[1] > 0)
             {
-                spriteBatch.Draw(texture, miniCannonPos_MT, new Rectangle(150, 208 + fxTimer / 40, (int)18, (int)18), Color.White, 0f, new Vector2((int)9, (int)9), 4f, SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, miniCannonPos_MT, new Rectangle(150, 208 + fxTimer / 40, 18, 18), Color.White, 0f, new Vector2(9, 9), 4f, SpriteEffects.None, 0);
             }
             if (miniLaserShotTimer[2] > 0)
             {
-                spriteBatch.Draw(texture, miniCannonPos_M, new Rectangle(150, 208 + fxTimer / 40, (int)18, (int)18), Color.White, 0f, new Vector2((int)9, (int)9), 4f, SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, miniCannonPos_M, new Rectangle(150, 208 + fxTimer / 40, 18, 18), Color.White, 0f, new Vector2(9, 9), 4f, SpriteEffects.None, 0);
             }
             if (miniLaserShotTimer[3] > 0)
             {
-                spriteBatch.Draw(texture, miniCannonPos_MB, new Rectangle(150, 208 + fxTimer / 40, (int)18, (int)18), Color.White, 0f, new Vector2((int)9, (int)9), 4f, SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, miniCannonPos_MB, new Rectangle(150, 208 + fxTimer / 40, 18, 18), Color.White, 0f, new Vector2(9, 9), 4f, SpriteEffects.None, 0);
             }
             if (miniLaserShotTimer[4] > 0)
             {
-                spriteBatch.Draw(texture, miniCannonPos_B, new Rectangle(150, 208 + fxTimer / 40, (int)18, (int)18), Color.White, 0f, new Vector2((int)9, (int)9), 4f, SpriteEffects.None, 0);
+                spriteBatch.Draw(texture, miniCannonPos_B, new Rectangle(150, 208 + fxTimer / 40, 18, 18), Color.White, 0f, new Vector2(9, 9), 4f, SpriteEffects.None, 0);
             }
 
             //Core 1
-            spriteBatch.Draw(texture, corePos_T + new Vector2(damageOffset / 2), new Rectangle(24, 208, (int)24, (int)24), Color.White, coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
-            spriteBatch.Draw(texture, corePos_T + new Vector2(damageOffset / 2), new Rectangle(0, 208, (int)24, (int)24), new Color(255, 255, 255, (int)(byte)(((float)this.Health/(float)MAX_HEALTH) * 255f)), coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, corePos_T + new Vector2(damageOffset / 2), new Rectangle(24, 208, 24, 24), Color.White, coreRotation, new Vector2(12, 12), 4f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, corePos_T + new Vector2(damageOffset / 2), new Rectangle(0, 208, 24, 24), new Color(255, 255, 255, (int)(byte)(((float)this.Health/(float)MAX_HEALTH) * 255f)), coreRotation, new Vector2(12, 12), 4f, SpriteEffects.None, 0);
 
             //Core 2
-            spriteBatch.Draw(texture, corePos_B + new Vector2(damageOffset / 2), new Rectangle(24, 208, (int)24, (int)24), Color.White, -coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
-            spriteBatch.Draw(texture, corePos_B + new Vector2(damageOffset / 2), new Rectangle(0, 208, (int)24, (int)24), new Color(255, 255, 255, (int)(byte)(((float)this.Health / (float)MAX_HEALTH) * 255f)), -coreRotation, new Vector2((int)12, (int)12), 4f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, corePos_B + new Vector2(damageOffset / 2), new Rectangle(24, 208, 24, 24), Color.White, -coreRotation, new Vector2(12, 12), 4f, SpriteEffects.None, 0);
+            spriteBatch.Draw(texture, corePos_B + new Vector2(damageOffset / 2), new Rectangle(0, 208, 24, 24), new Color(255, 255, 255, (int)(byte)(((float)this.Health / (float)MAX_HEALTH) * 255f)), -coreRotation, new Vector2(12, 12), 4f, SpriteEffects.None, 0);
 
 
             base.customDraw(spriteBatch);
