@@ -371,12 +371,12 @@ namespace RenneVel
                     break;
 
                 case 2:
-                    int TileOffsetX26 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
-                    int Y2VectorX26 = (int)(this.MaxX - currentJ * Game1.TileSize);
-                    if (TileOffsetX26 < Y2VectorX26 && Y2VectorX26 <= Game1.TileSize)
+                    int unitsBelowFloorLevel1 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
+                    int unitsInsideCurrentJ1 = (int)(this.MaxX - currentJ * Game1.TileSize);
+                    if (unitsBelowFloorLevel1 < unitsInsideCurrentJ1 && unitsInsideCurrentJ1 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX26 - Y2VectorX26 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel1 - unitsInsideCurrentJ1 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0)
@@ -390,12 +390,12 @@ namespace RenneVel
                     break;
 
                 case 3:
-                    int TileOffsetX25 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
-                    int Y2VectorX25 = (int)(((currentJ + 1) * Game1.TileSize) - 1 - this.MinX);
-                    if (TileOffsetX25 < Y2VectorX25 && Y2VectorX25 <= Game1.TileSize)
+                    int unitsBelowFloorLevel2 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
+                    int unitsInsideCurrentJ2 = (int)(((currentJ + 1) * Game1.TileSize) - 1 - this.MinX);
+                    if (unitsBelowFloorLevel2 < unitsInsideCurrentJ2 && unitsInsideCurrentJ2 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX25 - Y2VectorX25 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel2 - unitsInsideCurrentJ2 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0)
@@ -409,12 +409,12 @@ namespace RenneVel
                     break;
 
                 case 4:
-                    int TileOffsetX27 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX27 = (int)((this.MaxX - (currentJ * Game1.TileSize)) / 2);
-                    if (TileOffsetX27 < Y2VectorX27 && Y2VectorX27 <= Game1.TileSize)
+                    int unitsBelowFloorLevel3 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ3 = (int)((this.MaxX - (currentJ * Game1.TileSize)) / 2);
+                    if (unitsBelowFloorLevel3 < unitsInsideCurrentJ3 && unitsInsideCurrentJ3 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX27 - Y2VectorX27 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel3 - unitsInsideCurrentJ3 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)
@@ -428,12 +428,12 @@ namespace RenneVel
                     break;
 
                 case 5:
-                    int TileOffsetX28 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX28 = (int)((this.MaxX - (currentJ * Game1.TileSize)) / 2 + Game1.TileSize / 2);
-                    if (TileOffsetX28 < Y2VectorX28 && Y2VectorX28 <= Game1.TileSize)
+                    int unitsBelowFloorLevel4 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ4 = (int)((this.MaxX - (currentJ * Game1.TileSize)) / 2 + Game1.TileSize / 2);
+                    if (unitsBelowFloorLevel4 < unitsInsideCurrentJ4 && unitsInsideCurrentJ4 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX28 - Y2VectorX28 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel4 - unitsInsideCurrentJ4 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)
@@ -447,12 +447,12 @@ namespace RenneVel
                     break;
 
                 case 6:
-                    int TileOffsetX29 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX29 = (int)((((currentJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2 + Game1.TileSize / 2);
-                    if (TileOffsetX29 < Y2VectorX29 && Y2VectorX29 <= Game1.TileSize)
+                    int unitsBelowFloorLevel5 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ5 = (int)((((currentJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2 + Game1.TileSize / 2);
+                    if (unitsBelowFloorLevel5 < unitsInsideCurrentJ5 && unitsInsideCurrentJ5 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX29 - Y2VectorX29 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel5 - unitsInsideCurrentJ5 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)
@@ -466,12 +466,12 @@ namespace RenneVel
                     break;
 
                 case 7:
-                    int TileOffsetX30 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX30 = (int)((((currentJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2);
-                    if (TileOffsetX30 < Y2VectorX30 && Y2VectorX30 <= Game1.TileSize)
+                    int unitsBelowFloorLevel6 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ6 = (int)((((currentJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2);
+                    if (unitsBelowFloorLevel6 < unitsInsideCurrentJ6 && unitsInsideCurrentJ6 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX30 - Y2VectorX30 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel6 - unitsInsideCurrentJ6 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)
@@ -504,12 +504,12 @@ namespace RenneVel
                     break;
 
                 case 3:
-                    int TileOffsetX44 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
-                    int Y2VectorX44 = (int)(((minJ + 1) * Game1.TileSize) - 1 - this.MinX);
-                    if (TileOffsetX44 < Y2VectorX44 && Y2VectorX44 <= Game1.TileSize)
+                    int unitsBelowFloorLevel1 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
+                    int unitsInsideCurrentJ1 = (int)(((minJ + 1) * Game1.TileSize) - 1 - this.MinX);
+                    if (unitsBelowFloorLevel1 < unitsInsideCurrentJ1 && unitsInsideCurrentJ1 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX44 - Y2VectorX44;
+                        tileMoveVector.Y = unitsBelowFloorLevel1 - unitsInsideCurrentJ1;
                         Move(tileMoveVector, 1.0f);
 
                         onGround = true;
@@ -518,12 +518,12 @@ namespace RenneVel
                     break;
 
                 case 6:
-                    int TileOffsetX49 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX49 = (int)((((minJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2 + Game1.TileSize / 2);
-                    if (TileOffsetX49 < Y2VectorX49 && Y2VectorX49 <= Game1.TileSize)
+                    int unitsBelowFloorLevel3 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ3 = (int)((((minJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2 + Game1.TileSize / 2);
+                    if (unitsBelowFloorLevel3 < unitsInsideCurrentJ3 && unitsInsideCurrentJ3 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX49 - Y2VectorX49 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel3 - unitsInsideCurrentJ3 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)
@@ -537,12 +537,12 @@ namespace RenneVel
                     break;
 
                 case 7:
-                    int TileOffsetX50 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX50 = (int)((((minJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2);
-                    if (TileOffsetX50 < Y2VectorX50 && Y2VectorX50 <= Game1.TileSize)
+                    int unitsBelowFloorLevel4 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ4 = (int)((((minJ + 1) * Game1.TileSize) - 1 - this.MinX) / 2);
+                    if (unitsBelowFloorLevel4 < unitsInsideCurrentJ4 && unitsInsideCurrentJ4 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX50 - Y2VectorX50 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel4 - unitsInsideCurrentJ4 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)
@@ -576,12 +576,12 @@ namespace RenneVel
 
 
                 case 2:
-                    int TileOffsetX53 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
-                    int Y2VectorX53 = (int)(this.MaxX - maxJ * Game1.TileSize);
-                    if (TileOffsetX53 < Y2VectorX53 && Y2VectorX53 <= Game1.TileSize)
+                    int unitsBelowFloorLevel2 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY);
+                    int unitsInsideCurrentJ2 = (int)(this.MaxX - maxJ * Game1.TileSize);
+                    if (unitsBelowFloorLevel2 < unitsInsideCurrentJ2 && unitsInsideCurrentJ2 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX53 - Y2VectorX53;
+                        tileMoveVector.Y = unitsBelowFloorLevel2 - unitsInsideCurrentJ2;
                         Move(tileMoveVector, 1.0f);
 
                         onGround = true;
@@ -590,12 +590,12 @@ namespace RenneVel
                     break;
 
                 case 4:
-                    int TileOffsetX56 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX56 = (int)((this.MaxX - (maxJ * Game1.TileSize)) / 2);
-                    if (TileOffsetX56 < Y2VectorX56 && Y2VectorX56 <= Game1.TileSize)
+                    int unitsBelowFloorLevel4 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ4 = (int)((this.MaxX - (maxJ * Game1.TileSize)) / 2);
+                    if (unitsBelowFloorLevel4 < unitsInsideCurrentJ4 && unitsInsideCurrentJ4 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX56 - Y2VectorX56 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel4 - unitsInsideCurrentJ4 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)
@@ -609,12 +609,12 @@ namespace RenneVel
                     break;
 
                 case 5:
-                    int TileOffsetX57 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
-                    int Y2VectorX57 = (int)((this.MaxX - (maxJ * Game1.TileSize)) / 2 + Game1.TileSize / 2);
-                    if (TileOffsetX57 < Y2VectorX57 && Y2VectorX57 <= Game1.TileSize)
+                    int unitsBelowFloorLevel5 = (int)(((maxI + 1) * Game1.TileSize) - 1 - this.MaxY) - 2;
+                    int unitsInsideCurrentJ5 = (int)((this.MaxX - (maxJ * Game1.TileSize)) / 2 + Game1.TileSize / 2);
+                    if (unitsBelowFloorLevel5 < unitsInsideCurrentJ5 && unitsInsideCurrentJ5 <= Game1.TileSize)
                     {
                         tileMoveVector.X = 0;
-                        tileMoveVector.Y = TileOffsetX57 - Y2VectorX57 - 1;
+                        tileMoveVector.Y = unitsBelowFloorLevel5 - unitsInsideCurrentJ5 - 1;
                         Move(tileMoveVector, 1.0f);
 
                         if (this.Weight != 0 && this.Velocity.Y > 0)

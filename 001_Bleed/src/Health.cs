@@ -139,63 +139,63 @@ namespace RenneVel
                     break;
 
                 case 2: //SLOPED
-                    int Xa = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY);
-                    int Xb = (int)(MaxX - currentJ * Game1.TileSize);
-                    if (Xa < Xb && Xb <= Game1.TileSize)
+                    int unitsBelowFloorLevel1 = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY);
+                    int unitsInsideCurrentJ1 = (int)(MaxX - currentJ * Game1.TileSize);
+                    if (unitsBelowFloorLevel1 < unitsInsideCurrentJ1 && unitsInsideCurrentJ1 <= Game1.TileSize)
                     {
-                        Move(new Vector2(0, Xa - Xb - 1), 1f);
+                        Move(new Vector2(0, unitsBelowFloorLevel1 - unitsInsideCurrentJ1 - 1), 1f);
                         onGround = true;
                         onSlope = true;
                     }
                     break;
 
                 case 3: //SLOPED
-                    int Ya = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY);
-                    int Yb = (int)((currentJ + 1) * Game1.TileSize - 1 - MinX);
-                    if (Ya < Yb && Yb <= Game1.TileSize)
+                    int unitsBelowFloorLevel2 = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY);
+                    int unitsInsideCurrentJ2 = (int)((currentJ + 1) * Game1.TileSize - 1 - MinX);
+                    if (unitsBelowFloorLevel2 < unitsInsideCurrentJ2 && unitsInsideCurrentJ2 <= Game1.TileSize)
                     {
-                        Move(new Vector2(0, Ya - Yb - 1), 1f);
+                        Move(new Vector2(0, unitsBelowFloorLevel2 - unitsInsideCurrentJ2 - 1), 1f);
                         onGround = true;
                         onSlope = true;
                     }
                     break;
 
                 case 4: //LIGHT SLOPED
-                    int Za = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
-                    int Zb = (int)((MaxX - currentJ * Game1.TileSize) / 2f);
-                    if (Za < Zb && Zb <= Game1.TileSize)
+                    int unitsBelowFloorLevel3 = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
+                    int unitsInsideCurrentJ3 = (int)((MaxX - currentJ * Game1.TileSize) / 2f);
+                    if (unitsBelowFloorLevel3 < unitsInsideCurrentJ3 && unitsInsideCurrentJ3 <= Game1.TileSize)
                     {
-                        Move(new Vector2(0, Za - Zb - 1), 1f);
+                        Move(new Vector2(0, unitsBelowFloorLevel3 - unitsInsideCurrentJ3 - 1), 1f);
                         onGround = true;
                         onSlope = true;
                     }
                     break;
                 case 5: //LIGHT SLOPED
-                    int Wa = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
-                    int Wb = (int)((MaxX - currentJ * Game1.TileSize) / 2f + Game1.TileSize / 2);
-                    if (Wa < Wb && Wb <= Game1.TileSize)
+                    int unitsBelowFloorLevel4 = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
+                    int unitsInsideCurrentJ4 = (int)((MaxX - currentJ * Game1.TileSize) / 2f + Game1.TileSize / 2);
+                    if (unitsBelowFloorLevel4 < unitsInsideCurrentJ4 && unitsInsideCurrentJ4 <= Game1.TileSize)
                     {
-                        Move(new Vector2(0, Wa - Wb - 1), 1f);
+                        Move(new Vector2(0, unitsBelowFloorLevel4 - unitsInsideCurrentJ4 - 1), 1f);
                         onGround = true;
                         onSlope = true;
                     }
                     break;
                 case 6: //LIGHT SLOPED
-                    int Yc = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
-                    int Yd = (int)(((currentJ + 1) * Game1.TileSize - 1 - MinX) / 2f + Game1.TileSize / 2);
-                    if (Yc < Yd && Yd <= Game1.TileSize)
+                    int unitsBelowFloorLevel5 = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
+                    int unitsInsideCurrentJ5 = (int)(((currentJ + 1) * Game1.TileSize - 1 - MinX) / 2f + Game1.TileSize / 2);
+                    if (unitsBelowFloorLevel5 < unitsInsideCurrentJ5 && unitsInsideCurrentJ5 <= Game1.TileSize)
                     {
-                        Move(new Vector2(0, Yc - Yd - 1), 1f);
+                        Move(new Vector2(0, unitsBelowFloorLevel5 - unitsInsideCurrentJ5 - 1), 1f);
                         onGround = true;
                         onSlope = true;
                     }
                     break;
                 case 7: //LIGHT SLOPED
-                    int Xc = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
-                    int Xd = (int)(((currentJ + 1) * Game1.TileSize - 1 - MinX) / 2f);
-                    if (Xc < Xd && Xd <= Game1.TileSize)
+                    int unitsBelowFloorLevel6 = (int)((maxI + 1) * Game1.TileSize - 1 - MaxY) - 2;
+                    int unitsInsideCurrentJ6 = (int)(((currentJ + 1) * Game1.TileSize - 1 - MinX) / 2f);
+                    if (unitsBelowFloorLevel6 < unitsInsideCurrentJ6 && unitsInsideCurrentJ6 <= Game1.TileSize)
                     {
-                        Move(new Vector2(0, Xc - Xd - 1), 1f);
+                        Move(new Vector2(0, unitsBelowFloorLevel6 - unitsInsideCurrentJ6 - 1), 1f);
                         onGround = true;
                         onSlope = true;
                     }
