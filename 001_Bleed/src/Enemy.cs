@@ -70,7 +70,7 @@ namespace RenneVel
             get { return dotStack; }
             set
             {
-                dotStack = (int)MathHelper.Clamp(value, 0, 10);
+                dotStack = MathHelper.Clamp(value, 0, DOT_MAX_STACKS);
             }
         }
 
@@ -270,7 +270,7 @@ namespace RenneVel
 
         protected virtual void TakeDamageOverTime()
         {
-            Health -= (int)1 * DOTStack;
+            Health -= 1 * DOTStack;
             if (Health <= 0)
             {
                 Die();
