@@ -895,11 +895,11 @@ namespace RenneVel {
             if (fxTimer >= 250) {
                 fxTimer = 0;
 
-                ParticleFactory.getInstance().MakeGenericParticle(Center, Vector2.Zero, texture, new Rectangle(24 * 16, 8 * 16, 128, 128), (Game1.RandomNumber.Next(30, 50) * 0.1f), 1.01f, (byte)192, (byte)10, Vector2ToRadians(GetRandom360Vector2()), 0f, new Vector2(4 * 16f), 0, 0, false, 0, finalColour);
+                ParticleFactory.getInstance().MakeGenericParticle(Center, Vector2.Zero, texture, new Rectangle(24 * 16, 8 * 16, 128, 128), (Game1.RandomNumber.Next(30, 50) * 0.1f), 1.01f, 192, 10, Vector2ToRadians(GetRandom360Vector2()), 0f, new Vector2(4 * 16f), 0, 0, false, 0, finalColour);
                 Vector2 dir = Vector2.Zero;
                 for (int i = 0; i < 4; i++) {
                     dir = GetRandom360Vector2();
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (2 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), Game1.RandomNumber.Next(20, 40) * 0.1f, 0.95f, (byte)255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (2 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), Game1.RandomNumber.Next(20, 40) * 0.1f, 0.95f, 255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
                 }
                 MIRIZOAudioEngine.GetInstance().PlaySound("grunge_2");
             }
@@ -919,7 +919,7 @@ namespace RenneVel {
                 Vector2 dir = Vector2.Zero;
                 for (int i = 0; i < 4; i++) {
                     dir = GetRandom360Vector2();
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (10 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), Game1.RandomNumber.Next(3, 6), 0.9f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 1, 0, false, 0f, new Color((int)finalColour.R, (int)finalColour.G, (int)finalColour.B));
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (10 * 16)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), Game1.RandomNumber.Next(3, 6), 0.9f, 255, 1, 0f, 0f, new Vector2(16f), 1, 0, false, 0f, new Color(finalColour.R, finalColour.G, finalColour.B));
                 }
 
                 playedFxThisFrame = true;
@@ -933,19 +933,19 @@ namespace RenneVel {
             switch (BossState) {
                 case ArmyBossState.Bomb:
                     if (frameX <= 2) {
-                        spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), (0 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2(4 * 16, (4 * 16) + 15), Scale, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, this.Center + new Vector2(this.damageOffset), new Rectangle(frameX * (8 * 16), (0 * 16), (8 * 16), (8 * 16)), new Color(this.finalColour.R, this.finalColour.G, this.finalColour.B, bigFormAlpha), 0f, new Vector2(4 * 16, (4 * 16) + 15), Scale, SpriteEffects.None, 0f);
                     } else {
-                        spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), 0, (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale * 1.25f, SpriteEffects.None, 0f);
+                        spriteBatch.Draw(texture, this.Center + new Vector2(this.damageOffset), new Rectangle(frameX * (8 * 16), 0, (8 * 16), (8 * 16)), new Color(this.finalColour.R, this.finalColour.G, this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale * 1.25f, SpriteEffects.None, 0f);
                     }
                     break;
                 case ArmyBossState.Missile:
-                    spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), (8 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), Vector2ToRadians(targetPos), new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, this.Center + new Vector2(this.damageOffset), new Rectangle(frameX * (8 * 16), (8 * 16), (8 * 16), (8 * 16)), new Color(this.finalColour.R, this.finalColour.G, this.finalColour.B, bigFormAlpha), Vector2ToRadians(targetPos), new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
                     break;
                 case ArmyBossState.Dolphin:
-                    spriteBatch.Draw(texture, this.Center + new Vector2((float)this.damageOffset), new Rectangle(frameX * (8 * 16), 2 * (8 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
+                    spriteBatch.Draw(texture, this.Center + new Vector2(this.damageOffset), new Rectangle(frameX * (8 * 16), 2 * (8 * 16), (8 * 16), (8 * 16)), new Color(this.finalColour.R, this.finalColour.G, this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale, SpriteEffects.None, 0f);
                     break;
                 case ArmyBossState.Fist:
-                    spriteBatch.Draw(texture, Center + new Vector2((float)this.damageOffset) + new Vector2(cameraShake), new Rectangle(frameX * (8 * 16), 3 * (8 * 16), (8 * 16), (8 * 16)), new Color((byte)this.finalColour.R, (byte)this.finalColour.G, (byte)this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale, spriteEffects, 0f);
+                    spriteBatch.Draw(texture, Center + new Vector2(this.damageOffset) + new Vector2(cameraShake), new Rectangle(frameX * (8 * 16), 3 * (8 * 16), (8 * 16), (8 * 16)), new Color(this.finalColour.R, this.finalColour.G, this.finalColour.B, bigFormAlpha), 0f, new Vector2((4 * 16)), Scale, spriteEffects, 0f);
                     break;
             }
             if (littleBlobAlpha > 2) {
@@ -962,13 +962,13 @@ namespace RenneVel {
 
             for (int i = 0; i < 8; i++) {
                 dir = Vector2.Transform(new Vector2(0f, -1f), Matrix.CreateRotationZ(MathHelper.ToRadians(45 * i)));
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (12 * 16)), dir * 18, texture, new Rectangle(24 * 16, 24 * 16, 32, 32), 8f, 1f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
-                ParticleFactory.getInstance().MakeGenericParticle(Center - (dir * (12 * 16)), dir * 15, texture, new Rectangle(24 * 16, 24 * 16, 32, 32), 8f, 1f, (byte)255, (byte)1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (12 * 16)), dir * 18, texture, new Rectangle(24 * 16, 24 * 16, 32, 32), 8f, 1f, 255, 1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
+                ParticleFactory.getInstance().MakeGenericParticle(Center - (dir * (12 * 16)), dir * 15, texture, new Rectangle(24 * 16, 24 * 16, 32, 32), 8f, 1f, 255, 1, 0f, 0f, new Vector2(16f), 20, 3, false, 0f, finalColour);
             }
-            ParticleFactory.getInstance().MakeGenericParticle(Center, Vector2.Zero, texture, new Rectangle(24 * 16, 8 * 16, 128, 128), 5f, 1.01f, (byte)255, (byte)12, Vector2ToRadians(GetRandom360Vector2()), 0f, new Vector2(4 * 16f), 0, 0, false, 0, finalColour);
+            ParticleFactory.getInstance().MakeGenericParticle(Center, Vector2.Zero, texture, new Rectangle(24 * 16, 8 * 16, 128, 128), 5f, 1.01f, 255, 12, Vector2ToRadians(GetRandom360Vector2()), 0f, new Vector2(4 * 16f), 0, 0, false, 0, finalColour);
             for (int i = 0; i < 16; i++) {
                 dir = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (4 * 8)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), (Game1.RandomNumber.Next(20, 40) * 0.1f), 0.95f, (byte)255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (4 * 8)), dir * Game1.RandomNumber.Next(8, 16), texture, new Rectangle(28 * 16, 26 * 16, 32, 32), (Game1.RandomNumber.Next(20, 40) * 0.1f), 0.95f, 255, 1, 0f, 0f, new Vector2(16f), 0, 0, false, 0f, finalColour);
             }
             MIRIZOAudioEngine.GetInstance().PlaySound("battalionDie2");
             base.Die();
