@@ -88,7 +88,7 @@ namespace RenneVel
             #region Movement Engine
             if (Velocity.Length() <= 0.5f)
             {
-                Vector2 v = Game1.Player.Center + new Vector2((float)Game1.RandomNumber.Next(-MOVE_VARIANCE, MOVE_VARIANCE), (float)Game1.RandomNumber.Next(-MOVE_VARIANCE, MOVE_VARIANCE));
+                Vector2 v = Game1.Player.Center + new Vector2(Game1.RandomNumber.Next(-MOVE_VARIANCE, MOVE_VARIANCE), Game1.RandomNumber.Next(-MOVE_VARIANCE, MOVE_VARIANCE));
                 v -= Center;
                 v.Normalize();
                 Velocity = v * MOVE_SPEED;
@@ -163,9 +163,9 @@ namespace RenneVel
                 for (int i = 0; i < 6; i++)
                 {
                     parts = Entity.GetRandomVector2(-40, 40);
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * (float)Game1.RandomNumber.Next(8, 16)), (parts * (float)Game1.RandomNumber.Next(8, 24)),
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * Game1.RandomNumber.Next(8, 16)), (parts * Game1.RandomNumber.Next(8, 24)),
                         game.CurrentLevel.EntityTexture, new Rectangle(224, Game1.RandomNumber.Next(0, 2) * 16, 16, 16),  // parts
-                        (float)Game1.RandomNumber.Next(50, 120) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), (float)Game1.RandomNumber.Next(-3, 3));
+                        Game1.RandomNumber.Next(50, 120) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), Game1.RandomNumber.Next(-3, 3));
                 }
             }
             else
@@ -175,9 +175,9 @@ namespace RenneVel
                 for (int i = 0; i < 6; i++)
                 {
                     parts = Entity.GetRandomVector2(-40, 40);
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * (float)Game1.RandomNumber.Next(8, 16)), (parts * (float)Game1.RandomNumber.Next(8, 24)),
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * Game1.RandomNumber.Next(8, 16)), (parts * Game1.RandomNumber.Next(8, 24)),
                         game.CurrentLevel.EntityTexture, new Rectangle(224, 32 + Game1.RandomNumber.Next(0, 2) * 16, 16, 16),  // parts
-                        (float)Game1.RandomNumber.Next(50, 120) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), (float)Game1.RandomNumber.Next(-3, 3));
+                        Game1.RandomNumber.Next(50, 120) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), Game1.RandomNumber.Next(-3, 3));
                 }
             }
             base.Die();

@@ -73,7 +73,7 @@ namespace RenneVel
             Center = Vector2.Lerp(Center, targetPosition, 0.05f * Game1.TimeSpeed);
             if ((Center - targetPosition).Length() <= 15.0f)
             {
-                targetPosition = startPosition + Entity.GetRandom360Vector2() * (float)MAX_MOVE_RADIUS;
+                targetPosition = startPosition + Entity.GetRandom360Vector2() * MAX_MOVE_RADIUS;
             }
 
 
@@ -126,9 +126,9 @@ namespace RenneVel
                 for (int i = 0; i < 6; i++)
                 {
                     parts = Entity.GetRandomVector2(-40, 40);
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * (float)Game1.RandomNumber.Next(8, 16)), (parts * (float)Game1.RandomNumber.Next(8, 24)),
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * Game1.RandomNumber.Next(8, 16)), (parts * Game1.RandomNumber.Next(8, 24)),
                         game.CurrentLevel.EntityTexture, new Rectangle(224, Game1.RandomNumber.Next(0, 2) * 16, 16, 16),  // parts
-                        (float)Game1.RandomNumber.Next(50, 100) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), (float)Game1.RandomNumber.Next(-3, 3));
+                        Game1.RandomNumber.Next(50, 100) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), Game1.RandomNumber.Next(-3, 3));
                 }
             }
             else
@@ -138,9 +138,9 @@ namespace RenneVel
                 for (int i = 0; i < 6; i++)
                 {
                     parts = Entity.GetRandomVector2(-40, 40);
-                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * (float)Game1.RandomNumber.Next(8, 16)), (parts * (float)Game1.RandomNumber.Next(8, 24)),
+                    ParticleFactory.getInstance().MakeGenericParticle(Center + (parts * Game1.RandomNumber.Next(8, 16)), (parts * Game1.RandomNumber.Next(8, 24)),
                         game.CurrentLevel.EntityTexture, new Rectangle(224, 32 + Game1.RandomNumber.Next(0, 2) * 16, 16, 16),  // parts
-                        (float)Game1.RandomNumber.Next(50, 100) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), (float)Game1.RandomNumber.Next(-3, 3));
+                        Game1.RandomNumber.Next(50, 100) * 0.1f, 0.95f, 224, 3, Entity.Vector2ToRadians(parts), Game1.RandomNumber.Next(-3, 3));
                 }
             }
            

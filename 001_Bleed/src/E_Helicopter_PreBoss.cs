@@ -649,7 +649,7 @@ namespace RenneVel
             }
             coreRot -= 0.0075f * Game1.TimeSpeed;
             tailRotorRot += 0.5f * Game1.TimeSpeed;
-            coreAlpha = (int)(((float)Health / (float)MAX_HEALTH) * (float)255);
+            coreAlpha = (int)(((float)Health / (float)MAX_HEALTH) * 255);
 
             hitBox1.PositionHitbox_RelativeToParentCenter(new Vector2(14, 112f) * 4, rotation, false);
             hitBox2.PositionHitbox_RelativeToParentCenter(new Vector2(35, 100f) * 4, rotation, false);

@@ -315,7 +315,7 @@ namespace RenneVel
             for (int i = 0; i < numberOfSparks; i++)
             {
                 dir = GetRandom360Vector2();
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * (float)Game1.RandomNumber.Next(32, 64)), dir * (float)Game1.RandomNumber.Next(12, 24), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 173, 20, 20), 5, 1f, 255, 18, Vector2ToRadians(dir), 0.0f, new Vector2(10, 10), 1, 0, false, 0f, Color.White);
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * Game1.RandomNumber.Next(32, 64)), dir * Game1.RandomNumber.Next(12, 24), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 173, 20, 20), 5, 1f, 255, 18, Vector2ToRadians(dir), 0.0f, new Vector2(10, 10), 1, 0, false, 0f, Color.White);
             }
         }
 
@@ -325,7 +325,7 @@ namespace RenneVel
             for (int i = 0; i < numberOfScraps; i++)
             {
                 dir = GetRandomVector2(-30, 30);
-                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * 16), dir * (float)Game1.RandomNumber.Next(14, 20), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 133, 20, 20), (float)Game1.RandomNumber.Next(4, 7), 1f, 255, 2, Vector2ToRadians(dir), dir.X * 4f, new Vector2(10, 10), 1, 0, false, 2f, new Color(180, 110, 173));
+                ParticleFactory.getInstance().MakeGenericParticle(Center + (dir * 16), dir * Game1.RandomNumber.Next(14, 20), game.CurrentLevel.EntityTexture, new Rectangle(372 + (20 * Game1.RandomNumber.Next(0, 5)), 133, 20, 20), Game1.RandomNumber.Next(4, 7), 1f, 255, 2, Vector2ToRadians(dir), dir.X * 4f, new Vector2(10, 10), 1, 0, false, 2f, new Color(180, 110, 173));
             }
         }
 

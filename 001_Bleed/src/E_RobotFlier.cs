@@ -71,7 +71,7 @@ namespace RenneVel
                 tempVec *= -1;
             }
 
-            this.targetPosition = this.Center + (tempVec * (float)Game1.RandomNumber.Next(400, 800));
+            this.targetPosition = this.Center + (tempVec * Game1.RandomNumber.Next(400, 800));
             this.Velocity = tempVec * 16;
         }
 

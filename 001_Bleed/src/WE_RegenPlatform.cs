@@ -138,7 +138,7 @@ namespace RenneVel
                                                                     randomUnit * Game1.RandomNumber.Next(4, 12),
                                                                     game.CurrentLevel.EntityTexture,
                                                                     new Rectangle(180, 64, 20, 20),
-                                                                    (float)Game1.RandomNumber.Next(45, 70) * .1f,
+                                                                    Game1.RandomNumber.Next(45, 70) * .1f,
                                                                     .95f,
                                                                     255,
                                                                     4,
