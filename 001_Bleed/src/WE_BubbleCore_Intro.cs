@@ -108,8 +108,8 @@ namespace RenneVel {
         }
 
         private void makeBloodGib(Vector2 gibPos, Vector2 velocity) {
-            float r = (Game1.RandomNumber.Next(40, 81) / 10f);
-            ParticleFactory.getInstance().MakeGenericParticle(gibPos + (velocity * 48), velocity  * Game1.RandomNumber.Next(8, 32), texture, new Rectangle(216, 96, 12, 12), r, 0.975f, 224, 6,
+            float initScale = (Game1.RandomNumber.Next(40, 81) / 10f);
+            ParticleFactory.getInstance().MakeGenericParticle(gibPos + (velocity * 48), velocity  * Game1.RandomNumber.Next(8, 32), texture, new Rectangle(216, 96, 12, 12), initScale, 0.975f, 224, 6,
                 0, 0, new Vector2(6, 6), 1, 0, false, 1f, Color.White);
         }
 
