@@ -195,7 +195,7 @@ namespace RenneVel
                     rV * Game1.RandomNumber.Next(8, 16),
                     game.CurrentLevel.EntityTexture,
                     new Rectangle(358, 214, 28, 28),
-                    Game1.RandomNumber.Next(10, VARIANCE),
+                    Game1.RandomNumber.Next(10, 20),
                     0.9f,
                     255,
                     1,
