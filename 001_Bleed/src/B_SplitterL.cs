@@ -520,7 +520,7 @@ namespace RenneVel
                             this.fireProjectile();
                             this.shotsFired += 1;
                         }
-                        else if (this.attackTimer < (IDLE_TIME_VAR) && this.shotsFired < 5)
+                        else if (this.attackTimer < 500 && this.shotsFired < 5)
                         {
                             this.fireProjectile();
                             this.shotsFired += 1;
@@ -688,7 +688,7 @@ namespace RenneVel
         public override void TakeDamage(int damageAmount, bool causesFlinching)
         {
             
-                for (int I = 0; I < 2; I++)
+                for (int i = 0; i < 2; i++)
                 {
                     Vector2 rotation = Entity.GetRandom360Vector2();
                     ParticleFactory.getInstance().MakeGenericParticle(this.Center + rotation * 140, 
@@ -710,7 +710,7 @@ namespace RenneVel
                 }
             
 
-            this.shudderV = new Vector2(6);
+            this.shudderV = new Vector2(SHUDDER_AMOUNT);
             base.TakeDamage(damageAmount, causesFlinching);
         }
 
