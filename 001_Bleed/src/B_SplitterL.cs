@@ -860,7 +860,7 @@ namespace RenneVel
                                                 new Rectangle(68, 148, 4, 4),
                                                 Color.White,
                                                 0,
-                                                new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                new Vector2(2),
                                                 Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                 }
 
@@ -870,7 +870,7 @@ namespace RenneVel
                                                 new Rectangle(68, 148, 4, 4),
                                                 Color.White,
                                                 0,
-                                                new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                new Vector2(2),
                                                 Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                 }
 
@@ -880,7 +880,7 @@ namespace RenneVel
                                                 new Rectangle(68, 148, 4, 4),
                                                 Color.White,
                                                 0,
-                                                new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                new Vector2(2),
                                                 Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                 }
 
@@ -890,7 +890,7 @@ namespace RenneVel
                                                 new Rectangle(68, 148, 4, 4),
                                                 Color.White,
                                                 0,
-                                                new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                new Vector2(2),
                                                 Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                 }
 
@@ -900,7 +900,7 @@ namespace RenneVel
                                                 new Rectangle(68, 148, 4, 4),
                                                 Color.White,
                                                 0,
-                                                new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                new Vector2(2),
                                                 Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                 }
 
@@ -949,7 +949,7 @@ namespace RenneVel
                                                     new Rectangle(68, 148 + 192, 4, 4),
                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
                                                     0,
-                                                    new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                    new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                     }
 
@@ -959,7 +959,7 @@ namespace RenneVel
                                                     new Rectangle(68, 148 + 192, 4, 4),
                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
                                                     0,
-                                                    new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                    new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                     }
 
@@ -969,7 +969,7 @@ namespace RenneVel
                                                     new Rectangle(68, 148 + 192, 4, 4),
                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
                                                     0,
-                                                    new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                    new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                     }
 
@@ -979,7 +979,7 @@ namespace RenneVel
                                                     new Rectangle(68, 148 + 192, 4, 4),
                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
                                                     0,
-                                                    new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                    new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                     }
 
@@ -989,7 +989,7 @@ namespace RenneVel
                                                     new Rectangle(68, 148 + 192, 4, 4),
                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
                                                     0,
-                                                    new Vector2(Entity.SPRITE_SIZE / (4 * 4)),
+                                                    new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
                     }
                 }
