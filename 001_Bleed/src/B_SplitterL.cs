@@ -802,13 +802,13 @@ namespace RenneVel
             {
                 spriteBatch.Draw(texture, this.Center + shudderV,
                                                 new Rectangle(frameX * 140, 192, 140, 140),
-                                                new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                new Color(255, 255, 255, (int)(byte)redAlpha),
                                                 0,
                                                 new Vector2(70, 70),
                                                 newScaleV * Entity.SPRITE_SCALE_DEFAULT, SpriteEffects.None, 0f);
                 spriteBatch.Draw(texture, this.Center + shudderV,
                                                 new Rectangle(162 + (mouthFrameX * 86), 140 + 192, 86, 20),
-                                                new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                new Color(255, 255, 255, (int)(byte)redAlpha),
                                                 0,
                                                 new Vector2(43, 10),
                                                 newScaleV * Entity.SPRITE_SCALE_DEFAULT, SpriteEffects.None, 0f);
@@ -909,35 +909,35 @@ namespace RenneVel
 
                     spriteBatch.Draw(texture, eyeballPos1 + shudderV,
                                                    new Rectangle(eye1FrameX * 20, 140 + 192, 20, 20),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                   new Color(255, 255, 255, (int)(byte)redAlpha),
                                                    Entity.Vector2ToRadians(eyeballPos1 - this.Center),
                                                    new Vector2(10),
                                                    Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
 
                     spriteBatch.Draw(texture, eyeballPos2 + shudderV,
                                                     new Rectangle(eye2FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                    new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     Entity.Vector2ToRadians(eyeballPos2 - this.Center),
                                                     new Vector2(10),
                                                     Entity.SPRITE_SCALE_DEFAULT, SpriteEffects.None, 0f);
 
                     spriteBatch.Draw(texture, eyeballPos3 + shudderV,
                                                     new Rectangle(eye3FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                    new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     Entity.Vector2ToRadians(eyeballPos3 - this.Center),
                                                     new Vector2(10),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.5f, SpriteEffects.None, 0f);
 
                     spriteBatch.Draw(texture, eyeballPos4 + shudderV,
                                                     new Rectangle(eye4FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                    new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     Entity.Vector2ToRadians(eyeballPos4 - this.Center),
                                                     new Vector2(10),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
 
                     spriteBatch.Draw(texture, eyeballPos5 + shudderV,
                                                     new Rectangle(eye5FrameX * 20, 140 + 192, 20, 20),
-                                                    new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                    new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     Entity.Vector2ToRadians(eyeballPos5 - this.Center),
                                                     new Vector2(10),
                                                     Entity.SPRITE_SCALE_DEFAULT, SpriteEffects.None, 0f);
@@ -947,7 +947,7 @@ namespace RenneVel
                     {
                         spriteBatch.Draw(texture, eyePos1 + shudderV,
                                                     new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                   new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     0,
                                                     new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
@@ -957,7 +957,7 @@ namespace RenneVel
                     {
                         spriteBatch.Draw(texture, eyePos2 + shudderV,
                                                     new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                   new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     0,
                                                     new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
@@ -967,7 +967,7 @@ namespace RenneVel
                     {
                         spriteBatch.Draw(texture, eyePos3 + shudderV,
                                                     new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                   new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     0,
                                                     new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
@@ -977,7 +977,7 @@ namespace RenneVel
                     {
                         spriteBatch.Draw(texture, eyePos4 + shudderV,
                                                     new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                   new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     0,
                                                     new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
@@ -987,7 +987,7 @@ namespace RenneVel
                     {
                         spriteBatch.Draw(texture, eyePos5 + shudderV,
                                                     new Rectangle(68, 148 + 192, 4, 4),
-                                                   new Color((int)(byte)255, (int)(byte)255, (int)(byte)255, (int)(byte)redAlpha),
+                                                   new Color(255, 255, 255, (int)(byte)redAlpha),
                                                     0,
                                                     new Vector2(2),
                                                     Entity.SPRITE_SCALE_DEFAULT * 1.25f, SpriteEffects.None, 0f);
