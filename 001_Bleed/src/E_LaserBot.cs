@@ -228,8 +228,8 @@ namespace RenneVel
                         firedShot = true;
                     }
 
-                    bool temp = false;
-                    if(ray.FindPlayerCollision(rayStart, rayDirection, true, false, out temp))
+                    bool hitPlayerTwo = false;
+                    if(ray.FindPlayerCollision(rayStart, rayDirection, true, false, out hitPlayerTwo))
                     {
                         bool player2 = false;
                         ray.FindPlayerCollision(rayStart, rayDirection, true, true, out player2);
@@ -237,7 +237,7 @@ namespace RenneVel
                         {
                             Game1.Player.TakeDamage(10, 40);
                         }
-                        else if(temp)
+                        else if(hitPlayerTwo)
                         {
                             GameState_Playing.GetInstance().PLAYER_TWO.TakeDamage(10, 40);
                         }
