@@ -595,8 +595,8 @@ namespace RenneVel
                 spriteBatch.Draw(game.Empty, confetti.Center, null, confetti.ConfettiColour, confetti.Rotation, new Vector2(1.0f), 8f, SpriteEffects.None, 0f);
             }
 
-            spriteBatch.Draw(levelClearTexture, new Vector2((int)(122 - (int)wordOffsetX) * 4, 16 * 4), new Rectangle(0, 0, 36 * 4, 7 * 4), Color.White, 0f, Vector2.Zero, 4f, SpriteEffects.None, 0f);
-            spriteBatch.Draw(levelClearTexture, new Vector2((int)(155 + (int)wordOffsetX) * 4, 40 * 4), new Rectangle(144, 0, 36 * 4, 7 * 4), Color.White, 0f, Vector2.Zero, 4f, SpriteEffects.None, 0f);
+            spriteBatch.Draw(levelClearTexture, new Vector2((122 - (int)wordOffsetX) * 4, 16 * 4), new Rectangle(0, 0, 36 * 4, 7 * 4), Color.White, 0f, Vector2.Zero, 4f, SpriteEffects.None, 0f);
+            spriteBatch.Draw(levelClearTexture, new Vector2((155 + (int)wordOffsetX) * 4, 40 * 4), new Rectangle(144, 0, 36 * 4, 7 * 4), Color.White, 0f, Vector2.Zero, 4f, SpriteEffects.None, 0f);
 
             MIRIZODialogueEngine.GetInstance().customDraw(spriteBatch);
         }
@@ -605,24 +605,24 @@ namespace RenneVel
         {
             get
             {
-                int num = 3;
+                int character = 3;
 
                 if (Game1.Player is Player_White)
                 {
-                    num = 1;
+                    character = 1;
                 }
 
                 if (Game1.Player is Player_Rival)
                 {
-                    num = 2;
+                    character = 2;
                 }
 
                 if (Game1.Player is Player_RoboWryn)
                 {
-                    num = 0;
+                    character = 0;
                 }
 
-                return num;
+                return character;
             }
         }
     }
