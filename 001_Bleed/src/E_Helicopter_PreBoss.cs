@@ -472,7 +472,7 @@ namespace RenneVel
         int coreAlpha;
         float coreRot;
 
-        public int DesiredY = (int)(120) * Game1.TileSize;
+        public int DesiredY = 120 * Game1.TileSize;
         bool soundPlayed = false;
 
         int rotorNoise = 0;
@@ -574,7 +574,7 @@ namespace RenneVel
 
             if (IsAttacking)
             {
-                missileShotTimer += (int)((float)elapsedTimeMilliseconds * MIRIZODifficultyEngine.GetInstance().Boss_ElapsedTimeModifier);
+                missileShotTimer += (int)(elapsedTimeMilliseconds * MIRIZODifficultyEngine.GetInstance().Boss_ElapsedTimeModifier);
                 if (missileShotTimer > 500)
                 {
 					if (Game1.DifficultyLevel == DifficultyLevel.VeryHard || minigunAttackTimer > 1000)

@@ -329,7 +329,7 @@ namespace RenneVel
         #region World Entities
         public WorldEntity makeGenericWorldEntity<T>(Vector2 position) where T : WorldEntity, new()
         {
-            WorldEntity WE = (WorldEntity)getOrMakeEntity<T>();
+            WorldEntity WE = getOrMakeEntity<T>();
             WE.Teleport(position);
             return WE;
         }

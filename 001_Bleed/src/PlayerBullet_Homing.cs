@@ -133,8 +133,8 @@ namespace RenneVel
                 return;
             }
 
-            EntityFactory.getInstance().makePB_Explosion(Center, 15, (int)(96), false); //weak
-            EntityFactory.getInstance().makePB_Explosion(Center, 7, (int)(96 * 2), false); //big blast radius but lower damage
+            EntityFactory.getInstance().makePB_Explosion(Center, 15, 96, false); //weak
+            EntityFactory.getInstance().makePB_Explosion(Center, 7, 96 * 2, false); //big blast radius but lower damage
 
             base.Die();
         }
