@@ -1232,11 +1232,11 @@ namespace RenneVel
         //BLOODY FX | START
         private void makeBloodGib(Vector2 gibPos, Vector2 velocity)
         {
-            float depth = Game1.RandomNumber.Next(30, 55) / 10.0f;
+            float initScale = Game1.RandomNumber.Next(30, 55) / 10.0f;
 
             ParticleFactory.getInstance().MakeGenericParticle(
                 gibPos + (velocity * 24), velocity * Game1.RandomNumber.Next(4, 16), texture, new Rectangle(246, 296, 12, 12),
-                depth, 0.975f, 224, 6, 0.0f, 0.0f,
+                initScale, 0.975f, 224, 6, 0.0f, 0.0f,
                 new Vector2(6.0f), 1, 0, false, 1.0f, Color.White);
         }
         //BLOODY FX | END

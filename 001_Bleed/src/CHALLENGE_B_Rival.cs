@@ -1076,10 +1076,10 @@ namespace RenneVel
 
         private void makeBloodGib(Vector2 gibPos, Vector2 velocity)
         {
-            float gibSinPeriod = Game1.RandomNumber.Next(30, 55) / 10f;
+            float initScale = Game1.RandomNumber.Next(30, 55) / 10f;
 
             ParticleFactory.getInstance().MakeGenericParticle(gibPos + velocity * 24,
-                velocity * Game1.RandomNumber.Next(4, 16), this.texture, new Rectangle(246, 296, 12, 12), gibSinPeriod, 0.975f, 
+                velocity * Game1.RandomNumber.Next(4, 16), this.texture, new Rectangle(246, 296, 12, 12), initScale, 0.975f, 
                 224, 6, 0f, 0f, new Vector2(6f, 6f), 1, 0, false, 1f, Color.White);
         }
 
