@@ -859,20 +859,20 @@ namespace RenneVel
             E_PhysSpore spore = getOrMakeEntity<E_PhysSpore>();
             spore.Center = center;
 
-            int num = 0;
+            int explodingChance = 0;
             switch ((int)Game1.DifficultyLevel)
             {
                 case 1:
-                    num = 4;
+                    explodingChance = 4;
                     break;
                 case 2:
-                    num = 7;
+                    explodingChance = 7;
                     break;
                 case 3:
-                    num = 10;
+                    explodingChance = 10;
                     break;
             }
-            spore.Exploding = Game1.GetRandomBool(num);
+            spore.Exploding = Game1.GetRandomBool(explodingChance);
             
             spore.Reset();
             if (scripted) { spore.Velocity = Vector2.Zero; }
