@@ -454,10 +454,10 @@ namespace RenneVel
             forcedHeadRotation = true;
         }
 
-        float A;
-        float B;
-        float C;
-        float D;
+        float currentRotation;
+        float targetRotation;
+        float rotationGap;
+        float turnStep;
 
         public override void customUpdate(int elapsedTimeMilliseconds)
         {
@@ -480,24 +480,24 @@ namespace RenneVel
                 }
                 else
                 {
-                    A = HeadRotation;
-                    B = Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
-                    C = MathHelper.Distance(A, B);
-                    D = 7.5f * Game1.TimeSpeed;
+                    currentRotation = HeadRotation;
+                    targetRotation = Vector2ToDegrees_Special(this.Center - Game1.Player.Center);
+                    rotationGap = MathHelper.Distance(currentRotation, targetRotation);
+                    turnStep = 7.5f * Game1.TimeSpeed;
 
-                    if (MathHelper.Distance(A, B) < D - 0.1f)
+                    if (MathHelper.Distance(currentRotation, targetRotation) < turnStep - 0.1f)
                     {
-                        HeadRotation = B;
+                        HeadRotation = targetRotation;
                     }
                     else
                     {
-                        if ((C > 180 && A < B) ||
-                            (C < 180 && A > B))
+                        if ((rotationGap > 180 && currentRotation < targetRotation) ||
+                            (rotationGap < 180 && currentRotation > targetRotation))
                         {
-                            D *= -1;
+                            turnStep *= -1;
                         }
 
-                        HeadRotation += D;
+                        HeadRotation += turnStep;
                     }
                 }
             }

@@ -10,7 +10,7 @@ namespace RenneVel
         private const int SHUDDER_AMOUNT = 10;
 
         private float headRotation = 0;
-        private float A, B, C, D; //variables used for rotation calculation
+        private float currentRotation, targetRotation, rotationGap, turnStep; //variables used for rotation calculation
 
         private int SHOT_SPEED = 15;
         private int SHOT_ROF = 300;
@@ -133,19 +133,19 @@ namespace RenneVel
             }
             else
             {
-                A = HeadRotation;
-                B = Vector2ToDegrees_Special(Center - Game1.Player.Center);
-                C = Math.Abs(A - B);
-                D = 7.5f * Game1.TimeSpeed;
-                if (Math.Abs(A - B) < (D - 0.1f))
+                currentRotation = HeadRotation;
+                targetRotation = Vector2ToDegrees_Special(Center - Game1.Player.Center);
+                rotationGap = Math.Abs(currentRotation - targetRotation);
+                turnStep = 7.5f * Game1.TimeSpeed;
+                if (Math.Abs(currentRotation - targetRotation) < (turnStep - 0.1f))
                 {
-                    HeadRotation = B;
+                    HeadRotation = targetRotation;
                 }
                 else
                 {
-                    if ((C > 180 && A < B) || (C < 180 && A > B)) 
-                        D *= -1;
-                    HeadRotation += D;
+                    if ((rotationGap > 180 && currentRotation < targetRotation) || (rotationGap < 180 && currentRotation > targetRotation)) 
+                        turnStep *= -1;
+                    HeadRotation += turnStep;
                 }
             }
 

@@ -8,7 +8,7 @@ namespace RenneVel
     {
         const int LIFE_TIME = 2500;
         const int FX_TIME = 35;
-        float TURN_SPEED = 3, currentRotation, targetRotation, angleBetween, rotationStep;
+        float TURN_SPEED = 3, currentRotation, targetRotation, rotationGap, turnStep;
         int MOVE_SPEED = 30;
         int lifeTimer = 0, fxTimer;
         float rotation = 0;
@@ -74,20 +74,20 @@ namespace RenneVel
             currentRotation = Rotation;
             targetRotation = Vector2ToDegrees_Special(Center - Game1.Player.Center);
 
-            angleBetween = Math.Abs(currentRotation - targetRotation);
+            rotationGap = Math.Abs(currentRotation - targetRotation);
             if(!lockedOn)
-                rotationStep = TURN_SPEED * Game1.TimeSpeed;
+                turnStep = TURN_SPEED * Game1.TimeSpeed;
             else
-                rotationStep = 0.5f * Game1.TimeSpeed;
+                turnStep = 0.5f * Game1.TimeSpeed;
 
-            if (!lockedOn && angleBetween < 12)
+            if (!lockedOn && rotationGap < 12)
                 lockedOn = true;
             else
             {
-                bool reverseTurn = (angleBetween > 180 && currentRotation < targetRotation) || (angleBetween < 180 && currentRotation > targetRotation) ? true : false;
+                bool reverseTurn = (rotationGap > 180 && currentRotation < targetRotation) || (rotationGap < 180 && currentRotation > targetRotation) ? true : false;
                 if (reverseTurn)
-                    rotationStep *= -1;
-                Rotation += rotationStep;
+                    turnStep *= -1;
+                Rotation += turnStep;
             }
 
             Velocity = Vector2.Transform(new Vector2(0, -1), Matrix.CreateRotationZ(MathHelper.ToRadians(Rotation)));

@@ -33,8 +33,8 @@ namespace RenneVel
         //for barrage state
         float currentRotation;
         float targetRotation;
-        float angleBetween;
-        float rotationStep = 0;//the rotation offset to the target degrees
+        float rotationGap;
+        float turnStep = 0;//the rotation offset to the target degrees
 
         public E_ShieldBotShield() : base()
         {
@@ -196,17 +196,17 @@ namespace RenneVel
 
                     currentRotation = Rotation;
                     targetRotation = Entity.Vector2ToDegrees_Special(Center - Game1.Player.Center);
-                    angleBetween = Math.Abs(currentRotation - targetRotation);
-                    rotationStep = 10 * Game1.TimeSpeed;
-                        if (Math.Abs(currentRotation - targetRotation) < rotationStep - 0.1f)
+                    rotationGap = Math.Abs(currentRotation - targetRotation);
+                    turnStep = 10 * Game1.TimeSpeed;
+                        if (Math.Abs(currentRotation - targetRotation) < turnStep - 0.1f)
                         {
                             Rotation = targetRotation;
                         }
                         else
                         {
-                            if ((angleBetween > 180 && currentRotation < targetRotation) || (angleBetween < 180 && currentRotation > targetRotation))
-                                rotationStep *= -1;
-                            Rotation += rotationStep;
+                            if ((rotationGap > 180 && currentRotation < targetRotation) || (rotationGap < 180 && currentRotation > targetRotation))
+                                turnStep *= -1;
+                            Rotation += turnStep;
                         }
                     attackTimer += elapsedTimeMilliseconds;
                     if (attackTimer >= 500)
