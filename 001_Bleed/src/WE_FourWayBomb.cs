@@ -106,6 +106,12 @@ namespace RenneVel {
             count = 0;
             triggered = true;
             countTimer = 0 - EXPLODE_TIME;
+
+            bool hitPlayerTwo;
+            rayUp.FindPlayerCollision(Center, new Vector2(0, -1), true, true, out hitPlayerTwo);
+            rayDown.FindPlayerCollision(Center, new Vector2(0, 1), true, true, out hitPlayerTwo);
+            rayLeft.FindPlayerCollision(Center, new Vector2(-1, 0), true, true, out hitPlayerTwo);
+            rayRight.FindPlayerCollision(Center, new Vector2(1, 0), true, true, out hitPlayerTwo);
         }
 
         void die() {

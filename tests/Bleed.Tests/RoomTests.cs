@@ -145,6 +145,24 @@ namespace Bleed.Tests
         }
 
         [Fact]
+        public void FourWayBombAimsItsLasersFromItselfToTheWalls()
+        {
+            play<Level_6_organic_4>();
+            WE_FourWayBomb bomb = GameHost.Invoke(g => EntityFactory.getInstance().makeWE_FourWayBomb(Game1.Player.Center - new Vector2(0, Game1.TileSize)));
+            GameHost.Step(120);
+            Func<string, RenneVel.Ray> ray = name => (RenneVel.Ray)typeof(WE_FourWayBomb).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(bomb);
+            Assert.True(bomb.Alive);
+            // A ray keeps its direction with Y pointing up.
+            Assert.Equal(new Vector2(0, 1), ray("rayUp").Direction);
+            Assert.Equal(new Vector2(0, -1), ray("rayDown").Direction);
+            Assert.Equal(new Vector2(-1, 0), ray("rayLeft").Direction);
+            Assert.Equal(new Vector2(1, 0), ray("rayRight").Direction);
+            foreach (string name in new[] { "rayUp", "rayDown", "rayLeft", "rayRight" })
+                Assert.Equal(bomb.Center, ray(name).StartPoint);
+            Assert.Equal(new Vector2(bomb.Center.X, bomb.Center.Y + ray("rayDown").Length), ray("rayDown").EndPoint);
+        }
+
+        [Fact]
         public void ReachingTheExitOfARoomPlaysTheNextRoom()
         {
             play<Level_2_lava_1>();
